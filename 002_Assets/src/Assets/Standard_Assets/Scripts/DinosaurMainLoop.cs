@@ -1,0 +1,1617 @@
+using System;
+using System.Linq;
+using UnityEngine;
+
+[Serializable]
+public partial class DinosaurMainLoop : MonoBehaviour
+{
+	// API for checking Game Center availability
+	public GameObject GameCenterMangerObj;
+	// API for managing multiplayer matches
+	public GameObject GameCenterMultiplayerObj;
+	
+	// API for recieving multiplayer data
+	public GameObject GameRecieveObj;
+	// API for managing connect
+	public GameObject GameConnectObj;
+	
+	public bool TouchedFirst;
+	
+	public bool AndroidFreeVersion;
+	public bool AndroidVersion;
+	public GUITexture AndroidFreeAdImage;
+	public GUITexture AndroidFreeAdTouchArea;
+	public bool AndroidFreeAdScreen;
+	
+	// main gui colour
+	public Color FontColour;
+	
+	// box to display pause stuff
+	public GUITexture PauseBoxImage;
+	public GUITexture DarkOverlayImage;
+	
+	public float TScreenX;
+	public float TScreenY;
+	
+	public int OurScreenHeight;
+	public int OurScreenWidth;	
+	
+	public Font DinoFont;
+	
+	public bool MusicOn = false;
+	
+	public Animation TrophyDILOPHOSAURUSAni;
+	public Animation TrophyDILOPHOSAURUSLockAni;
+	
+	// parachute
+	public Transform ParachuteTransform;
+	public Transform ParachuteColTransform;
+	
+	public GameObject ParachuteColObj;
+	
+	public GameObject ParachuteTopObj;	
+	public GameObject ParachuteCreateObj;
+	
+	public int ParachuteAppearWait;
+	public int ParachuteLandWait;
+	
+	public bool ParachuteAlive;
+	public bool ParachuteAir;
+	public bool ParachuteGround;
+	
+	// bullet layermask
+	public int BulletLayerMask;
+	
+	// dinosaur animal layermask
+	public int DinosaurLayerMask;
+	
+	// box for glass smash on tunnel
+	public Transform BoxOnTunnelTransform;
+	
+	// keep track what type of game we're playing
+	public bool DinosaurGame;
+	public bool DinosaurFaceJeep;
+	// distance from terrain
+	public float distanceToGround;
+	// distance from trex
+	public float distanceTRex;
+	// wait for trex 'pooshing' sound
+	public int MenuTRexSFXWait;
+	// wait for raptor 'idle' sound
+	public int MenuRaptorSFXWait;
+
+	// our spawn locations - if we have a busy spawn area hax.
+	public Transform[] SpawnTransform;
+	public bool[] SpawnUsed;
+	
+	// which area we're in
+	public bool InSuvannah;
+	
+	// length of ray test for terrain
+	public float RayLengthTimes;
+	
+	// Multiplayer
+	
+	// we cant send to much info - mp frame delay
+	public int MPFrameDelay;
+	// animal frame delay
+	public int MPAnimalFrameDelay;
+	
+	// MP level passes back
+	public int MPRecieveNo;
+	
+	// the message we are recieving
+	public string MessageContent;
+	
+	// onreset - when animal has been set up
+	public GUIText AnimalSetupOverText;
+	// we've successfully found connection
+	public GUIText AnimalPassSetupOverText;
+	// passenger - ready to recieve for when we get a message
+	public GUIText PassReadyToRecieveText;
+	// passenger - message recieved
+	public GUIText PassMessageRecievedText;
+	// passenger - how many players have connected
+	public GUIText AHowManyConnectedText;
+	// Co Driver slider info
+	public GUIText ShooterXAngleText;
+	public GUIText ShooterYAngleText;
+	public GUIText BreakGlassText;
+	// driver button press to let bullets fire - sync issues
+	public GUIText ShootDriverText;
+	
+	// jeep speed
+	public GUIText JeepSpeedText;
+	// where along path jeep is
+	public GUIText JeepPathTimeText;
+	
+	public GUIText CoinUpdateText;
+	public GUIText ArrowsText;
+	
+	public GUIText BulletDistanceText;
+	
+	public GUIText DropOutText;
+	// player press fire button - driver
+	public GUIText PlayerFireText;
+	
+	// our random number to see who is connected to us
+	public int MPPassConnectCount;
+	public int MPReadyCheckCount;
+	public int PlayersConnected;
+	
+	public bool MPConnectionFind;
+	
+	// we have droped out
+	public bool MPDriverDroppedOut;
+	
+	// ready to recieve message
+	public bool PassReadyToRecieve;
+	// remove connect screen once we do this
+	public bool MoveOn;
+	
+	// Main animal stuff
+	// raptor - run/leap
+	public GUIText[] ParasaurolohusRndActivateText;
+	// where along path we are
+	public GUIText[] ParasaurolohusPathTimeText;
+	// rest of animals
+
+	// pterdactyl
+	public GUIText[] PterdactylDyingText;
+	public GUIText[] PterdactylFlapText;
+	public GUIText[] PterdactylGlideText;
+	public GUIText[] PterdactylSpawnNoText;
+	public GUIText[] PterdactylRotationText;
+	
+	// triceratops
+	public GUIText[] TriceratopsDyingText;
+	public GUIText[] TriceratopsIdleText;
+	public GUIText[] TriceratopsWalkText;
+	public GUIText[] TriceratopsLeftText;
+	public GUIText[] TriceratopsSpawnNoText;
+	public GUIText[] TriceratopsRotationText;
+	
+	// trex
+	public GUIText[] TRexDyingText;
+	public GUIText[] TRexIdleText;
+	public GUIText[] TRexWalkText;
+	public GUIText[] TRexLeftText;
+	public GUIText[] TRexSpawnNoText;
+	public GUIText[] TRexRotationText;
+	
+	// raptor
+	public GUIText[] RaptorDyingText;
+	// run/leap
+	public GUIText[] RaptorRunLeapText;
+	public GUIText[] RaptorIdleText;
+	public GUIText[] RaptorRunText;
+	public GUIText[] RaptorWalkText;
+	public GUIText[] RaptorLeftText;
+	public GUIText[] RaptorSpawnNoText;
+	public GUIText[] RaptorRotationText;
+	
+	// Dilophosaurus
+	public GUIText[] DilophosaurusDyingText;
+	// run/leap
+	public GUIText[] DilophosaurusRunLeapText;
+	public GUIText[] DilophosaurusIdleText;
+	public GUIText[] DilophosaurusRunText;
+	public GUIText[] DilophosaurusWalkText;
+	public GUIText[] DilophosaurusLeftText;
+	public GUIText[] DilophosaurusSpawnNoText;
+	public GUIText[] DilophosaurusRotationText;
+	
+	// hold if parasaurolohus is near jeep
+	public GUIText[] ParasaurolohusNearJeepText;
+	// where parasaurolohus is at junction, left/right
+	public GUIText[] ParasaurolohusJunctionText;
+	// parasaurolohus state has changed - slow/fast/current_speed
+	public GUIText[] ParasaurolohusRndStateText;
+	
+	// rest of animals
+	
+	public GUIText[] ParasaurolohusIdleText;
+	public GUIText[] ParasaurolohusWalkText;
+	public GUIText[] ParasaurolohusRunText;
+	public GUIText[] ParasaurolohusDyingText;
+		
+	// mp - sets message direction from driver once recieved by codriver - shooter.eulerAngles.y = MPNewXAngle;
+	
+	public float MPShooterNewXAngle;
+	public float MPShooterNewYAngle;
+	
+	public float MPShooterOldXAngle;
+	public float MPShooterOldYAngle;
+	
+	public float MPxVel;
+	public float MPyVel;
+		
+	public float MPXLerp;
+	public float MPYLerp;
+	
+	// variables to use for mp interpolation
+	public DinosaurSmoothFollow SmoothTarget;
+	
+	// set to true on copledriver when mp kill takes place
+	public bool MPIdidKill;
+	
+	// object we must add audiolistener too for codriver/driver
+	public GameObject MPConnectObj;
+	
+	// object for co-driver smooth follow
+	public GameObject MPFollowObj;
+	
+	public GameObject MPLeftmanLegsObj;
+	public GameObject MPLeftmanBodyObj;
+	public GameObject MPRightmanLegsOb;
+	public GameObject MPRightmanBodyObj;
+	
+	public Transform MPLeftmanBodyTransform;
+	public Transform MPRightmanBodyTransform;
+	
+	// us in multiplayer at all?
+	public bool MultiplayerGame;
+	// display multiplayer player type option
+	public bool MPTypeScreen;
+	// select passenger in multiplayer
+	public int MPConnectPassgr;
+	// select co-driver in multiplayer
+	public int MPConnectCoDriver;
+	// tap to fire - display
+	public int TapCount;
+	// display multiplayer connection status
+	public bool MPConnectScreen;
+	
+	// selected a multiplayer type
+	public bool SelectedMPType;
+	// selected passenger
+	public bool MPTypePassenger;
+	// selected co-driver
+	public bool MPTypeCoDriver;
+	
+	// dropped out of game, means we dont want to save trails if going back to menu
+	public bool QuitGame;
+	
+	// in menu, means, jeep can cross Willow path and on to other areas
+	public bool JeepCrossRoads;
+	
+	// the audio listener for Menu Camera
+	public GameObject MenuCameraObj;
+	
+	// the camera that outlines the skybox
+	public GameObject MenuSkyCameraObj;
+	
+	public Transform MenuCameraTrans;
+	
+	// the camera that outlines the skybox
+	public GameObject SkyCameraObj;
+	
+	// pointer to the 'audio listener' of our camera
+	public Camera MainCamera;
+	
+	// choose Hunt screen
+	public bool MenuTypeScreen;
+	
+	// our hunt types
+	public bool HuntTypeHunt;
+	public bool HuntTypeDrive;
+	public bool HuntTypeExplore;
+	
+	// selected a hunt type
+	public bool SelectedHuntType;
+	
+	public float ButtonFadeAm;
+	
+	// selected a huntype
+	public int HuntType;
+	
+	// our camera Pivotand set the Jeep too
+	public Transform CamPivotRightTransform;
+	public Transform CamPivotLeftTransform;
+	
+	public Transform JeepPivotTransform;
+	
+	// for alarm, the respawn, check junction
+	public float NewRespawnJunctionNo;
+	
+	// to save state of junction - so we can respawn to same place
+	public bool CheckPointSave;
+	
+	// for zooming with 'w' or down arrow
+	public int ZoomKeyY;
+	
+	// for editor - shows how much coin were allocated in editor
+	public float CollectCoinValue;
+	// how much coins change
+	public float CollectCoinAddValue;
+	// when we want our coin score to rise, when coins are collected
+	public bool CollectUseNowCoins;
+	
+	// how many coins we have collected
+	public GUIText CollectCointText;
+	// the coin text image
+	public GUITexture CollectCointGUI;
+
+	// to display the coins
+	public GUITexture CollectUseCoins;
+	
+	// our mark on slider
+	public int ControlsMarkX;
+	// are we resting or can we start counting down for gyro option
+	public bool ControlsCanHaveGyro;
+	
+	// our control sensitivity
+	public float ControlsSense;
+	
+	// basic movement while tilting phone left and right
+	public GUIText GyroX;
+	// turn y on/ turn off
+	public GUIText GyroY;
+	
+	// var controls selected
+	public int VarControlsInvertYOn;
+	public int VarControlsTaptoMove;
+	public int VarControlsGyro;
+	
+	// the sensitivity text
+	public GUIText ControlsSensitivity;
+	public GUIText ControlsSensMarks;
+	public GUIText ControlsBookEndSt;
+	public GUIText ControlsBookEndFn;
+	
+	// invert y axis - control labels for on/off
+	public GUIText ControlsInvertYAxis;
+	public GUIText ControlsInvertYOff;
+	public GUIText ControlsInvertYOn;
+	
+	// hold down to move - control label
+	public GUIText ControlsHoldDown;
+	public GUIText ControlsToMove;
+	
+	// tap to move - tap to stop - control label
+	public GUIText ControlsTaptoMove;
+	public GUIText ControlsTaptoStop;
+	
+	// area to tap, invert y axis area
+	public GUITexture ControlsInvertYArea;
+	public GUITexture ControlsTaptoMoveArea;
+	
+	// see control area
+	public GUITexture ControlsControlsSee;
+	
+	// mark on control slider
+	public GUITexture ControlsMark;
+	
+	// our arrows to navigate control sensitivity
+	public GUITexture ControlsArrowLeft;
+	public GUITexture ControlsArrowRight;
+	
+	// control - gyro enabled
+	public GUITexture ControlsGyro;
+	
+	// our joystick, our hit area
+	public GUITexture ControlsJoy;
+	public GUITexture ControlsJoyBall;
+	
+	// our brake for safety and general use
+	public GUITexture ControlsBrake;
+	
+	// our animal weight names
+	public string AnimalNameTRex;
+	public string AnimalNameRaptor;
+	public string AnimalNameTriceratops;
+	public string AnimalNamePterdactyl;
+	public string AnimalNameDilophosaurus;
+	public string AnimalNameParasaurolohus;
+	
+	// our animal weights
+	public string AnimalTRexKillWeight;
+	public string AnimalRaptorKillWeight;
+	public string AnimalTriceratopsKillWeight;
+	public string AnimalPterdactylKillWeight;
+	public string AnimalDilophosaurusKillWeight;
+	public string AnimalParasaurolohusKillWeight;
+	
+	// our camera vars
+	public float Menudistance = 15;
+	public float Menuheight = 8;
+	public float MenuheightDamping = 2.0f;
+	public float MenurotationDamping = 3.0f;
+	public float MenuwantedRotationAngle;
+	public float MenuwantedHeight;
+	public float MenucurrentRotationAngle;
+	
+	public float MenucurrentHeight;
+	public float Menudt; 
+	public Quaternion MenucurrentRotation;
+	public Vector3 Menupos;
+	
+	public int iTouchCount;
+	
+	// test url for checking internect
+	public string CheckIfInternetUrl;
+	
+	// add score url
+	public string addScoreUrl;
+	
+	// recieve high scores url
+	public string highscoreUrl;
+	
+	// for submit score down here in code
+	public string NewaddScoreUrl;
+	
+	// counts screens on stats and heights
+	public int StatsScreenCount;
+
+	// do we have an internet connection?
+	public bool CantFindInternet;
+	
+	// tree light source
+	public Light TreeLight;
+
+	// used by xml stuff later in code
+	public Transform TrailsCameraTransform;
+	
+	public int JustUnlockedEmblem;
+	
+	// to 'flash' any achievement achieve
+	public int AchieveFlashWait;
+	public int AchieveFlashCount;
+		
+	// gameobject for lowgrade lightsource
+	public Light GameLight;
+	// the light source
+	public Camera CameraGUI;
+	// the light source for skybox
+	public Camera CameraSkyBox;
+	
+	// Low Grade Materials
+
+	// the script to animate water
+	public MonoBehaviour WaterMoveScript;
+	// skybox camera
+	public Transform SkyBoxTransform;
+		
+	public bool LowGradeGame;
+	
+	// renderer objects that are on/off for iPhone 3GS and others
+	
+	// our water renderer objects
+	public Renderer WaterLowRenderer;
+	// our skybox low grade renderer
+	public Renderer SkyBoxLowRenderer;
+	// the main area object renderer
+	public Renderer[] MainAreaLowRenderer;
+	// suvanah area renderer
+	public Renderer[] SuvAreaLowRenderer;
+
+	// trees
+	public Renderer[] MimLowRenderer;
+	public Renderer[] WillowLowRenderer;
+	public Renderer[] BambooLowRenderer;
+	
+	// billboards
+	public Renderer[] BillBambooLowRenderer;
+	public Renderer[] BillMimLowRenderer;
+	
+	// gate
+	public Renderer[] GateLowRenderer;
+	
+	// --> MATERIALS
+
+	// our low grade water material
+	public Material WaterMaterial;
+	// our low grade skybox material
+	public Material SkyBoxLowMaterial;
+	
+	// our low grade main area material
+	public Material MainAreaLowMaterial;
+	// our low grade suvanah material
+	public Material SuvAreaLowMaterial;
+	
+	// mim tree
+	public Material MimLowMaterial;
+	 
+	// Willow
+	public Material WillowBarkLowMaterial;
+	public Material WillowLeavesLowMaterial;
+	
+	// Bamboo
+	public Material BambooLowMaterial;
+	
+	// billboards
+	public Material BillBambooLowMaterial;
+	public Material BillMimLowMaterial;
+
+	// gate	
+	public Material GateLowMaterial;
+	
+	// camera for iPhone Low Grade
+	public Camera LowGradeCam;
+	
+	// MULTIPLAYER GRASS ONLY - MULTIPLAYER ONLY IDLE ANIMATION SWITCH ON/OFF
+	public bool[] Area1Idle = new bool[5];
+
+	// for greatshot achievements
+	public GameObject[] Bridge2ndGrassGrass;
+	
+	// for greatshot achievements
+	public GameObject[] SurvanahGrass;
+	
+	// demolition monkeys	
+	public bool InGateAchievement;
+	// our gate
+	public Animation GateAchieveAnimation;
+
+	// our gate fade materials - lion image
+	public Material[] GateFadeMaterial;
+
+	// the blue box on our gate
+	public GameObject[] GateAchieveObj;
+	
+	// the gate objects for emblem
+	public GameObject[] GateObj;
+
+	public Animation GateAnimation;
+	
+	// gate emblem obj
+	public bool[] GateEmblemLocked = new bool[5];
+	public GameObject[] GateEmblemObj;
+	
+	// how far the slider ball moves left and right
+	public float SliderBallY;
+	
+	// our NoInternetFound text
+	public GameObject NoInternetObj;
+	public bool NoInternetFound;
+	
+	public GUIText TrailUnableSubmit;
+	public GUIText TrailUnableRetrieve;
+	public GUIText TrailNoInternetConnection;
+	
+	// are we showing trails or highscores?
+	public bool TrailTabDisplay;
+	
+	// our trail text and score text
+	public GUIText TrailTabScoreWord;
+	public GUIText TrailTabTrailWord;
+	
+	// trail/score object
+	public GUITexture TrailTabScoreObj;
+	public GUITexture TrailTabTrailObj;
+
+	// for trial sifting menu up
+	public bool TrailBoxShrink;
+	
+	// to enter name in the box
+	public iPhoneKeyboard EnterNameKeyb;
+	
+	// the actual name once we've typed it in
+	public string theName;
+
+	public bool InSubmitScores;
+	public bool InEnterName;
+	
+	// allow refreshing of scores
+	public bool RefreshedScores;
+
+	// our context texts
+	public GUIText EnterNameWord;
+	
+	public GameObject SubmitScoresObj;
+	// emblem on the Yes/No button - has been earned
+	public GameObject SubmitYesEmblemObj;
+	// emblem on the Yes/No button - not earned
+	public GameObject SubmitNoEmblemObj;
+	
+	public GUIText SubmitYourTimeWord;
+	public GUIText SubmitYourScoreWord;
+	public GUIText SubmitYesWord;
+	public GUIText SubmitNoWord;
+	
+	// area - tap to submit screen
+	public GUITexture SubmitYesAreaGUI;
+	public GUITexture SubmitNoAreaGUI;
+
+	// our submit and trail box
+	public Transform TrailsBoxTransform;
+	public Transform SubmitBoxTransform;
+
+	// the sliders to swipe
+	public GUITexture TrailSliderGUI;
+	public GUITexture TrailSliderBallGUI;
+	
+	// our trail box border and overlay
+	public GameObject TrailsBorder;
+	public GameObject TrailsOverlay;
+	
+	public GameObject TrailsBox;
+	
+	// the flare on the light source
+	public LensFlare LightLensFlare;
+	
+	// our trail emblem
+	public GameObject TrailsEmblemObj;
+
+	// our trail willow gate
+	public GameObject TrailsWillowObj;
+	public GameObject TrailsCameraObj;
+	
+	// fade animals in trails menu
+	public GameObject[] TrailsAnimalObj = new GameObject[5];
+	public GameObject[] TrailsAnimalBodyObj = new GameObject[5];
+
+	// our refresh text
+	public GUITexture TrailsRefreshText;
+	
+	// our country flag image - ranked number
+	public GUIText TrailsRankedNo;
+	public GUITexture TrailsRankedGUI;
+	
+	// our trails gun & name and timer - 5 entries
+	public GUITexture[] TrailsGunGUI;
+	public GUIText[] TrailsNoText;
+	public GUIText[] TrailsNameText;
+	public GUIText[] TrailsScoreText;
+	
+	// keep track of start of row in trails xml file
+	public int TrailStNo;
+	
+	// keep track of our rank
+	public int TrailDataRank;
+	public int ScoreDataRank;
+	
+	// our gun and names and time for trails
+	public bool[] TrailDataGun = new bool[5];
+	public string[] TrailDataSerial = new string[5];
+	public string[] TrailDataName = new string[5];
+	public int[] TrailDataTime = new int[5];
+	
+	// igore score for now
+	public bool[] ScoreDataGun = new bool[5];
+	public string[] ScoreDataSerial = new string[5];
+	public string[] ScoreDataName = new string[5];
+	public int[] ScoreDataScore = new int[5];
+
+	// our please wait stuff to sent a connection
+	public GUIText TrailsPleaseWait;
+	public GUIText TrailsRefreshingScores;
+	public GUIText TrailsCheckingConnection;
+	public GUITexture TrailsRefreshOverlayGUI;
+	
+	// trophies
+	// our first trophy page
+	
+	public GameObject TrophyTopBlueBox;
+	public GameObject TrophyMidBlueBox;
+	public GameObject TrophyBotBlueBox;
+	
+	// where they sit when start is pressed
+	public Transform TrophyTopBlueTransform;
+	public Transform TrophyMidBlueTransform;	
+	public Transform TrophyBotBlueTransform;
+	
+	// rest of border
+	public GameObject TrophyBorder;
+	public GameObject TrophyOverlay;
+	
+	// our emblems
+	public GameObject[] EmblemObj = new GameObject[5];
+	public GameObject[] EmblemAnimalObj = new GameObject[5];
+	public GameObject[] EmblemAnimalBodyObj = new GameObject[5];
+	// emblem obj
+	public GameObject[] EmblemAnimalLockedObj = new GameObject[5];
+	public GameObject[] EmblemAnimalLockedBodyObj = new GameObject[5];
+
+	// our emblem count
+	public GUIText[] TrophyEmblemCountText;
+	
+	// our gate cross for trophies page
+	public GUITexture[] TrophyEmblemGateCross;
+	
+	public int[] TrophyEmblemDataAmount;
+	public bool[] TrophyEmblemUnlocked;
+	public int[] TrophyEmblemUnlockAmount;
+	public int[] GetTrophyData;
+	public int GetTrophyDataAdd;
+	
+	// achievement GreatOneMore - got to end of trial
+	public bool GotToTrialEnd;
+	// achievement GreatMissesYouNeverMissed - you got Great Shot
+	public bool NoGreatShot;
+	
+	//touch stuff
+	public float IphoneTouchX;
+	public float IphoneTouchY;
+	
+	// swiped, for normal scrolling
+	public bool NoSwipe;
+	
+	public int ShowScoreSt;
+	public int tmpSt;
+	
+	// our high scores slider
+	public float HighScoreSliderY;
+	public float OldHighScoreSliderY;
+	
+	// hold the difference in amount that high scores are held and how many are visible
+	public int HiScoreAm;
+	
+	// trail scrolling wait
+	public int TrailScrollWait;
+	
+	// hold rank no - increament
+	public int TmpNo;
+	// hold time - increament
+	public int TmpTime;
+	// holds the tag name
+	public string tagName;
+	// opening/closing tag
+	public bool isOpeningTag;
+	// holds the text from inside the tags
+	public string content;
+	
+	public string xmlString;
+	public int idx;
+	
+	// our finish time
+	public int FinishTime;
+
+	public int RowLevel;
+	
+	// our guns
+	// set to true once we pass walker
+	public bool GunUnlocked;
+	
+	// set to true when we do greatshot
+	public bool GunScreen;
+	
+	// how many bullets we have with elephant gun
+	public int GunType;
+	
+	// how many elephant gun bullets left
+	public int GunElphantBullets;
+	
+	// gun screen images
+	public GUITexture ScopeBulletsImage;
+	public GUIText ScopeBulletsNo;
+	
+	// in scope images
+	public GUITexture ScopeGunImage;
+	public GUITexture ScopeElephantGunImage;
+	
+	// 'walker dust' area
+	public GUITexture ScopeGunAreaImage;
+	
+	// gun screens
+	public GUITexture GunRiffleAreaImage;
+	public GUITexture GunElephantAreaImage;
+	
+	public GameObject GunOverlayImage;
+	
+	public GUIText GunRiffleName;
+	public GUIText GunElephantName;
+	public GUIText GunElephantBulletsAm;
+	
+	// box change
+	public GameObject GunBoxLeftObj;
+	public GameObject GunBoxRightObj;
+	
+	public GameObject GunRiffleObj;
+	public GameObject GunElephantObj;
+	
+	public GameObject GunRiffleAniObj;
+	public GameObject GunElephantAniObj;
+	
+	public bool BloodSlash;
+	public bool BloodSplash;
+	public bool BloodPosion;
+	
+	public float BloodAlpha;
+	public int BloodWait;
+		
+	// for blood splash on camera
+	public Transform BloodSplashTransform;
+	
+	// our max speed
+	public float JeepMaxSpeed = 55;
+	
+	// MULTIPLAYER LION ONLY - MULTIPLAYER ONLY IDLE ANIMATION SWITCH ON/OFF
+	public bool[] Area1Lioness = new bool[2];
+	
+	// for bullet sophistication y.angle going up and down save highest no
+	public float BulletMaxHeight;
+	
+	// parasaurolohas wait before going off the bridge
+	public int ParasaurolohusBridgeWait;
+	public int ParasaurolohusBridgeWaitMax;
+	
+	// no of deaths
+	public int ResetCount;
+	
+	// jeep inside canyon area
+	public bool JeepInCanyon;
+	
+	// clockbeat is playing
+	public int ClockBeatWait;
+	
+	// if our heart beat sound is playing
+	public bool HeartBeat;
+	
+	// in menu screen
+	public bool MenuScreen;
+
+	// our touch to flash sign - on menu screen
+	public int TouchToStartFlash;
+	
+	// used for making sure when we press start and options
+	public bool GameTypeChoosen;
+	
+	// for main menu, the very very first one after splash screen
+	public bool MainStartScreen;
+	
+	// when we start pressing buttons - like Play/Controls
+	public bool InButtonPress;
+	// when we touch a button, wait for a while
+	public int InButtonWait;
+	
+	public bool InMainMenu;
+	public bool InMainMenuPress;
+	public bool InControlsPress;
+	public bool InTrophiesPress;
+	public bool InTrailsPress;
+	
+	// if we're in controls
+	public bool InControlsView;
+	// stop starttopress wait before moving to next screen
+	public bool StopStartToPress;
+	
+	// main menu testing
+	// our main control object bit
+	public GameObject MainControlObj;
+	
+	// used to count timer
+	public int CountTimeSecs;
+	
+	// used to count timer
+	public int CountTimeMins;
+	
+	// are we in hunt game?
+	public static bool GameTypeHunt;
+	
+	// used for when trex crash contacts ground
+	public bool TrailEnded;
+	public bool TrailEndedSfx;
+	
+	// our end type wait - wait after
+	public int TrailEndTypeWait;
+	
+	// for gotoRespawn
+	public int TimeCount;
+	
+	// new speed
+	public float NewAnimalFrameSpeed;
+	
+	public float JunTime;
+	public float PathTime;
+	public float JuNewTime;
+	
+	// junction 0 for left 1 for right
+	public bool Junction; 
+	
+	//touch stuff
+	public float ZoomTouchPo;
+	public bool ZoomTouch;
+	
+	// so when press scope button it always goes down to same spot
+	public float OldScopeButtonY;
+	
+	// our fading animals
+	
+	// first wwe have materials - parasaurolohes
+	public Material StatsParasaurolohusMaterial;
+	public Material StatsDilophosaurusMaterial;
+	public Material StatsTRexMaterial;
+	public Material StatsRaptorMaterial;
+	public Material StatsTriceratopsMaterial;
+	public Material StatsPterdactylMaterial;
+
+	public Renderer StatsTRexRenderer;
+	public Renderer StatsRaptorRenderer;
+	public Renderer StatsTriceratopsRenderer;
+	public Renderer StatsPterdactylRenderer;
+	public Renderer StatsParasaurolohusRenderer;
+	public Renderer StatsDilophosaurusRenderer;
+
+	public GameObject StatsTRexOb;
+	public GameObject StatsTRexBodyOb;
+	
+	public GameObject StatsRaptorOb;
+	public GameObject StatsRaptorBodyOb;
+	
+	public GameObject StatsTriceratopsOb;
+	public GameObject StatsTriceratopsBodyOb;
+	
+	// fly
+	public GameObject StatsPterdactylOb;
+	public GameObject StatsPterdactylBodyOb;
+	
+	// Walk
+	public GameObject StatsParasaurolohusOb;
+	public GameObject StatsParasaurolohusBodyOb;
+	
+	// run/leap
+	public GameObject StatsDilophosaurusOb;
+	public GameObject StatsDilophosaurusBodyOb;
+	
+	// have we pressed start on main menu
+	public bool StatsScreen;
+	public int InStatsSoundWait;
+	
+	public GameObject StatsScreenOb;
+	public Camera StatsCamera;
+	public Transform StatsCameraTransform;
+	public GameObject StatsBorderOb;
+	public GameObject StatsStatsBoxOb;
+	public GameObject StatsOverlayOb;
+	public GameObject StatsOverlayCubeOb;
+	public GameObject StatsJeepOb;
+	
+	//trail end fly
+	public GameObject TrailEndTRexOb;
+	public GameObject TrailEndTRexBodyOb;
+	public GameObject TrailEndRaptorOb;
+	public GameObject TrailEndRaptorBodyOb;
+	public GameObject TrailEndTriceratopsOb;
+	public GameObject TrailEndTriceratopsBodyOb;
+
+	// Loops
+	public float rndNo;
+	public int rndIntNo;
+	
+	public int iLoop;
+	public int iNsideLoop;
+	public int InLoop;
+	
+	public int frameRate = 30;
+	
+	private float oldTime = 0;
+	private float deltaTime;
+	private float curTime;
+	
+	public bool ArrowsOn;
+	
+	//only used if autoload on, set in inspector
+	public string TitleScene;
+	
+	//alpha should be 0 initially - fade from black usingMode.Fade
+	public GUITexture FadeOutImage;
+	public bool FadingIn;	
+	public float FadeSpeed;
+	public float Alpha;
+	public object FadeDir = ScreenFade.Mode.In;
+
+	public bool GreatShot;
+	public float GreatShotFadeSpeed;
+	public float GreatShotAlpha;
+	public object GreatShotFadeDir = ScreenFade.Mode.In;
+
+	// the screen flash when we get a Great Shot
+	public bool GreatShotOne;
+	public bool GreatShotTwo;
+	
+//collecting coins in game
+		
+	public GUIText CoinText;
+
+	public float CoinValue;
+	public float CoinsEarned;
+	public int CoinAddWait;
+
+	public bool CoinFadeDown;
+		
+//camera - front one is pivot
+
+	public Transform CameraPivot;	 //third person camera target - empty object at players head position
+
+	public Transform CameraTransform;	//camera 
+	
+	public Transform CameraMenu0Trans; 
+	public Transform CameraMenu1Trans; 
+	public Transform CameraStartRightTrans;
+	public Transform CameraStartLeftTrans;
+
+	public GameObject CameraObj;
+	public Camera OurCamera;
+
+	/// SMOOTHTURN - zoom in zoom out camera
+	//needed for recoil
+	public object damping = 0.1f;
+
+	public float xConstraint;
+	public float yConstraint;
+
+	//camrea rotation & zoom
+	public Vector2 RotationSpeed;  			// Rotation speed for the camera (affects both x and y speed)
+	public float Zoom = 17.5f;  // Target for smooth zoom
+	public float ZoomMin = 14; // The minimum for zoom
+	public float ZoomMax = 22.0f;	// The maximum for zoom
+	public float SeekTime = 0.25f;				// Time constant for smooth zoom (less value, faster zoom)
+	//jeep zoom in and out
+	public bool SmoothZoomIn;
+	
+	private Vector3 DefaultLocalPosition;		// The starting position of the camera
+	private Transform ThisTransform;					// The camera transform
+	private float CurrentZoom;					// The current zoom
+	private float TargetZoom;					// The target zoom
+	private float ZoomVelocity;					// The velocity of current zoom
+	
+	public Transform Target;
+	public float Distance;
+	public float Height;
+	public float HeightDamping;
+	public float RotationDamping;
+	
+	public bool InPause;
+	public bool OutPause;
+	
+	public bool InControls;
+	public bool InTrophies;
+	public bool InTrails;
+	
+	public GameObject PauseBoxObj;
+	public GameObject DarkOverlayObj;
+	
+	public float PauseJeepSpeed; // for pausing / resume
+	public int OutPauseWait;
+	
+	public bool GoingResume;
+	public bool GoingControls;
+	public bool GoingQuit;
+	
+	public bool ShowReturnCurve;
+	public int ReturnCurveFlash;
+
+	public GameObject DetectionObj;
+	public GameObject DetectionWaterObj;
+
+	public Transform BulletTransform;
+
+//        Zoom without losing bullet man
+
+	public Camera BulletCamera;
+	public float BulletCamFieldView;
+	public float BulletCamViewAm;
+
+// 60fps bullet
+
+	public GameObject Bullet60ImageObj;
+	public GameObject BulletImageObj;
+
+	public GameObject BulletObj;
+	public GameObject BulletCameraObj;
+	
+	public bool BulletFiring;
+	public float BulletSpeed;
+	public float BulletDistance;
+	
+	public float BulletHeight;
+	
+	public float BulletTravelDist;
+	
+	public bool BulletSlowMo;
+	
+	public GameObject BulletRendObj;
+	
+	public ParticleRenderer BulletPartRend;
+
+	public Vector3 defaultLocalPosition;
+	
+	public bool ZoomSfx;
+	
+	public float OldZoom;
+
+	public float ZoomChange;
+	public float ZoomLength;
+	public float ZoomLengthLevel;
+	
+	public bool ScopeZooming;
+	public bool DisplayScope;
+	
+	// for triggerandshadow2 - tag jeeppath - used to display we've hit something with our bullet
+	public bool HitSomething;
+	
+	// are we building to a ramp up speed?
+	public bool JeepSpeeding;
+	
+	// sounds wind down on jeep
+	public bool JeepSlowing;
+	
+	// holds where on the jeep engine is playing
+	public float JeepSpeedVal;
+
+	// a start up marker for jeep engine so it doesn't go into ramp up layer
+	public int JeepEngineStartVal;
+
+// for tracking along the paths - JunctionText is level 0 to 9 - jeepjunction 9 (canyon one) set to false when 'down' canyon
+	// trail time taking
+	public float TrailTime;
+	
+	public float JeepTime;
+	public float JeepSpeed;
+	
+	// how far along the jeepstage we are
+	public bool[] TimeStage = new bool[10];
+
+	// used for path 0 to 9
+	public bool[] JeepPathStage = new bool[10];
+	
+	public bool[] JeepCrossRoadsLeft = new bool[4];
+	public bool[] JeepCrossRoadsRight = new bool[4];
+	
+	public GameObject JeepGlassObj;
+	// the outlined obj
+	public GameObject JeepGlassColObj;
+
+	public GameObject[] JeepGlassPaneObj;
+	
+	public Material JeepGlassMaterial;
+	
+	public Renderer JeepGlassRenderer;
+	
+	public Animation JeepGlassAnimation;
+	
+	public Transform JeepGlassTransform;
+	
+	public bool JeepGlassBreaking;
+	
+	public bool JoystickMoveTouch;
+	public object FingerId;
+	public object JoyFingerId;
+	
+	public Vector2 IphoneTouchPos;
+	public int IphoneTapCount;
+	
+	public float TimeSinceLastPlay;
+	public float MinTimeBetweenPlays = 1.0f;
+	
+	public static Vector2 position;
+	public Vector2 deadZone;
+	public bool normalize;
+	
+	private Rect defaultRect; 
+	private Vector2 guiTouchOffset;
+	
+	// The center of the GUI on the screen
+	private Vector2 guiCenter;
+
+	// our Mim tree
+	public GameObject[] MimTreeObj = new GameObject[4];
+	public GameObject[] MimTreeTopObj = new GameObject[4];
+	
+	public GameObject[] MimLowTreeObj = new GameObject[4];
+	public GameObject[] MimLowTreeTopObj = new GameObject[4];
+	
+	public MeshFilter[] MimTreeBarkMeshLod = new MeshFilter[4];
+	public MeshFilter[] MimTreeLeavesMeshLod = new MeshFilter[4];
+
+	public Mesh MimTreeLod200;
+	public Mesh MimTreeBarkLod400;
+	public Mesh MimTreeLeavesLod400;
+	public Mesh MimTreeLod800;
+	
+	// counts no of billboard broms
+	public GameObject[] BillMimTreeObj = new GameObject[4];
+	public GameObject[] BillBambooTreeObj = new GameObject[4];
+	
+	// our large fern trees
+	public GameObject[] FernTreeObj = new GameObject[6];
+
+	public GameObject[] BambooTreeObj = new GameObject[6];
+	public GameObject[] BushObj = new GameObject[18];
+	public GameObject[] WillowTreeObj = new GameObject[4];
+	
+	// our fonts for the game	
+	public GUIText FPSImage;
+	
+	// our gui images
+	
+	public GUITexture GreatShotImage;
+	public GUITexture GreatOneMoreImage;
+	public GUITexture GreatTwoMoreImage;
+
+	public GUIText StatsAnimalNameText;
+	public GUIText StatsDistanceText;
+	public GUIText StatsMetresText;
+	public GUIText StatsWeightText;
+	public GUIText StatsRewardText;
+
+	public GUITexture CoinImage;
+
+	public GUITexture ArrowLeftImage;
+	public GUITexture ArrowRightImage;
+		
+	public GUITexture BloodSplashImage;
+	public GUITexture BloodSlashImage;
+	public GUITexture BloodPosionImage;
+
+	public GUITexture SplashScreenImage;
+	
+	public GUITexture ReturnCurveImage;
+	
+	// our border
+	public GUITexture BorderImage;
+	
+	public GUITexture BorderGiraffeImage;
+	public GUITexture BorderRhinoImage;
+	public GUITexture BorderMonkeyImage;
+	public GUITexture JoystickOuterImage;
+	public GUITexture JoystickImage;
+
+	// -- Buttons
+
+	public GUITexture FireButtonImage;
+	// for hires devices
+	public GUITexture FireButtonBigImage;
+	
+	public GUITexture BrakeButtonImage;
+	public GUITexture ScopeButtonImage;
+
+	// while in scope
+	public GUITexture ScopeImage;
+	public GUITexture ScopeZoomImage;
+	
+	// touch to zoom
+	public GUITexture TouchZoomImage;		
+	public GUITexture ControlsViewImage;
+	
+	public GUITexture ControlsBorderImage;
+	
+	public GUITexture PauseJeepSafariImage;
+	
+	public GUITexture ResumeImage;
+	public GUITexture ControlsImage;
+	public GUITexture QuitImage;
+	
+	/// end of trial
+	public GUITexture TrailSafariWordImage;
+	public GUIText TrailEndWordText;
+	public GUIText TrailTimeWordText;
+	public GUIText TrailTimeText;
+	
+	/// menu
+	public GUITexture MenuSingleHeaderImage;
+	public GUITexture MenuMultiplayerHdImage;
+
+	public GUITexture MenuTypeHuntImage;
+	public GUITexture MenuTypeDriveImage;
+	public GUITexture MenuTypeExploreImage;
+	
+	public GUITexture MenuSinglePlayImage;
+	public GUITexture MenuMultiplayerImage;
+	
+	// single player
+	public GUITexture MenuHuntImage;
+
+	public GUITexture MenuDriveThroughImage;
+	
+	public GUITexture MenuOverlayImage;
+
+	public GUITexture MenuControlsImage;
+	public GUITexture MenuTrophiesImage;
+	public GUITexture MenuTrailsImage;
+	public GUITexture MenuControlsViewImage;
+	
+	public GUITexture TouchToStartImage;
+	
+	public GUITexture TitleScopeImage;
+	
+	// multiplayer type passenger
+	public GUITexture MPPassengerImage;
+	public GUITexture MPCoDriverImage;
+	
+	// save game image
+	public GUITexture CheckpointSaveImage;
+	public GUITexture PleaseWaitImage;
+	
+	public GUITexture MusicOnButtonImage;
+	public GUITexture MusicOffButtonImage;
+	
+	public GUITexture DinosaursLogoImage;
+		
+//music
+
+	public AudioSource ThemeSound;
+			
+//sfx
+	public AudioSource ZoomSound;
+	public AudioSource ButtonSound;
+	public AudioSource FireSound;
+	
+	public AudioSource JeepMoveSound;
+	public AudioSource JeepStartSound;
+	
+	// on the willow path
+	public AudioSource WaterFallSound;
+	// on the cannoy path
+	public AudioSource RiverSound;
+
+	public AudioSource CoinChingSound;
+	
+	public AudioSource GlassSmashSound;
+	public AudioSource JeepRevSound;
+	
+//bullet tunnel - jeeep zoom
+	public AudioSource JeepBridgeSound;
+	public AudioSource BulletWooshSound;
+	public AudioSource HeartBeatSound;
+	// zoom into driver die
+	public AudioSource DriverDieSound;
+	
+	public AudioSource SliderSound;
+	
+	// animals sounds
+	public AudioSource TRexRunRoarSound;
+	public AudioSource TRexWalkSound;
+	public AudioSource TRexDieSound;
+	
+	public AudioSource RaptorCallSound;
+	public AudioSource RaptorDieSound;
+	
+	public AudioSource TriceratopsDieSound;
+	
+	public AudioSource PterdactylScreamSound;
+	
+	public AudioSource ParasaurolohusDieSound;
+
+	public AudioSource DilophosaurusDieSound;
+	public AudioSource BoxSmashSound;
+// animations
+	public Animation JeepAnimation;
+		
+// Animal Variables
+	public float AnimalSpeed; // used for play around with walk speed of animal
+
+	public float RandomState;
+	public bool ParasaurolohusState;
+	
+// animal stuff	
+	public GameObject[] TerrainRenderer;
+	
+	// for trophy screen
+	public Animation StatsTRexAnimation;
+	public Animation StatsRaptorAnimation;
+	public Animation StatsTriceratopsAnimation;
+	public Animation StatsPterdactylAnimation;
+	public Animation StatsParasaurolohusAnimation;
+	public Animation StatsDilophosaurusAnimation;
+	
+	public Material[] FadeTRexMaterial;
+	public Material[] FadeRaptorMaterial;
+	public Material[] FadeTriceratopsMaterial;
+	public Material[] FadePterdactylMaterial;
+	public Material[] FadeParasaurolohusMaterial;
+	public Material[] FadeDilophosaurusMaterial;
+	
+	// for various renderers like mud, shadowatzone
+	public Material TRexMaterial;
+	public Material RaptorMaterial;
+	public Material TriceratopsMaterial;
+	public Material PterdactylMaterial;
+	public Material DilophosaurusMaterial;
+	public Material ParasaurolohusMaterial;
+	
+	// our MP loops - mp file replacement for the regular mainloopscript
+	public int ElLoop;
+	public int RhLoop;
+	public int GfLoop;
+	public int LiLoop;
+	public int RbLoop;
+	public int ZeLoop;
+	public int WiLoop;
+	
+	public int TrxLoop;
+	public int TctLoop;
+	public int PteLoop;
+	public int RapLoop;
+	public int DilLoop;
+	public int ParLoop;
+	
+	// pterdactyl loops
+	public AnimationState[] PterdactylAniState;
+	public GameObject[] PterdactylShadowObj;
+	public GameObject[] PterdactylObj;
+	public GameObject[] PterdactylBodyObj;
+	public Animation[] PterdactylAnimation;
+	public Renderer[] PterdactylRenderer;
+	public Transform[] Pterdactyl;
+	public Transform[] PterdactylDirTrans;
+	public Transform[] PterdactylDirLftTrans;
+	public Transform[] PterdactylDirRhtTrans;
+	public Transform[] PterdactylFaceJeep;
+	public Transform[] PterdactylLookAt;
+	public Transform[] PterdactylColTrans;
+	public GameObject[] PterdactylColObj;
+	public bool[] PterdactylDying;
+	public bool[] PterdactylDead;
+	public float[] PterdactylFadeDead;
+	public float[] PterdactylSpeed;
+	public int[] PterdactylHitCount;
+	public bool[] PterdactylFlap;
+	public bool[] PterdactylGlide;
+	public bool[] PterdactylAttack;
+	public bool[] PterdactylSwoop;
+	public bool[] PterdactylFlyLeft;
+	public bool[] PterdactylFlyRight;
+	public float[] PterdactylTurnAm;
+	public bool[] PterdactylFlUp;
+	public bool[] PterdactylFlyDown;
+	public float[] PterdactylHeightAm;
+	public float PterdactylFlySpeed;
+	public float PterdactylSwoopSpeed;
+	public float PterdactylGlideSpeed;
+	
+	// triceratops loops
+	public AnimationState[] TriceratopsAniState;
+	public GameObject[] TriceratopsShadowObj;
+	public GameObject[] TriceratopsObj;
+	public GameObject[] TriceratopsBodyObj;
+	public Animation[] TriceratopsAnimation;
+	public Renderer[] TriceratopsRenderer;
+	public Transform[] Triceratops;
+	public Transform[] TriceratopsDirTrans;
+	public Transform[] TriceratopsDirLftTrans;
+	public Transform[] TriceratopsDirRhtTrans;
+	public Transform[] TriceratopsFaceJeep;
+	public Transform[] TriceratopsLookAt;
+	public Transform[] TriceratopsColTrans;
+	public GameObject[] TriceratopsColObj;
+	public bool[] TriceratopsDying;
+	public bool[] TriceratopsDead;
+	public float[] TriceratopsFadeDead;
+	public float[] TriceratopsSpeed;
+	public int[] TriceratopsHitCount;
+	public bool[] TriceratopsWalk;
+	public bool[] TriceratopsRun;
+	public bool[] TriceratopsIdle;
+	public bool[] TriceratopsWalkLook;
+	public bool[] TriceratopsRunRoar;
+	public bool[] TriceratopsRoar;
+	public bool[] TriceratopsAttack;
+	public bool[] TriceratopsHurt;
+	public float[] TriceratopsFrameSpeed;
+	public float TriceratopsWalkSpeed;
+	public float TriceratopsRunSpeed;
+	public int[] TriceratopsChooseLeft;
+	
+	// trex
+	public AnimationState[] TRexAniState;
+	public GameObject[] TRexShadowObj;
+	public GameObject[] TRexObj;
+	public GameObject[] TRexBodyObj;
+	public Animation[] TRexAnimation;
+	public Renderer[] TRexRenderer;
+	public Transform[] TRex;
+	public Transform[] TRexDirTrans;
+	public Transform[] TRexDirLftTrans;
+	public Transform[] TRexDirRhtTrans;
+	public Transform[] TRexFaceJeep;
+	public Transform[] TRexLookAt;
+	public Transform[] TRexColTrans;
+	public GameObject[] TRexColObj;
+	public bool[] TRexDying;
+	public bool[] TRexDead;
+	public float[] TRexFadeDead;
+	public float[] TRexSpeed;
+	public int[] TRexHitCount;
+	public bool[] TRexWalk;
+	public bool[] TRexRun;
+	public bool[] TRexIdle;
+	public bool[] TRexWalkLook;
+	public bool[] TRexRunRoar;
+	public bool[] TRexRoar;
+	public bool[] TRexAttack;
+	public bool[] TRexHurt;
+	public float[] TRexFrameSpeed;
+	public float TRexWalkSpeed;
+	public float TRexRunSpeed;
+	public int[] TRexChooseLeft;
+
+	// raptor
+	public AnimationState[] RaptorAniState;
+	public GameObject[] RaptorShadowObj;
+	public GameObject[] RaptorObj;
+	public GameObject[] RaptorBodyObj;
+	public Animation[] RaptorAnimation;
+	public Renderer[] RaptorRenderer;
+	public Transform[] Raptor;
+	public Transform[] RaptorDirTrans;
+	public Transform[] RaptorDirLftTrans;
+	public Transform[] RaptorDirRhtTrans;
+	public Transform[] RaptorFaceJeep;
+	public Transform[] RaptorLookAt;
+	public Transform[] RaptorColTrans;
+	public GameObject[] RaptorColObj;
+	public bool[] RaptorDying;
+	public bool[] RaptorDead;
+	public float[] RaptorFadeDead;
+	public float[] RaptorSpeed;
+	public int[] RaptorHitCount;
+	public bool[] RaptorWalk;
+	public bool[] RaptorRun;
+	public bool[] RaptorIdle;
+	public bool[] RaptorWalkLook;
+	public bool[] RaptorRunLeap;
+	public bool[] RaptorAttack;
+	public float[] RaptorFrameSpeed;
+	public float RaptorWalkSpeed;
+	public float RaptorRunSpeed;
+	public int[] RaptorChooseLeft;
+	
+	// dilophosaurus
+	public AnimationState[] DilophosaurusAniState;
+	public GameObject[] DilophosaurusShadowObj;
+	public GameObject[] DilophosaurusObj;
+	public GameObject[] DilophosaurusBodyObj;
+	public Animation[] DilophosaurusAnimation;
+	public Renderer[] DilophosaurusRenderer;
+	public Transform[] Dilophosaurus;
+	public Transform[] DilophosaurusDirTrans;
+	public Transform[] DilophosaurusDirLftTrans;
+	public Transform[] DilophosaurusDirRhtTrans;
+	public Transform[] DilophosaurusFaceJeep;
+	public Transform[] DilophosaurusLookAt;
+	public Transform[] DilophosaurusColTrans;
+	public GameObject[] DilophosaurusColObj;
+	public bool[] DilophosaurusDying;
+	public bool[] DilophosaurusDead;
+	public float[] DilophosaurusFadeDead;
+	public float[] DilophosaurusSpeed;
+	public int[] DilophosaurusHitCount;
+	public bool[] DilophosaurusWalk;
+	public bool[] DilophosaurusRun;
+	public bool[] DilophosaurusIdle;
+	public bool[] DilophosaurusWalkLook;
+	public bool[] DilophosaurusRunLeap;
+	public bool[] DilophosaurusAttack;
+	public float[] DilophosaurusFrameSpeed;
+	public float DilophosaurusWalkSpeed;
+	public float DilophosaurusRunSpeed;
+	public int[] DilophosaurusChooseLeft;
+	// for posion
+	public ParticleEmitter[] DilophosaurusPosionEmmitter;
+	public GameObject[] DilophosaurusPosionObj;
+
+	// parasaurolohus
+	public AnimationState[] ParasaurolohusAniState;
+	public GameObject[] ParasaurolohusShadowObj;
+	public GameObject[] ParasaurolohusObj;
+	public GameObject[] ParasaurolohusBodyObj;
+	public GameObject[] ParasaurolohusPathObj;
+	public GameObject[] ParasaurolohusColObj;
+	public Transform[] ParasaurolohusColTrans;
+	public Animation[] ParasaurolohusPathAni;
+	public Animation[] ParasaurolohusAnimation;
+	public Renderer[] ParasaurolohusRenderer;
+	public float[] ParasaurolohusPathTime;
+	public Transform[] Parasaurolohus;
+	
+	public bool[] ParasaurolohusDying;
+	public bool[] ParasaurolohusDead;
+	public float[] ParasaurolohusFadeDead;
+	public float[] ParasaurolohusSpeed; 
+	public int[] ParasaurolohusHitCount; 
+	public float[] ParasaurolohusJuNewTime; 
+	public float[] ParasaurolohusJunTime;
+	public bool[] ParasaurolohusJunction;
+	public bool[] ParasaurolohusWalk;
+	public int[] ParasaurolohusDecideTime; 
+	public bool[] ParasaurolohusSlow; 
+	public bool[] ParasaurolohusFast;
+	public bool[] ParasaurolohusChased;
+	public bool[] ParasaurolohusRun;
+	public bool[] ParasaurolohusIdle;
+	public float[] ParasaurolohusFrameSpeed; 
+	public float ParasaurolohusWalkSpeed;
+	public float ParasaurolohusRunSpeed;
+}
