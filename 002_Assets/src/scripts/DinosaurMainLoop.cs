@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public partial class DinosaurMainLoop : MonoBehaviour
 {
 	public virtual void MenuIphoneTouched() {

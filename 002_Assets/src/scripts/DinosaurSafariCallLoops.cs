@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 
-[System.Serializable]
 public partial class DinosaurMainLoop : MonoBehaviour
 {
 	public virtual void  Start ()

@@ -215,7 +215,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	
 	 public bool ControlWait;
 	
-	 public int ControlsSense = 1;
+	 public float ControlsSense = 1;
 	
 	 public string AnimalNameTRex = "TRex";
 	 public string AnimalNameRaptor = "Raptor";
@@ -262,8 +262,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	
 	// Enter High Score Name
 	 public string theName = "Enter your name";
-	 public GameObject[] TrailsAnimalObj = new GameObject[4];
-	 public GameObject[] TrailsAnimalBodyObj = new GameObject[4];
 	 public GUITexture[] TrailsGunGUI = new GUITexture[7];
 	 public GUIText[] TrailsNoText = new GUIText[7];
 	 public GUIText[] TrailsNameText = new GUIText[7];
@@ -319,7 +317,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	 public bool[] Area1Lioness = new bool[5];
 	
 	//Speed Limit
-	 public int frameRate = 30;
 	
 	//Tree 
 	 public bool LowTreeQual;
@@ -333,7 +330,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	 public bool[] TimeStage = new bool[1000];
 	
 	//JEEP
-	 public bool[] JeepPathStage = new bool[10];
 	
 	//Jeep Headlights
 	 public bool[] JeepCrossRoadsLeft = new bool[10];
@@ -385,7 +381,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	 public GameObject[] BillBambooTreeObj = new GameObject[15];
 	 public GameObject[] FernTreeObj = new GameObject[15];
 	 public GameObject[] BambooTreeObj = new GameObject[15];
-	 public GameObject[] BushObj = new GameObject[15];
 	 public GameObject[] WillowTreeObj = new GameObject[5];
 	 public GameObject[] TerrainRenderer = new GameObject[15];
 	

@@ -60,10 +60,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public bool ParachuteGround;
 	
 	// bullet layermask
-	public int BulletLayerMask;
 	
 	// dinosaur animal layermask
-	public int DinosaurLayerMask;
 	
 	// box for glass smash on tunnel
 	public Transform BoxOnTunnelTransform;
@@ -81,14 +79,11 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public int MenuRaptorSFXWait;
 
 	// our spawn locations - if we have a busy spawn area hax.
-	public Transform[] SpawnTransform;
-	public bool[] SpawnUsed;
 	
 	// which area we're in
 	public bool InSuvannah;
 	
 	// length of ray test for terrain
-	public float RayLengthTimes;
 	
 	// Multiplayer
 	
@@ -151,69 +146,27 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	
 	// Main animal stuff
 	// raptor - run/leap
-	public GUIText[] ParasaurolohusRndActivateText;
 	// where along path we are
-	public GUIText[] ParasaurolohusPathTimeText;
 	// rest of animals
 
 	// pterdactyl
-	public GUIText[] PterdactylDyingText;
-	public GUIText[] PterdactylFlapText;
-	public GUIText[] PterdactylGlideText;
-	public GUIText[] PterdactylSpawnNoText;
-	public GUIText[] PterdactylRotationText;
 	
 	// triceratops
-	public GUIText[] TriceratopsDyingText;
-	public GUIText[] TriceratopsIdleText;
-	public GUIText[] TriceratopsWalkText;
-	public GUIText[] TriceratopsLeftText;
-	public GUIText[] TriceratopsSpawnNoText;
-	public GUIText[] TriceratopsRotationText;
 	
 	// trex
-	public GUIText[] TRexDyingText;
-	public GUIText[] TRexIdleText;
-	public GUIText[] TRexWalkText;
-	public GUIText[] TRexLeftText;
-	public GUIText[] TRexSpawnNoText;
-	public GUIText[] TRexRotationText;
 	
 	// raptor
-	public GUIText[] RaptorDyingText;
 	// run/leap
-	public GUIText[] RaptorRunLeapText;
-	public GUIText[] RaptorIdleText;
-	public GUIText[] RaptorRunText;
-	public GUIText[] RaptorWalkText;
-	public GUIText[] RaptorLeftText;
-	public GUIText[] RaptorSpawnNoText;
-	public GUIText[] RaptorRotationText;
 	
 	// Dilophosaurus
-	public GUIText[] DilophosaurusDyingText;
 	// run/leap
-	public GUIText[] DilophosaurusRunLeapText;
-	public GUIText[] DilophosaurusIdleText;
-	public GUIText[] DilophosaurusRunText;
-	public GUIText[] DilophosaurusWalkText;
-	public GUIText[] DilophosaurusLeftText;
-	public GUIText[] DilophosaurusSpawnNoText;
-	public GUIText[] DilophosaurusRotationText;
 	
 	// hold if parasaurolohus is near jeep
-	public GUIText[] ParasaurolohusNearJeepText;
 	// where parasaurolohus is at junction, left/right
-	public GUIText[] ParasaurolohusJunctionText;
 	// parasaurolohus state has changed - slow/fast/current_speed
-	public GUIText[] ParasaurolohusRndStateText;
 	
 	// rest of animals
 	
-	public GUIText[] ParasaurolohusIdleText;
-	public GUIText[] ParasaurolohusWalkText;
-	public GUIText[] ParasaurolohusRunText;
-	public GUIText[] ParasaurolohusDyingText;
 		
 	// mp - sets message direction from driver once recieved by codriver - shooter.eulerAngles.y = MPNewXAngle;
 	
@@ -318,7 +271,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public bool CheckPointSave;
 	
 	// for zooming with 'w' or down arrow
-	public int ZoomKeyY;
 	
 	// for editor - shows how much coin were allocated in editor
 	public float CollectCoinValue;
@@ -336,12 +288,10 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public GUITexture CollectUseCoins;
 	
 	// our mark on slider
-	public int ControlsMarkX;
 	// are we resting or can we start counting down for gyro option
 	public bool ControlsCanHaveGyro;
 	
 	// our control sensitivity
-	public float ControlsSense;
 	
 	// basic movement while tilting phone left and right
 	public GUIText GyroX;
@@ -397,20 +347,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public GUITexture ControlsBrake;
 	
 	// our animal weight names
-	public string AnimalNameTRex;
-	public string AnimalNameRaptor;
-	public string AnimalNameTriceratops;
-	public string AnimalNamePterdactyl;
-	public string AnimalNameDilophosaurus;
-	public string AnimalNameParasaurolohus;
 	
 	// our animal weights
-	public string AnimalTRexKillWeight;
-	public string AnimalRaptorKillWeight;
-	public string AnimalTriceratopsKillWeight;
-	public string AnimalPterdactylKillWeight;
-	public string AnimalDilophosaurusKillWeight;
-	public string AnimalParasaurolohusKillWeight;
 	
 	// our camera vars
 	public float Menudistance = 15;
@@ -429,16 +367,13 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public int iTouchCount;
 	
 	// test url for checking internect
-	public string CheckIfInternetUrl;
 	
 	// add score url
-	public string addScoreUrl;
 	
 	// recieve high scores url
 	public string highscoreUrl;
 	
 	// for submit score down here in code
-	public string NewaddScoreUrl;
 	
 	// counts screens on stats and heights
 	public int StatsScreenCount;
@@ -481,21 +416,13 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// our skybox low grade renderer
 	public Renderer SkyBoxLowRenderer;
 	// the main area object renderer
-	public Renderer[] MainAreaLowRenderer;
 	// suvanah area renderer
-	public Renderer[] SuvAreaLowRenderer;
 
 	// trees
-	public Renderer[] MimLowRenderer;
-	public Renderer[] WillowLowRenderer;
-	public Renderer[] BambooLowRenderer;
 	
 	// billboards
-	public Renderer[] BillBambooLowRenderer;
-	public Renderer[] BillMimLowRenderer;
 	
 	// gate
-	public Renderer[] GateLowRenderer;
 	
 	// --> MATERIALS
 
@@ -530,13 +457,10 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public Camera LowGradeCam;
 	
 	// MULTIPLAYER GRASS ONLY - MULTIPLAYER ONLY IDLE ANIMATION SWITCH ON/OFF
-	public bool[] Area1Idle = new bool[5];
 
 	// for greatshot achievements
-	public GameObject[] Bridge2ndGrassGrass;
 	
 	// for greatshot achievements
-	public GameObject[] SurvanahGrass;
 	
 	// demolition monkeys	
 	public bool InGateAchievement;
@@ -544,19 +468,14 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public Animation GateAchieveAnimation;
 
 	// our gate fade materials - lion image
-	public Material[] GateFadeMaterial;
 
 	// the blue box on our gate
-	public GameObject[] GateAchieveObj;
 	
 	// the gate objects for emblem
-	public GameObject[] GateObj;
 
 	public Animation GateAnimation;
 	
 	// gate emblem obj
-	public bool[] GateEmblemLocked = new bool[5];
-	public GameObject[] GateEmblemObj;
 	
 	// how far the slider ball moves left and right
 	public float SliderBallY;
@@ -587,7 +506,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public iPhoneKeyboard EnterNameKeyb;
 	
 	// the actual name once we've typed it in
-	public string theName;
 
 	public bool InSubmitScores;
 	public bool InEnterName;
@@ -649,10 +567,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public GUITexture TrailsRankedGUI;
 	
 	// our trails gun & name and timer - 5 entries
-	public GUITexture[] TrailsGunGUI;
-	public GUIText[] TrailsNoText;
-	public GUIText[] TrailsNameText;
-	public GUIText[] TrailsScoreText;
 	
 	// keep track of start of row in trails xml file
 	public int TrailStNo;
@@ -662,16 +576,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public int ScoreDataRank;
 	
 	// our gun and names and time for trails
-	public bool[] TrailDataGun = new bool[5];
-	public string[] TrailDataSerial = new string[5];
-	public string[] TrailDataName = new string[5];
-	public int[] TrailDataTime = new int[5];
 	
 	// igore score for now
-	public bool[] ScoreDataGun = new bool[5];
-	public string[] ScoreDataSerial = new string[5];
-	public string[] ScoreDataName = new string[5];
-	public int[] ScoreDataScore = new int[5];
 
 	// our please wait stuff to sent a connection
 	public GUIText TrailsPleaseWait;
@@ -696,23 +602,12 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public GameObject TrophyOverlay;
 	
 	// our emblems
-	public GameObject[] EmblemObj = new GameObject[5];
-	public GameObject[] EmblemAnimalObj = new GameObject[5];
-	public GameObject[] EmblemAnimalBodyObj = new GameObject[5];
 	// emblem obj
-	public GameObject[] EmblemAnimalLockedObj = new GameObject[5];
-	public GameObject[] EmblemAnimalLockedBodyObj = new GameObject[5];
 
 	// our emblem count
-	public GUIText[] TrophyEmblemCountText;
 	
 	// our gate cross for trophies page
-	public GUITexture[] TrophyEmblemGateCross;
 	
-	public int[] TrophyEmblemDataAmount;
-	public bool[] TrophyEmblemUnlocked;
-	public int[] TrophyEmblemUnlockAmount;
-	public int[] GetTrophyData;
 	public int GetTrophyDataAdd;
 	
 	// achievement GreatOneMore - got to end of trial
@@ -745,13 +640,10 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// hold time - increament
 	public int TmpTime;
 	// holds the tag name
-	public string tagName;
 	// opening/closing tag
 	public bool isOpeningTag;
 	// holds the text from inside the tags
-	public string content;
 	
-	public string xmlString;
 	public int idx;
 	
 	// our finish time
@@ -817,7 +709,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public float JeepMaxSpeed = 55;
 	
 	// MULTIPLAYER LION ONLY - MULTIPLAYER ONLY IDLE ANIMATION SWITCH ON/OFF
-	public bool[] Area1Lioness = new bool[2];
 	
 	// for bullet sophistication y.angle going up and down save highest no
 	public float BulletMaxHeight;
@@ -1141,19 +1032,15 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public float JeepSpeed;
 	
 	// how far along the jeepstage we are
-	public bool[] TimeStage = new bool[10];
 
 	// used for path 0 to 9
 	public bool[] JeepPathStage = new bool[10];
 	
-	public bool[] JeepCrossRoadsLeft = new bool[4];
-	public bool[] JeepCrossRoadsRight = new bool[4];
 	
 	public GameObject JeepGlassObj;
 	// the outlined obj
 	public GameObject JeepGlassColObj;
 
-	public GameObject[] JeepGlassPaneObj;
 	
 	public Material JeepGlassMaterial;
 	
@@ -1176,7 +1063,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public float MinTimeBetweenPlays = 1.0f;
 	
 	public static Vector2 position;
-	public Vector2 deadZone;
 	public bool normalize;
 	
 	private Rect defaultRect; 
@@ -1186,14 +1072,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	private Vector2 guiCenter;
 
 	// our Mim tree
-	public GameObject[] MimTreeObj = new GameObject[4];
-	public GameObject[] MimTreeTopObj = new GameObject[4];
 	
-	public GameObject[] MimLowTreeObj = new GameObject[4];
-	public GameObject[] MimLowTreeTopObj = new GameObject[4];
 	
-	public MeshFilter[] MimTreeBarkMeshLod = new MeshFilter[4];
-	public MeshFilter[] MimTreeLeavesMeshLod = new MeshFilter[4];
 
 	public Mesh MimTreeLod200;
 	public Mesh MimTreeBarkLod400;
@@ -1201,15 +1081,10 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public Mesh MimTreeLod800;
 	
 	// counts no of billboard broms
-	public GameObject[] BillMimTreeObj = new GameObject[4];
-	public GameObject[] BillBambooTreeObj = new GameObject[4];
 	
 	// our large fern trees
-	public GameObject[] FernTreeObj = new GameObject[6];
 
-	public GameObject[] BambooTreeObj = new GameObject[6];
 	public GameObject[] BushObj = new GameObject[18];
-	public GameObject[] WillowTreeObj = new GameObject[4];
 	
 	// our fonts for the game	
 	public GUIText FPSImage;
@@ -1376,7 +1251,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public bool ParasaurolohusState;
 	
 // animal stuff	
-	public GameObject[] TerrainRenderer;
 	
 	// for trophy screen
 	public Animation StatsTRexAnimation;
@@ -1386,12 +1260,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public Animation StatsParasaurolohusAnimation;
 	public Animation StatsDilophosaurusAnimation;
 	
-	public Material[] FadeTRexMaterial;
-	public Material[] FadeRaptorMaterial;
-	public Material[] FadeTriceratopsMaterial;
-	public Material[] FadePterdactylMaterial;
-	public Material[] FadeParasaurolohusMaterial;
-	public Material[] FadeDilophosaurusMaterial;
 	
 	// for various renderers like mud, shadowatzone
 	public Material TRexMaterial;
@@ -1418,200 +1286,29 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public int ParLoop;
 	
 	// pterdactyl loops
-	public AnimationState[] PterdactylAniState;
-	public GameObject[] PterdactylShadowObj;
-	public GameObject[] PterdactylObj;
-	public GameObject[] PterdactylBodyObj;
-	public Animation[] PterdactylAnimation;
-	public Renderer[] PterdactylRenderer;
-	public Transform[] Pterdactyl;
-	public Transform[] PterdactylDirTrans;
-	public Transform[] PterdactylDirLftTrans;
-	public Transform[] PterdactylDirRhtTrans;
-	public Transform[] PterdactylFaceJeep;
-	public Transform[] PterdactylLookAt;
-	public Transform[] PterdactylColTrans;
-	public GameObject[] PterdactylColObj;
-	public bool[] PterdactylDying;
-	public bool[] PterdactylDead;
-	public float[] PterdactylFadeDead;
-	public float[] PterdactylSpeed;
-	public int[] PterdactylHitCount;
-	public bool[] PterdactylFlap;
-	public bool[] PterdactylGlide;
-	public bool[] PterdactylAttack;
-	public bool[] PterdactylSwoop;
-	public bool[] PterdactylFlyLeft;
-	public bool[] PterdactylFlyRight;
-	public float[] PterdactylTurnAm;
-	public bool[] PterdactylFlUp;
-	public bool[] PterdactylFlyDown;
-	public float[] PterdactylHeightAm;
 	public float PterdactylFlySpeed;
 	public float PterdactylSwoopSpeed;
 	public float PterdactylGlideSpeed;
 	
 	// triceratops loops
-	public AnimationState[] TriceratopsAniState;
-	public GameObject[] TriceratopsShadowObj;
-	public GameObject[] TriceratopsObj;
-	public GameObject[] TriceratopsBodyObj;
-	public Animation[] TriceratopsAnimation;
-	public Renderer[] TriceratopsRenderer;
-	public Transform[] Triceratops;
-	public Transform[] TriceratopsDirTrans;
-	public Transform[] TriceratopsDirLftTrans;
-	public Transform[] TriceratopsDirRhtTrans;
-	public Transform[] TriceratopsFaceJeep;
-	public Transform[] TriceratopsLookAt;
-	public Transform[] TriceratopsColTrans;
-	public GameObject[] TriceratopsColObj;
-	public bool[] TriceratopsDying;
-	public bool[] TriceratopsDead;
-	public float[] TriceratopsFadeDead;
-	public float[] TriceratopsSpeed;
-	public int[] TriceratopsHitCount;
-	public bool[] TriceratopsWalk;
-	public bool[] TriceratopsRun;
-	public bool[] TriceratopsIdle;
-	public bool[] TriceratopsWalkLook;
-	public bool[] TriceratopsRunRoar;
-	public bool[] TriceratopsRoar;
-	public bool[] TriceratopsAttack;
-	public bool[] TriceratopsHurt;
-	public float[] TriceratopsFrameSpeed;
 	public float TriceratopsWalkSpeed;
 	public float TriceratopsRunSpeed;
-	public int[] TriceratopsChooseLeft;
 	
 	// trex
-	public AnimationState[] TRexAniState;
-	public GameObject[] TRexShadowObj;
-	public GameObject[] TRexObj;
-	public GameObject[] TRexBodyObj;
-	public Animation[] TRexAnimation;
-	public Renderer[] TRexRenderer;
-	public Transform[] TRex;
-	public Transform[] TRexDirTrans;
-	public Transform[] TRexDirLftTrans;
-	public Transform[] TRexDirRhtTrans;
-	public Transform[] TRexFaceJeep;
-	public Transform[] TRexLookAt;
-	public Transform[] TRexColTrans;
-	public GameObject[] TRexColObj;
-	public bool[] TRexDying;
-	public bool[] TRexDead;
-	public float[] TRexFadeDead;
-	public float[] TRexSpeed;
-	public int[] TRexHitCount;
-	public bool[] TRexWalk;
-	public bool[] TRexRun;
-	public bool[] TRexIdle;
-	public bool[] TRexWalkLook;
-	public bool[] TRexRunRoar;
-	public bool[] TRexRoar;
-	public bool[] TRexAttack;
-	public bool[] TRexHurt;
-	public float[] TRexFrameSpeed;
 	public float TRexWalkSpeed;
 	public float TRexRunSpeed;
-	public int[] TRexChooseLeft;
 
 	// raptor
-	public AnimationState[] RaptorAniState;
-	public GameObject[] RaptorShadowObj;
-	public GameObject[] RaptorObj;
-	public GameObject[] RaptorBodyObj;
-	public Animation[] RaptorAnimation;
-	public Renderer[] RaptorRenderer;
-	public Transform[] Raptor;
-	public Transform[] RaptorDirTrans;
-	public Transform[] RaptorDirLftTrans;
-	public Transform[] RaptorDirRhtTrans;
-	public Transform[] RaptorFaceJeep;
-	public Transform[] RaptorLookAt;
-	public Transform[] RaptorColTrans;
-	public GameObject[] RaptorColObj;
-	public bool[] RaptorDying;
-	public bool[] RaptorDead;
-	public float[] RaptorFadeDead;
-	public float[] RaptorSpeed;
-	public int[] RaptorHitCount;
-	public bool[] RaptorWalk;
-	public bool[] RaptorRun;
-	public bool[] RaptorIdle;
-	public bool[] RaptorWalkLook;
-	public bool[] RaptorRunLeap;
-	public bool[] RaptorAttack;
-	public float[] RaptorFrameSpeed;
 	public float RaptorWalkSpeed;
 	public float RaptorRunSpeed;
-	public int[] RaptorChooseLeft;
 	
 	// dilophosaurus
-	public AnimationState[] DilophosaurusAniState;
-	public GameObject[] DilophosaurusShadowObj;
-	public GameObject[] DilophosaurusObj;
-	public GameObject[] DilophosaurusBodyObj;
-	public Animation[] DilophosaurusAnimation;
-	public Renderer[] DilophosaurusRenderer;
-	public Transform[] Dilophosaurus;
-	public Transform[] DilophosaurusDirTrans;
-	public Transform[] DilophosaurusDirLftTrans;
-	public Transform[] DilophosaurusDirRhtTrans;
-	public Transform[] DilophosaurusFaceJeep;
-	public Transform[] DilophosaurusLookAt;
-	public Transform[] DilophosaurusColTrans;
-	public GameObject[] DilophosaurusColObj;
-	public bool[] DilophosaurusDying;
-	public bool[] DilophosaurusDead;
-	public float[] DilophosaurusFadeDead;
-	public float[] DilophosaurusSpeed;
-	public int[] DilophosaurusHitCount;
-	public bool[] DilophosaurusWalk;
-	public bool[] DilophosaurusRun;
-	public bool[] DilophosaurusIdle;
-	public bool[] DilophosaurusWalkLook;
-	public bool[] DilophosaurusRunLeap;
-	public bool[] DilophosaurusAttack;
-	public float[] DilophosaurusFrameSpeed;
 	public float DilophosaurusWalkSpeed;
 	public float DilophosaurusRunSpeed;
-	public int[] DilophosaurusChooseLeft;
 	// for posion
-	public ParticleEmitter[] DilophosaurusPosionEmmitter;
-	public GameObject[] DilophosaurusPosionObj;
 
 	// parasaurolohus
-	public AnimationState[] ParasaurolohusAniState;
-	public GameObject[] ParasaurolohusShadowObj;
-	public GameObject[] ParasaurolohusObj;
-	public GameObject[] ParasaurolohusBodyObj;
-	public GameObject[] ParasaurolohusPathObj;
-	public GameObject[] ParasaurolohusColObj;
-	public Transform[] ParasaurolohusColTrans;
-	public Animation[] ParasaurolohusPathAni;
-	public Animation[] ParasaurolohusAnimation;
-	public Renderer[] ParasaurolohusRenderer;
-	public float[] ParasaurolohusPathTime;
-	public Transform[] Parasaurolohus;
 	
-	public bool[] ParasaurolohusDying;
-	public bool[] ParasaurolohusDead;
-	public float[] ParasaurolohusFadeDead;
-	public float[] ParasaurolohusSpeed; 
-	public int[] ParasaurolohusHitCount; 
-	public float[] ParasaurolohusJuNewTime; 
-	public float[] ParasaurolohusJunTime;
-	public bool[] ParasaurolohusJunction;
-	public bool[] ParasaurolohusWalk;
-	public int[] ParasaurolohusDecideTime; 
-	public bool[] ParasaurolohusSlow; 
-	public bool[] ParasaurolohusFast;
-	public bool[] ParasaurolohusChased;
-	public bool[] ParasaurolohusRun;
-	public bool[] ParasaurolohusIdle;
-	public float[] ParasaurolohusFrameSpeed; 
 	public float ParasaurolohusWalkSpeed;
 	public float ParasaurolohusRunSpeed;
 }
