@@ -13,6 +13,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			curTime = Time.realtimeSinceStartup;
 		}
 		oldTime = Time.realtimeSinceStartup;
+		KeysUpdate();
 		if(MenuScreen){
 			MenuUpdate();
 			return;
@@ -39,6 +40,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 				IphoneTapCount = iTestTouch.tapCount;
 				if(iTestTouch.phase == TouchPhase.Began){
 					StartCoroutine(IphoneTouched());
+					StartCoroutine(new f(this).GetEnumerator());
 				}
 				if(iTestTouch.phase == TouchPhase.Ended){
 					IphoneTouchEnd();

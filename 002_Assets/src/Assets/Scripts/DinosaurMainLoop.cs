@@ -587,6 +587,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 					ParasaurolohusAnimation[ParLoop].Play("ParasaurolohusWalk");
 					ParasaurolohusWalk[ParLoop] = true;
 				}
+				else ParasaurolohusBridgeSetUp();
 			}
 			else
 			{

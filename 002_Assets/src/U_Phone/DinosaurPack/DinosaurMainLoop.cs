@@ -157,7 +157,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	 public Transform[] SpawnTransform = new Transform[51];
 	 public bool[] SpawnUsed = new bool[51];
 	
-	 public int RayLengthTimes = 1;
+	 public float RayLengthTimes = 1;
 	 public RaycastHit hit;
 	
 	 public GUIText[] ParasaurolohusRndActivateText = new GUIText[6];
@@ -637,7 +637,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	 public bool[] ParasaurolohusDead = new bool[6];
 	
 	 public float[] ParasaurolohusFadeDead = new float[6];
-	 public float[] ParasaurolohusSpeed = new float[5];
+	 public float[] ParasaurolohusSpeed = new float[6];
 	 public int[] ParasaurolohusHitCount = new int[6];
 	
 	 public bool ParasaurolohusSpawnOnce;

@@ -707,6 +707,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	
 	// our max speed
 	public float JeepMaxSpeed = 55;
+	// stopped when the gun fires from the keyboard
+	public float JeepSpeedVelocity;
+	public float GetJeepSpin;
 	
 	// MULTIPLAYER LION ONLY - MULTIPLAYER ONLY IDLE ANIMATION SWITCH ON/OFF
 	
@@ -903,6 +906,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		
 //camera - front one is pivot
 
+	// the skill shots panel: a touch on it does not drive the jeep
+	public Transform SkillShotsTransform;
+
 	public Transform CameraPivot;	 //third person camera target - empty object at players head position
 
 	public Transform CameraTransform;	//camera 
@@ -923,7 +929,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public float yConstraint;
 
 	//camrea rotation & zoom
-	public Vector2 RotationSpeed;  			// Rotation speed for the camera (affects both x and y speed)
 	public float Zoom = 17.5f;  // Target for smooth zoom
 	public float ZoomMin = 14; // The minimum for zoom
 	public float ZoomMax = 22.0f;	// The maximum for zoom

@@ -1,0 +1,34 @@
+// Stand-in for the Unity engine's Vector2 (screen points: pixels from the bottom left).
+using System;
+using System.Globalization;
+
+namespace UnityEngine {
+	public struct Vector2 : IEquatable<Vector2> {
+		public float x, y;
+
+		public Vector2 (float x, float y) { this.x = x; this.y = y; }
+
+		public static Vector2 zero { get { return new Vector2 (0, 0); } }
+
+		public float magnitude { get { return (float)Math.Sqrt (x * x + y * y); } }
+
+		public static Vector2 operator + (Vector2 a, Vector2 b) { return new Vector2 (a.x + b.x, a.y + b.y); }
+		public static Vector2 operator - (Vector2 a, Vector2 b) { return new Vector2 (a.x - b.x, a.y - b.y); }
+		public static Vector2 operator * (Vector2 a, float d) { return new Vector2 (a.x * d, a.y * d); }
+
+		public static bool operator == (Vector2 a, Vector2 b) { return (a - b).x * (a - b).x + (a - b).y * (a - b).y < 9.99999944E-11f; }
+		public static bool operator != (Vector2 a, Vector2 b) { return !(a == b); }
+
+		public static implicit operator Vector2 (Vector3 v) { return new Vector2 (v.x, v.y); }
+		public static implicit operator Vector3 (Vector2 v) { return new Vector3 (v.x, v.y, 0); }
+
+		public bool Equals (Vector2 other) { return x.Equals (other.x) && y.Equals (other.y); }
+		public override bool Equals (object other) { return other is Vector2 v && Equals (v); }
+		public override int GetHashCode () { return HashCode.Combine (x, y); }
+
+		public override string ToString ()
+		{
+			return string.Format (CultureInfo.InvariantCulture, "({0:F1}, {1:F1})", x, y);
+		}
+	}
+}

@@ -1,0 +1,65 @@
+// Stand-in for the Unity engine's Vector3 (left-handed, Y up, Z forward).
+using System;
+using System.Globalization;
+
+namespace UnityEngine {
+	public struct Vector3 : IEquatable<Vector3> {
+		public float x, y, z;
+
+		public Vector3 (float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
+
+		public Vector3 (float x, float y) { this.x = x; this.y = y; z = 0; }
+
+		public static Vector3 zero { get { return new Vector3 (0, 0, 0); } }
+		public static Vector3 one { get { return new Vector3 (1, 1, 1); } }
+		public static Vector3 up { get { return new Vector3 (0, 1, 0); } }
+		public static Vector3 right { get { return new Vector3 (1, 0, 0); } }
+		public static Vector3 forward { get { return new Vector3 (0, 0, 1); } }
+
+		public float sqrMagnitude { get { return x * x + y * y + z * z; } }
+		public float magnitude { get { return (float)Math.Sqrt (x * x + y * y + z * z); } }
+
+		public Vector3 normalized {
+			get {
+				float m = magnitude;
+				return m > 1e-5f ? this / m : zero;
+			}
+		}
+
+		public static float Distance (Vector3 a, Vector3 b) { return (a - b).magnitude; }
+
+		public static float Dot (Vector3 a, Vector3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
+
+		public static Vector3 Cross (Vector3 a, Vector3 b)
+		{
+			return new Vector3 (a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
+		}
+
+		// t clamped to [0, 1], as Unity does.
+		public static Vector3 Lerp (Vector3 a, Vector3 b, float t)
+		{
+			t = Mathf.Clamp01 (t);
+			return new Vector3 (a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
+		}
+
+		public static Vector3 operator + (Vector3 a, Vector3 b) { return new Vector3 (a.x + b.x, a.y + b.y, a.z + b.z); }
+		public static Vector3 operator - (Vector3 a, Vector3 b) { return new Vector3 (a.x - b.x, a.y - b.y, a.z - b.z); }
+		public static Vector3 operator - (Vector3 a) { return new Vector3 (-a.x, -a.y, -a.z); }
+		public static Vector3 operator * (Vector3 a, float d) { return new Vector3 (a.x * d, a.y * d, a.z * d); }
+		public static Vector3 operator * (float d, Vector3 a) { return new Vector3 (a.x * d, a.y * d, a.z * d); }
+		public static Vector3 operator / (Vector3 a, float d) { return new Vector3 (a.x / d, a.y / d, a.z / d); }
+
+		// Equal when closer than Unity's tolerance.
+		public static bool operator == (Vector3 a, Vector3 b) { return (a - b).sqrMagnitude < 9.99999944E-11f; }
+		public static bool operator != (Vector3 a, Vector3 b) { return !(a == b); }
+
+		public bool Equals (Vector3 other) { return x.Equals (other.x) && y.Equals (other.y) && z.Equals (other.z); }
+		public override bool Equals (object other) { return other is Vector3 v && Equals (v); }
+		public override int GetHashCode () { return HashCode.Combine (x, y, z); }
+
+		public override string ToString ()
+		{
+			return string.Format (CultureInfo.InvariantCulture, "({0:F1}, {1:F1}, {2:F1})", x, y, z);
+		}
+	}
+}
