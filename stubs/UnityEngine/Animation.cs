@@ -109,12 +109,12 @@ namespace UnityEngine {
 			time = 0;
 		}
 
-		// Moves time by speed x deltaTime; Once (and Default) stops at an end, Loop and PingPong wrap, ClampForever holds.
+		// Moves time by speed x deltaTime (an end reached within Time.Tolerance counts); Once (and Default) stops at an end, Loop and PingPong wrap, ClampForever holds.
 		internal void Advance (float deltaTime)
 		{
 			time += speed * deltaTime;
 			float end = length;
-			if ( time < end && time >= 0 ) return;
+			if ( time >= 0 && time < (speed < 0 ? end : end - Time.Tolerance) ) return;
 			WrapMode mode = wrapMode != WrapMode.Default ? wrapMode : animation.wrapMode;
 			if ( mode == WrapMode.Loop || mode == WrapMode.PingPong ) time = end > 0 ? Mathf.Repeat (time, end) : 0;
 			else if ( mode == WrapMode.ClampForever ) time = Mathf.Clamp (time, 0, end);

@@ -25,7 +25,7 @@ namespace UnityEngine {
 		{
 			if ( !isPlaying || loop ) return;
 			time += deltaTime;
-			if ( time >= BlankLength ) isPlaying = false;
+			if ( time >= BlankLength - Time.Tolerance ) isPlaying = false;
 		}
 	}
 }

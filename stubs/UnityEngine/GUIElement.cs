@@ -14,6 +14,7 @@ namespace UnityEngine {
 	public sealed class GUITexture : GUIElement {
 		public Rect pixelInset { get; set; }
 
+		// Unity's default for a GUITexture: half grey, half transparent.
 		public Color color { get; set; } = new Color (0.5f, 0.5f, 0.5f, 0.5f);
 
 		// The rectangle pixelInset placed at the anchor.

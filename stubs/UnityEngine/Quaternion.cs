@@ -48,7 +48,8 @@ namespace UnityEngine {
 		{
 			double d = radians * 180.0 / Math.PI % 360.0;
 			if ( d < 0 ) d += 360.0;
-			return d >= 360.0 ? 0 : (float)d;
+			float f = (float)d;
+			return f >= 360f ? 0 : f;
 		}
 
 		// The rotation that turns Vector3.forward onto forward with its up as near upwards as can be.

@@ -5,6 +5,9 @@ namespace UnityEngine {
 	public static class Time {
 		public const float FrameLength = 1f / 30f;
 
+		// What adding up frames of 1/30 s in floats can miss by: an end this near counts as reached.
+		internal const float Tolerance = 1e-4f;
+
 		static double realtime;
 
 		public static float time { get; internal set; }
