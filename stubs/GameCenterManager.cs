@@ -6,7 +6,9 @@ using System.Collections.Generic;
 public static class GameCenterManager
 {
 	public static event Action playerAuthenticated;
+#pragma warning disable CS0067 // declared for the game to subscribe to
 	public static event Action<string> reportScoreFailed; // never raised: a report cannot fail here
+#pragma warning restore CS0067
 	public static event Action<string> reportScoreFinished;
 
 	internal static void RaisePlayerAuthenticated()

@@ -8,7 +8,9 @@ public static class GameCenterMultiplayerManager
 	public static event Action<int> matchmakerFoundMatch;  // the number of players still expected (0: the match is full)
 	public static event Action<string> playerConnected;    // the peer's player id
 	public static event Action<string> playerDisconnected; // the peer's player id
+#pragma warning disable CS0067 // declared for the game to subscribe to
 	public static event Action friendRequestControllerFinished; // never raised: there is no friend request screen
+#pragma warning restore CS0067
 
 	internal static void RaiseMatchmakerCancelled()
 	{

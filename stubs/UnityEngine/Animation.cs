@@ -10,15 +10,13 @@ namespace UnityEngine {
 		// The default clip, played by Play().
 		public AnimationClip clip { get; set; }
 
-		public WrapMode wrapMode { get; set; }
-
 		// The state of that clip, made on first use from the added clip of that name, else a blank clip.
 		public AnimationState this[string name] {
 			get {
 				if ( !states.TryGetValue (name, out AnimationState state) ) {
 					if ( !clips.TryGetValue (name, out AnimationClip c) )
 						c = clip != null && clip.name == name ? clip : new AnimationClip { name = name };
-					states[name] = state = new AnimationState (this, name, c);
+					states[name] = state = new AnimationState (name, c);
 				}
 				return state;
 			}
@@ -37,8 +35,6 @@ namespace UnityEngine {
 			}
 		}
 
-		public bool IsPlaying (string name) { return states.TryGetValue (name, out AnimationState s) && s.enabled; }
-
 		public bool Play () { return clip != null && Play (clip.name); }
 
 		// Plays that state, from the start unless it was playing, and stops the others.
@@ -56,17 +52,10 @@ namespace UnityEngine {
 		// No blending without art: as Play.
 		public void CrossFade (string name) { Play (name); }
 
-		public void CrossFade (string name, float fadeLength) { Play (name); }
-
 		// Stops and rewinds every state.
 		public void Stop ()
 		{
 			foreach ( AnimationState s in states.Values ) s.Stop ();
-		}
-
-		public void Stop (string name)
-		{
-			if ( states.TryGetValue (name, out AnimationState s) ) s.Stop ();
 		}
 
 		// The states made so far.
@@ -79,11 +68,8 @@ namespace UnityEngine {
 	}
 
 	public sealed class AnimationState {
-		readonly Animation animation;
-
-		internal AnimationState (Animation animation, string name, AnimationClip clip)
+		internal AnimationState (string name, AnimationClip clip)
 		{
-			this.animation = animation;
 			this.name = name;
 			this.clip = clip;
 		}
@@ -115,16 +101,15 @@ namespace UnityEngine {
 			time += speed * deltaTime;
 			float end = length;
 			if ( time >= 0 && time < (speed < 0 ? end : end - Time.Tolerance) ) return;
-			WrapMode mode = wrapMode != WrapMode.Default ? wrapMode : animation.wrapMode;
-			if ( mode == WrapMode.Loop || mode == WrapMode.PingPong ) time = end > 0 ? Mathf.Repeat (time, end) : 0;
-			else if ( mode == WrapMode.ClampForever ) time = Mathf.Clamp (time, 0, end);
+			if ( wrapMode == WrapMode.Loop || wrapMode == WrapMode.PingPong ) time = end > 0 ? Mathf.Repeat (time, end) : 0;
+			else if ( wrapMode == WrapMode.ClampForever ) time = Mathf.Clamp (time, 0, end);
 			else Stop ();
 		}
 	}
 
 	public sealed class AnimationClip {
 		// The length of a clip with no art behind it.
-		public const float BlankLength = 2f;
+		public const float BlankLength = 5f;
 
 		public string name;
 

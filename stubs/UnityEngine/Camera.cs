@@ -5,7 +5,6 @@ namespace UnityEngine {
 	}
 
 	public sealed class Light : Behaviour {
-		public float intensity { get; set; } = 1;
 	}
 
 	public sealed class LensFlare : Behaviour {

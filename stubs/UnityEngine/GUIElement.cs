@@ -54,8 +54,6 @@ namespace UnityEngine {
 	}
 
 	public sealed class Font {
-		public string name;
-
 		public Material material { get; set; } = new Material ();
 	}
 }

@@ -17,6 +17,7 @@ namespace UnityEngine {
 
 		static readonly List<GameObject> objects = new List<GameObject> ();
 		static readonly List<Component> components = new List<Component> ();
+		static readonly List<BoxCollider> colliders = new List<BoxCollider> ();
 		static readonly List<Routine> routines = new List<Routine> ();
 		static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo> ();
 
@@ -36,13 +37,20 @@ namespace UnityEngine {
 
 		internal static void Register (GameObject gameObject) { objects.Add (gameObject); }
 
-		internal static void Register (Component component) { components.Add (component); }
+		internal static IEnumerable<BoxCollider> Colliders { get { return colliders; } }
+
+		internal static void Register (Component component)
+		{
+			components.Add (component);
+			if ( component is BoxCollider box ) colliders.Add (box);
+		}
 
 		// Forgets the scene, coroutines, input, the keyboard and opened addresses; rewinds Time. PlayerPrefs stay.
 		public static void Reset ()
 		{
 			objects.Clear ();
 			components.Clear ();
+			colliders.Clear ();
 			routines.Clear ();
 			OpenedUrls.Clear ();
 			Input.Reset ();
@@ -95,11 +103,11 @@ namespace UnityEngine {
 		// The mouse for the next frame: where it is, how far it moved, whether button 0 went down.
 		public static void Mouse (Vector2 position, float axisX, float axisY, bool button) { Input.QueueMouse (position, axisX, axisY, button); }
 
-		// Types into the keyboard the game opened last; done closes it.
+		// Types into the keyboard the game opened last (null text keeps what is there); done closes it.
 		public static void KeyboardText (string text, bool done)
 		{
 			if ( iPhoneKeyboard.last == null ) return;
-			iPhoneKeyboard.last.text = text;
+			if ( text != null ) iPhoneKeyboard.last.text = text;
 			iPhoneKeyboard.last.done = done;
 			if ( done ) iPhoneKeyboard.last.active = false;
 		}

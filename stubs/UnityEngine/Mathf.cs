@@ -5,8 +5,6 @@ namespace UnityEngine {
 	public static class Mathf {
 		public static float Abs (float f) { return Math.Abs (f); }
 
-		public static int Abs (int i) { return Math.Abs (i); }
-
 		// 1 for zero and positive, -1 for negative.
 		public static float Sign (float f) { return f >= 0 ? 1 : -1; }
 

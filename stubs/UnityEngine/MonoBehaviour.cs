@@ -13,7 +13,7 @@ namespace UnityEngine {
 	public sealed class Coroutine {
 		internal Coroutine () { }
 
-		public bool isDone { get; internal set; }
+		internal bool isDone;
 	}
 
 	// Yielded by a coroutine: resume at the end of this frame.

@@ -19,10 +19,9 @@ namespace UnityEngine {
 			Vector3 dir = direction.normalized;
 			if ( dir == Vector3.zero ) return false;
 			bool found = false;
-			foreach ( GameObject go in Host.Objects ) {
-				if ( !go.active || ((1 << go.layer) & layerMask) == 0 ) continue;
-				BoxCollider box = go.GetComponent<BoxCollider> ();
-				if ( box == null || !box.enabled ) continue;
+			foreach ( BoxCollider box in Host.Colliders ) {
+				GameObject go = box.gameObject;
+				if ( !go.active || ((1 << go.layer) & layerMask) == 0 || !box.enabled ) continue;
 				float? t = box.Entry (origin, dir);
 				if ( t == null || t.Value > distance || (found && t.Value >= hitInfo.distance) ) continue;
 				found = true;

@@ -63,8 +63,6 @@ namespace UnityEngine {
 			return FromAxes (r, u, f);
 		}
 
-		public static Quaternion LookRotation (Vector3 forward) { return LookRotation (forward, Vector3.up); }
-
 		// From the rotation matrix whose columns are the rotated X, Y and Z axes.
 		static Quaternion FromAxes (Vector3 c0, Vector3 c1, Vector3 c2)
 		{

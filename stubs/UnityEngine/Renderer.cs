@@ -13,8 +13,6 @@ namespace UnityEngine {
 	}
 
 	public sealed class Material {
-		public string name;
-
 		public Color color { get; set; } = Color.white;
 	}
 
@@ -22,11 +20,9 @@ namespace UnityEngine {
 	}
 
 	public sealed class MeshFilter : Component {
-		public Mesh mesh { get; set; }
 	}
 
 	public sealed class ParticleEmitter : Component {
-		public bool emit { get; set; } = true;
 	}
 
 	public sealed class ParticleRenderer : Renderer {

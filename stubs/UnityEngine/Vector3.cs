@@ -8,8 +8,6 @@ namespace UnityEngine {
 
 		public Vector3 (float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 
-		public Vector3 (float x, float y) { this.x = x; this.y = y; z = 0; }
-
 		public static Vector3 zero { get { return new Vector3 (0, 0, 0); } }
 		public static Vector3 one { get { return new Vector3 (1, 1, 1); } }
 		public static Vector3 up { get { return new Vector3 (0, 1, 0); } }
@@ -27,8 +25,6 @@ namespace UnityEngine {
 		}
 
 		public static float Distance (Vector3 a, Vector3 b) { return (a - b).magnitude; }
-
-		public static float Dot (Vector3 a, Vector3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
 
 		public static Vector3 Cross (Vector3 a, Vector3 b)
 		{
