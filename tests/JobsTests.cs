@@ -1,0 +1,197 @@
+// One test a job of the game (../shared/JOBS.md), through DinosaurMainLoop as play joins it.
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class TitleAndDriveTests : Play {
+	[Fact]
+	public void TouchToStartOpensTheHuntTypeMenuOfTheFreeVersion ()
+	{
+		Frames (5);
+		Assert.True (game.TouchToStartImage.enabled);
+		Touch (game.TouchToStartImage);
+		Frames (2);
+		Assert.True (game.MenuTypeDriveImage.enabled);
+		Assert.False (game.MenuTypeHuntImage.enabled);
+		Assert.False (game.MenuTypeExploreImage.enabled);
+		Assert.True (game.MenuControlsImage.enabled && game.MenuTrophiesImage.enabled);
+	}
+
+	[Fact]
+	public void TheFreeTrailStopsAtSixtyWithTheAdThatOpensTheMarket ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		Assert.False (game.MenuScreen);
+		Assert.Equal ("1000", game.CoinText.text);
+		float before = JeepTime;
+		Frames (30);
+		Assert.True (JeepTime > before);
+		JeepTime = 59.9f;
+		Frames (10);
+		Assert.True (game.AndroidFreeAdScreen && game.AndroidFreeAdImage.enabled);
+		Touch (game.AndroidFreeAdTouchArea);
+		Assert.Contains ("market://details?id=com.example.dinosaursafari", Host.OpenedUrls);
+		Frames (2);
+		Assert.True (game.MenuScreen && game.MenuTypeScreen);
+	}
+}
+
+public class LookAndShootTests : Play {
+	[Fact]
+	public void TheScopeSliderZoomsAndTheJoystickTurnsTheCamera ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		Touch (game.ScopeButtonImage);
+		Assert.True (game.ScopeImage.enabled && game.FireButtonBigImage.enabled);
+		Vector2 knob = Middle (game.ScopeButtonImage);
+		Host.Touch (knob, TouchPhase.Began);
+		Frames (1);
+		Host.Touch (knob + new Vector2 (0, 60), TouchPhase.Moved);
+		Frames (1);
+		Assert.True (game.OurCamera.fieldOfView < 45);
+		Assert.Equal (game.ZoomLength, game.OurCamera.fieldOfView);
+		Host.Touch (knob + new Vector2 (0, 60), TouchPhase.Ended);
+		Frames (1);
+		Quaternion before = game.CameraTransform.rotation;
+		Vector2 stick = Middle (game.JoystickImage);
+		Host.Touch (stick, TouchPhase.Began);
+		Frames (1);
+		for ( int i = 0; i < 10; i++ ) {
+			Host.Touch (stick + new Vector2 (30, 0), TouchPhase.Moved);
+			Frames (1);
+		}
+		Assert.NotEqual (before, game.CameraTransform.rotation);
+	}
+
+	[Fact]
+	public void AShotRaptorDiesIntoTheStatsScreenWithItsRewardAndTrophyCount ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		int raptor = Enumerable.Range (0, 3).First (i => !game.RaptorDead[i]);
+		game.Raptor[raptor].position = new Vector3 (0, 0, 20);
+		Frames (1);
+		Touch (game.ScopeButtonImage);
+		Touch (game.FireButtonBigImage);
+		Assert.True (game.BulletCameraObj.active);
+		for ( int i = 0; i < 400 && !game.StatsScreen; i++ ) Frames (1);
+		Assert.True (game.StatsScreen);
+		Assert.Equal ("Raptor", game.StatsAnimalNameText.text);
+		Assert.True (game.CoinsEarned >= 80);
+		Assert.Equal (1, PlayerPrefs.GetInt ("TrophyEmblemDataAmount1"));
+		Frames (10);
+		Touch (game.ReturnCurveImage);
+		Assert.False (game.StatsScreen);
+		Assert.Equal ((1000 + game.CoinsEarned).ToString ("f0"), game.CoinText.text);
+	}
+}
+
+public class AnimalTests : Play {
+	[Fact]
+	public void AnAttackingTRexSlashesTheDriverAndEndsTheTrail ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		game.AndroidFreeVersion = false;
+		int rex = Enumerable.Range (0, 2).First (i => !game.TRexDead[i]);
+		game.TRex[rex].position = new Vector3 (0, 0, 1.5f);
+		for ( int i = 0; i < 300 && !game.BloodSlash; i++ ) Frames (1);
+		Assert.True (game.BloodSlash && game.BloodSlashImage.enabled);
+		for ( int i = 0; i < 200 && !game.TrailEnded; i++ ) Frames (1);
+		Assert.True (game.TrailEnded);
+		Assert.True (game.TrailEndWordText.enabled && game.TrailTimeText.enabled);
+		Frames (110);
+		Assert.Equal (game.CountTimeMins + " Min's " + game.CountTimeSecs + " Sec's", game.TrailTimeText.text);
+		Assert.True (game.ReturnCurveImage.enabled);
+		Touch (game.ReturnCurveImage);
+		Assert.True (game.MenuScreen && game.MenuTypeScreen);
+	}
+}
+
+public class CrossroadsAndPauseTests : Play {
+	[Fact]
+	public void AtTheFirstCrossroadsTheLeftArrowSendsTheJeepDownTheLeftBranch ()
+	{
+		StartTrail (game.MenuTypeDriveImage, full: true);
+		JeepTime = 64;
+		Frames (2);
+		Assert.True (game.ArrowLeftImage.enabled && game.ArrowRightImage.enabled);
+		if ( game.InGateAchievement ) {
+			Frames (100);
+			Touch (game.ReturnCurveImage);
+		}
+		Touch (game.ArrowLeftImage);
+		Assert.True (game.JeepCrossRoadsLeft[1]);
+		JeepTime = 72.9f;
+		Frames (10);
+		Assert.InRange (JeepTime, 334, 340);
+	}
+
+	[Fact]
+	public void ADoubleTapPausesAndResumeGoesOn ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		Touch (game.PauseBoxImage, taps: 2);
+		Assert.True (game.InPause && game.ResumeImage.enabled);
+		float paused = JeepTime;
+		Frames (30);
+		Assert.Equal (paused, JeepTime);
+		Touch (game.ResumeImage);
+		Frames (20);
+		Assert.False (game.InPause || game.OutPause);
+		Assert.True (JeepTime > paused);
+	}
+}
+
+public class MenuScreensTests : Play {
+	[Fact]
+	public void ControlsAreStoredAndReadAgainAtTheNextStart ()
+	{
+		Key ("t");
+		Frames (5);
+		Touch (game.MenuControlsImage);
+		Frames (30);
+		int invert = game.VarControlsInvertYOn;
+		Touch (game.ControlsInvertYArea);
+		Assert.NotEqual (invert, game.VarControlsInvertYOn);
+		Host.Quit ();
+		DinosaurMainLoop again = Scene.Load ();
+		Assert.Equal (1 - invert, again.VarControlsInvertYOn);
+	}
+
+	[Fact]
+	public void TrophiesShowEachEmblemUnlockedOrTheCountStillNeeded ()
+	{
+		PlayerPrefs.SetInt ("TrophyEmblemDataAmount1", 50);
+		PlayerPrefs.SetInt ("TrophyEmblemDataAmount2", 3);
+		DinosaurMainLoop game = Scene.Load ();
+		Key ("t");
+		Frames (5);
+		Touch (game.MenuTrophiesImage);
+		Frames (30);
+		Assert.True (game.EmblemAnimalObj[1].active);
+		Assert.False (game.EmblemAnimalLockedObj[1].active);
+		Assert.True (game.EmblemAnimalLockedObj[2].active);
+		Assert.Equal ("x 22", game.TrophyEmblemCountText[2].text);
+	}
+
+	[Fact]
+	public void KeysStartTheTrailAndBringTheScope ()
+	{
+		Key ("t");
+		Frames (5);
+		Key ("2");
+		Frames (40);
+		Assert.True (game.HuntTypeDrive && !game.MenuScreen);
+		Key ("space");
+		Assert.True (game.DisplayScope);
+	}
+
+	[Fact]
+	public void QuittingStoresTheOfflineLeaderboards ()
+	{
+		game.TrailDataName[1] = "Ann";
+		game.TrailDataTime[1] = 321;
+		Host.Quit ();
+		Assert.Equal ("Ann", PlayerPrefs.GetString ("TrailDataName1"));
+		Assert.Equal (321, PlayerPrefs.GetInt ("TrailDataTime1"));
+	}
+}
