@@ -5,7 +5,8 @@ using System.Reflection;
 using UnityEngine;
 
 public static class Scene {
-	public const int BulletLayer = 17, DinosaurLayer = 18;
+	// Start turns the game's masks about: the bullet hits all but layer 17, an animal's own rays all but the animals' 18.
+	public const int DinosaurLayer = 18;
 	static readonly string[] animals = { "TRex", "Raptor", "Triceratops", "Pterdactyl", "Dilophosaurus", "Parasaurolohus" };
 	static readonly Dictionary<string, object> placed = new Dictionary<string, object> ();
 	static readonly List<(Transform child, Transform parent)> attached = new List<(Transform, Transform)> ();
@@ -109,7 +110,6 @@ public static class Scene {
 			cell++;
 		}
 		GameObject ground = new GameObject ("Ground");
-		ground.layer = DinosaurLayer;
 		BoxCollider groundBox = ground.AddComponent<BoxCollider> ();
 		groundBox.center = new Vector3 (0, -0.5f, 0);
 		groundBox.size = new Vector3 (4000, 1, 4000);
@@ -120,6 +120,7 @@ public static class Scene {
 			GameObject[] colObjs = Find<GameObject[]> (animal + "ColObj");
 			for ( int i = 0; i < bodies.Length && i < colObjs.Length; i++ ) {
 				colliders[i] = Collider (colObjs[i]);
+				colObjs[i].layer = DinosaurLayer;
 				attached.Add ((colliders[i], bodies[i]));
 			}
 		}
@@ -132,10 +133,9 @@ public static class Scene {
 		Game.SkillShotsTransform.gameObject.AddComponent<SkillShots> ();
 	}
 
-	// The collider object and its transform are one object of the scene, on the bullet's layer.
+	// The collider object and its transform are one object of the scene.
 	static Transform Collider (GameObject colObj)
 	{
-		colObj.layer = BulletLayer;
 		colObj.AddComponent<BoxCollider> ().size = new Vector3 (1.5f, 2, 1.5f);
 		return colObj.transform;
 	}

@@ -43,14 +43,12 @@ public class LookAndShootTests : Play {
 		StartTrail (game.MenuTypeDriveImage);
 		Touch (game.ScopeButtonImage);
 		Assert.True (game.ScopeImage.enabled && game.FireButtonBigImage.enabled);
-		Vector2 knob = Middle (game.ScopeButtonImage);
-		Host.Touch (knob, TouchPhase.Began);
-		Frames (1);
-		Host.Touch (knob + new Vector2 (0, 60), TouchPhase.Moved);
-		Frames (1);
-		Assert.True (game.OurCamera.fieldOfView < 45);
+		game.ScopeZoomImage.pixelInset = new Rect (440, 160, 32, 150);
+		Host.Touch (new Vector2 (456, 230), TouchPhase.Began);
+		Frames (60);
+		Assert.True (game.OurCamera.fieldOfView < 30);
 		Assert.Equal (game.ZoomLength, game.OurCamera.fieldOfView);
-		Host.Touch (knob + new Vector2 (0, 60), TouchPhase.Ended);
+		Host.Touch (new Vector2 (456, 230), TouchPhase.Ended);
 		Frames (1);
 		Quaternion before = game.CameraTransform.rotation;
 		Vector2 stick = Middle (game.JoystickImage);
@@ -113,11 +111,11 @@ public class CrossroadsAndPauseTests : Play {
 		StartTrail (game.MenuTypeDriveImage, full: true);
 		JeepTime = 64;
 		Frames (2);
+		Assert.True (game.InGateAchievement);
+		Frames (100);
+		Touch (game.ReturnCurveImage);
+		Assert.False (game.InGateAchievement);
 		Assert.True (game.ArrowLeftImage.enabled && game.ArrowRightImage.enabled);
-		if ( game.InGateAchievement ) {
-			Frames (100);
-			Touch (game.ReturnCurveImage);
-		}
 		Touch (game.ArrowLeftImage);
 		Assert.True (game.JeepCrossRoadsLeft[1]);
 		JeepTime = 72.9f;
