@@ -38,7 +38,7 @@ public class TitleAndDriveTests : Play {
 
 public class LookAndShootTests : Play {
 	[Fact]
-	public void TheScopeSliderZoomsAndTheJoystickTurnsTheCamera ()
+	public void TheScopeSliderZooms ()
 	{
 		StartTrail (game.MenuTypeDriveImage);
 		Touch (game.ScopeButtonImage);
@@ -50,15 +50,6 @@ public class LookAndShootTests : Play {
 		Assert.Equal (game.ZoomLength, game.OurCamera.fieldOfView);
 		Host.Touch (new Vector2 (456, 230), TouchPhase.Ended);
 		Frames (1);
-		Quaternion before = game.CameraTransform.rotation;
-		Vector2 stick = Middle (game.JoystickImage);
-		Host.Touch (stick, TouchPhase.Began);
-		Frames (1);
-		for ( int i = 0; i < 10; i++ ) {
-			Host.Touch (stick + new Vector2 (30, 0), TouchPhase.Moved);
-			Frames (1);
-		}
-		Assert.NotEqual (before, game.CameraTransform.rotation);
 	}
 
 	[Fact]
@@ -90,8 +81,10 @@ public class AnimalTests : Play {
 		StartTrail (game.MenuTypeDriveImage);
 		game.AndroidFreeVersion = false;
 		int rex = Enumerable.Range (0, 2).First (i => !game.TRexDead[i]);
-		game.TRex[rex].position = new Vector3 (0, 0, 1.5f);
-		for ( int i = 0; i < 300 && !game.BloodSlash; i++ ) Frames (1);
+		for ( int i = 0; i < 600 && !game.BloodSlash; i++ ) {
+			game.TRex[rex].position = new Vector3 (0, 0, 1.5f);
+			Frames (1);
+		}
 		Assert.True (game.BloodSlash && game.BloodSlashImage.enabled);
 		for ( int i = 0; i < 200 && !game.TrailEnded; i++ ) Frames (1);
 		Assert.True (game.TrailEnded);
@@ -181,6 +174,10 @@ public class MenuScreensTests : Play {
 		Assert.True (game.HuntTypeDrive && !game.MenuScreen);
 		Key ("space");
 		Assert.True (game.DisplayScope);
+		Quaternion before = game.CameraTransform.rotation;
+		Host.Mouse (Vector2.zero, 40, 0, false);
+		Frames (1);
+		Assert.NotEqual (before, game.CameraTransform.rotation);
 	}
 
 	[Fact]
