@@ -23,6 +23,8 @@ public class TitleAndDriveTests : Play {
 		StartTrail (game.MenuTypeDriveImage);
 		Assert.False (game.MenuScreen);
 		Assert.Equal ("1000", game.CoinText.text);
+		Frames (25);
+		Assert.False (game.FadingIn || game.FadeOutImage.enabled);
 		float before = JeepTime;
 		Frames (30);
 		Assert.True (JeepTime > before);
@@ -67,6 +69,8 @@ public class LookAndShootTests : Play {
 		Assert.Equal ("Raptor", game.StatsAnimalNameText.text);
 		Assert.True (game.CoinsEarned >= 80);
 		Assert.Equal (1, PlayerPrefs.GetInt ("TrophyEmblemDataAmount1"));
+		Assert.True (GameCenterBinding.PlayerAuthenticated);
+		Assert.Contains (GameCenterBinding.ReportedAchievements, report => report.Id == "Dinosaur_Safari_Raptor");
 		Frames (10);
 		Touch (game.ReturnCurveImage);
 		Assert.False (game.StatsScreen);
