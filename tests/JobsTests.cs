@@ -40,7 +40,7 @@ public class TitleAndDriveTests : Play {
 
 public class LookAndShootTests : Play {
 	[Fact]
-	public void TheScopeSliderZooms ()
+	public void TheScopeSliderZoomsAndTheJoystickTurnsTheCamera ()
 	{
 		StartTrail (game.MenuTypeDriveImage);
 		Touch (game.ScopeButtonImage);
@@ -52,6 +52,13 @@ public class LookAndShootTests : Play {
 		Assert.Equal (game.ZoomLength, game.OurCamera.fieldOfView);
 		Host.Touch (new Vector2 (456, 230), TouchPhase.Ended);
 		Frames (1);
+		Quaternion before = game.CameraTransform.rotation;
+		game.JoystickImage.pixelInset = new Rect (0, 0, 128, 128);
+		Host.Touch (new Vector2 (70, 70), TouchPhase.Began);
+		Frames (1);
+		Host.Touch (new Vector2 (90, 70), TouchPhase.Moved);
+		Frames (1);
+		Assert.NotEqual (before, game.CameraTransform.rotation);
 	}
 
 	[Fact]

@@ -13,7 +13,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			curTime = Time.realtimeSinceStartup;
 		}
 		oldTime = Time.realtimeSinceStartup;
-		KeysUpdate();
+		if(Input.touchCount == 0) KeysUpdate();
 		if(MenuScreen){
 			MenuUpdate();
 			return;
