@@ -91,13 +91,8 @@ public class AnimalTests : Play {
 	{
 		StartTrail (game.MenuTypeDriveImage);
 		game.AndroidFreeVersion = false;
-		int rex = Enumerable.Range (0, 2).First (i => !game.TRexDead[i]);
-		for ( int i = 0; i < 600 && !game.BloodSlash; i++ ) {
-			game.TRex[rex].position = new Vector3 (0, 0, 1.5f);
-			Frames (1);
-		}
-		Assert.True (game.BloodSlash && game.BloodSlashImage.enabled);
-		for ( int i = 0; i < 200 && !game.TrailEnded; i++ ) Frames (1);
+		TRexAttack ();
+		Assert.True (game.BloodSlashImage.color.a >= 1);
 		Assert.True (game.TrailEnded);
 		Assert.True (game.TrailEndWordText.enabled && game.TrailTimeText.enabled);
 		Frames (110);

@@ -47,6 +47,36 @@ public abstract class Play {
 		Frames (40);
 	}
 
+	// The iPhone build's title and main menu (tests begin behind the flag that Start sets).
+	protected void IphoneMainMenu ()
+	{
+		game.AndroidVersion = false;
+		Frames (2);
+		Touch (game.TouchToStartImage);
+		Frames (10);
+	}
+
+	protected void Drag (Vector2 from, Vector2 to)
+	{
+		Host.Touch (from, TouchPhase.Began);
+		Scene.Frame ();
+		Host.Touch (to, TouchPhase.Moved);
+		Scene.Frame ();
+		Host.Touch (to, TouchPhase.Ended);
+		Scene.Frame ();
+	}
+
+	// A T-Rex held at the jeep attacks: the blood spreads and the trail ends.
+	protected void TRexAttack ()
+	{
+		int rex = game.TRexDead[0] ? 1 : 0;
+		for ( int i = 0; i < 600 && !game.BloodSlash; i++ ) {
+			game.TRex[rex].position = new Vector3 (0, 0, 1.5f);
+			Scene.Frame ();
+		}
+		for ( int i = 0; i < 200 && !game.TrailEnded; i++ ) Scene.Frame ();
+	}
+
 	protected float JeepTime {
 		get { return game.JeepAnimation[game.JeepAnimation.clip.name].time; }
 		set { game.JeepAnimation[game.JeepAnimation.clip.name].time = value; }

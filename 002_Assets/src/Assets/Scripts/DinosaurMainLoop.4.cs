@@ -143,7 +143,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		for (iLoop = 1; iLoop < 33; iLoop++) JeepGlassPaneObj[iLoop].active = false;
 	}
 
-	/* The driver shot, slashed or poisoned: the blood spreads over the screen and the trail ends */
+	/* The driver shot, slashed or poisoned: the blood spreads over the screen and the trail ends at the first death */
 	public virtual void BloodSplashing () {
 		if (BloodSplash) BloodSplash = BloodSpreading(BloodSplashImage);
 	}
@@ -174,6 +174,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		if (BloodWait < 90) return true;
 		blood.enabled = false;
 		ResetCount++;
+		if (ResetCount > 1) return false;
 		TrailEnd();
 		TrailEnded = true;
 		return false;
