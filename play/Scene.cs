@@ -106,7 +106,7 @@ public static class Scene {
 		int cell = 0;
 		foreach ( GUIElement gui in Gui ) {
 			if ( !(gui is GUITexture texture) ) continue;
-			texture.pixelInset = new Rect (cell % 24 * 20, cell / 24 % 20 * 16, 18, 14);
+			texture.pixelInset = new Rect (cell % 24 * 20, (cell / 24 + cell % 24) % 20 * 16, 18, 14);
 			cell++;
 		}
 		GameObject ground = new GameObject ("Ground");
