@@ -147,4 +147,12 @@ public class GameCenterTests : Play, IDisposable {
 		Assert.Contains (sent, line => line.StartsWith ("MSG\tDinosaurGCRecieveObject\tTRexSpawnNo0\t"));
 		Assert.Contains (sent, line => line.StartsWith ("MSG\tDinosaurGCRecieveObject\tJeepPathTime\t"));
 	}
+
+	[Fact]
+	public void AGamePausedByTheSystemTellsItsPeerItDroppedOut ()
+	{
+		MatchAs (game.MPPassengerImage, 65535);
+		Host.Pause ();
+		Assert.Contains ("MSG\tDinosaurGCRecieveObject\tDropOut\t1", Sent ());
+	}
 }

@@ -85,6 +85,68 @@ public class LookAndShootTests : Play {
 	}
 }
 
+public class GunTests : Play {
+	[Fact]
+	public void TheGunScreenPicksTheElephantGunWhoseBulletsAreCounted ()
+	{
+		PlayerPrefs.SetInt ("GunElphantBullets", 3);
+		game = Scene.Load ();
+		StartTrail (game.MenuTypeDriveImage);
+		Touch (game.ScopeButtonImage);
+		Assert.True (game.ScopeGunImage.enabled);
+		Touch (game.ScopeGunAreaImage);
+		Assert.True (game.GunScreen && game.GunElephantAreaImage.enabled);
+		Assert.Equal ("x 3", game.GunElephantBulletsAm.text);
+		Touch (game.GunElephantAreaImage);
+		Assert.Equal (2, game.GunType);
+		Assert.True (game.ScopeElephantGunImage.enabled && !game.GunScreen);
+		Touch (game.FireButtonBigImage);
+		Assert.True (game.BulletFiring);
+		Assert.Equal (2, game.GunElphantBullets);
+		Assert.Equal ("2", game.ScopeBulletsNo.text);
+		Assert.Equal (2, PlayerPrefs.GetInt ("GunElphantBullets"));
+	}
+
+	[Fact]
+	public void AShotParachuteBoxGivesTenElephantGunBullets ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		game.ParachuteAppearWait = 1;
+		Frames (2);
+		Assert.True (game.ParachuteAlive && game.ParachuteAir && game.ParachuteCreateObj.active);
+		Vector3 falling = game.ParachuteTransform.position;
+		Frames (1);
+		Assert.True (game.ParachuteTransform.position.y < falling.y);
+		game.ParachuteTransform.position = new Vector3 (0, 1, 20);
+		for ( int i = 0; i < 20 && game.ParachuteAir; i++ ) Frames (1);
+		Assert.True (game.ParachuteGround);
+		Touch (game.ScopeButtonImage);
+		Touch (game.FireButtonBigImage);
+		for ( int i = 0; i < 60 && game.ParachuteAlive; i++ ) Frames (1);
+		Assert.False (game.ParachuteAlive);
+		Assert.Equal (10, game.GunElphantBullets);
+		Assert.Equal (10, PlayerPrefs.GetInt ("GunElphantBullets"));
+	}
+
+	[Fact]
+	public void AMissNearARaptorSetsThePackRunning ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		int raptor = Enumerable.Range (0, 3).First (i => !game.RaptorDead[i]);
+		game.CamPivotRightTransform.position = new Vector3 (0, 2, 0);
+		game.Raptor[raptor].position = new Vector3 (3, 0, 10);
+		for ( int i = 0; i < 3; i++ ) game.RaptorRun[i] = false;
+		Frames (1);
+		game.CameraTransform.rotation = Quaternion.Euler (11.3f, 0, 0);
+		Touch (game.ScopeButtonImage);
+		game.CameraTransform.rotation = Quaternion.Euler (11.3f, 0, 0);
+		Touch (game.FireButtonBigImage);
+		for ( int i = 0; i < 30 && game.BulletFiring; i++ ) Frames (1);
+		Assert.False (game.RaptorDying[raptor]);
+		Assert.True (game.RaptorRun[raptor]);
+	}
+}
+
 public class AnimalTests : Play {
 	[Fact]
 	public void AnAttackingTRexSlashesTheDriverAndEndsTheTrail ()
@@ -100,6 +162,31 @@ public class AnimalTests : Play {
 		Assert.True (game.ReturnCurveImage.enabled);
 		Touch (game.ReturnCurveImage);
 		Assert.True (game.MenuScreen && game.MenuTypeScreen);
+	}
+}
+
+public class BridgeTests : Play {
+	[Fact]
+	public void TheParasaurolohusHerdCrossesTheBridgeWaitsAndLeavesBehindTheJeep ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		for ( int i = 0; i < 50 && game.ParasaurolohusDead[5]; i++ ) {
+			game = Scene.Load ();
+			StartTrail (game.MenuTypeDriveImage);
+		}
+		AnimationState herd = game.ParasaurolohusAniState[5];
+		Assert.True (herd.time >= 753 && herd.time < 769);
+		float start = herd.time;
+		Frames (30);
+		Assert.True (herd.time > start);
+		herd.time = 768.9f;
+		Frames (10);
+		Assert.Equal (769, herd.time);
+		Assert.True (game.ParasaurolohusBridgeWait > 0);
+		JeepTime = 531;
+		Frames (2);
+		Assert.True (game.ParasaurolohusDead[5]);
+		Assert.False (game.ParasaurolohusObj[5].active);
 	}
 }
 
@@ -136,6 +223,21 @@ public class CrossroadsAndPauseTests : Play {
 		Assert.False (game.InPause || game.OutPause);
 		Assert.True (JeepTime > paused);
 	}
+
+	[Fact]
+	public void FromThePauseTheControlsOpenAndQuitGoesToTheMenu ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		Touch (game.PauseBoxImage, taps: 2);
+		Touch (game.ControlsImage);
+		Frames (10);
+		Assert.True (game.InControls && game.ControlsInvertYArea.enabled);
+		Touch (game.ReturnCurveImage);
+		Assert.True (game.InPause && game.QuitImage.enabled);
+		Touch (game.QuitImage);
+		Frames (10);
+		Assert.True (game.MenuScreen && game.MenuTypeScreen);
+	}
 }
 
 public class MenuScreensTests : Play {
@@ -149,9 +251,20 @@ public class MenuScreensTests : Play {
 		int invert = game.VarControlsInvertYOn;
 		Touch (game.ControlsInvertYArea);
 		Assert.NotEqual (invert, game.VarControlsInvertYOn);
+		Touch (game.ControlsTaptoMoveArea);
+		Assert.Equal (1, game.VarControlsTaptoMove);
+		Drag (new Vector2 (240, 280), new Vector2 (300, 280));
+		Assert.Equal (300, game.ControlsMarkX);
+		Assert.Equal ((300 - 185) * 0.01333333f, game.ControlsSense, 4);
+		Touch (game.MusicOnButtonImage);
+		Assert.False (game.MusicOn);
+		Touch (game.ReturnCurveImage);
 		Host.Quit ();
 		DinosaurMainLoop again = Scene.Load ();
 		Assert.Equal (1 - invert, again.VarControlsInvertYOn);
+		Assert.Equal (1, again.VarControlsTaptoMove);
+		Assert.Equal (300, again.ControlsMarkX);
+		Assert.False (again.MusicOn);
 	}
 
 	[Fact]
@@ -159,7 +272,7 @@ public class MenuScreensTests : Play {
 	{
 		PlayerPrefs.SetInt ("TrophyEmblemDataAmount1", 50);
 		PlayerPrefs.SetInt ("TrophyEmblemDataAmount2", 3);
-		DinosaurMainLoop game = Scene.Load ();
+		game = Scene.Load ();
 		Key ("t");
 		Frames (5);
 		Touch (game.MenuTrophiesImage);

@@ -6,7 +6,7 @@ using Xunit;
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
 public abstract class Play {
-	protected readonly DinosaurMainLoop game;
+	protected DinosaurMainLoop game;
 
 	protected Play ()
 	{

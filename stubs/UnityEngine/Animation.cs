@@ -37,15 +37,12 @@ namespace UnityEngine {
 
 		public bool Play () { return clip != null && Play (clip.name); }
 
-		// Plays that state, from the start unless it was playing, and stops the others.
+		// Plays that state from where it stands (a stopped state was rewound when it stopped), and stops the others.
 		public bool Play (string name)
 		{
 			AnimationState state = this[name];
 			foreach ( AnimationState other in states.Values ) if ( other != state ) other.Stop ();
-			if ( !state.enabled ) {
-				state.time = 0;
-				state.enabled = true;
-			}
+			state.enabled = true;
 			return true;
 		}
 
