@@ -78,10 +78,31 @@ public class LookAndShootTests : Play {
 		Assert.Equal (1, PlayerPrefs.GetInt ("TrophyEmblemDataAmount1"));
 		Assert.True (GameCenterBinding.PlayerAuthenticated);
 		Assert.Contains (GameCenterBinding.ReportedAchievements, report => report.Id == "Dinosaur_Safari_Raptor");
-		Frames (10);
+		Frames (3);
+		float shown = float.Parse (game.CoinText.text);
+		Assert.InRange (shown, 1001, 1000 + game.CoinsEarned - 1);
+		Frames (20);
+		Assert.Equal ((1000 + game.CoinsEarned).ToString ("f0"), game.CoinText.text);
+		Assert.Equal (1000, game.CoinValue);
 		Touch (game.ReturnCurveImage);
 		Assert.False (game.StatsScreen);
+		Assert.Equal (1000 + game.CoinsEarned, game.CoinValue);
 		Assert.Equal ((1000 + game.CoinsEarned).ToString ("f0"), game.CoinText.text);
+	}
+
+	[Fact]
+	public void AnExploreTrailStartsWithoutCoinsAndPaysAQuarterOfTheReward ()
+	{
+		StartTrail (game.MenuTypeExploreImage, full: true);
+		Assert.True (game.HuntTypeExplore && game.BrakeButtonImage.enabled);
+		Assert.Equal ("0", game.CoinText.text);
+		int raptor = Enumerable.Range (0, 3).First (i => !game.RaptorDead[i]);
+		game.Raptor[raptor].position = new Vector3 (0, 0, 20);
+		Frames (1);
+		Touch (game.ScopeButtonImage);
+		Touch (game.FireButtonImage);
+		for ( int i = 0; i < 400 && !game.StatsScreen; i++ ) Frames (1);
+		Assert.Equal (80 * game.BulletDistance / 46 / 4, game.CoinsEarned, 2);
 	}
 }
 

@@ -97,8 +97,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		if (StatsScreenCount == 0) CoinAddWait = 0;
 		if (CoinAddWait >= CoinsEarned) return;
 		CoinAddWait += 5;
-		if (CoinAddWait > CoinsEarned) CoinAddWait = (int)CoinsEarned;
-		CoinText.text = (CoinValue + CoinAddWait).ToString("f0");
+		CoinText.text = (CoinValue + Mathf.Min(CoinAddWait, CoinsEarned)).ToString("f0");
 		Color coinColor = CoinImage.color;
 		coinColor.a = 1;
 		CoinImage.color = coinColor;
