@@ -5,7 +5,7 @@ using System.Linq;
 using UnityEngine;
 
 public static class Program {
-	const string Help = "commands: touch NAME|X Y [taps] | drag NAME|X Y X2 Y2 | key K | mouse DX DY [click] | frames N | type TEXT | done | place NAME X Y Z | screen | quit";
+	const string Help = "commands: touch NAME|X Y [taps] | hold NAME|X Y FRAMES | drag NAME|X Y NAME|X Y | key K | mouse DX DY [click] | frames N | type TEXT | done | place NAME X Y Z | screen | quit";
 
 	public static void Main (string[] args)
 	{
@@ -39,8 +39,19 @@ public static class Program {
 			Host.Touch (at, TouchPhase.Ended, taps);
 			Scene.Frame ();
 			break;
+		case "hold":
+			Vector2 held = Point (word, 1, out int count);
+			Host.Touch (held, TouchPhase.Began);
+			Scene.Frame ();
+			for ( int i = int.Parse (word[count]); i > 1; i-- ) {
+				Host.Touch (held, TouchPhase.Stationary);
+				Scene.Frame ();
+			}
+			Host.Touch (held, TouchPhase.Ended);
+			Scene.Frame ();
+			break;
 		case "drag":
-			Vector2 from = Point (word, 1, out int rest), to = new Vector2 (Number (word[rest]), Number (word[rest + 1]));
+			Vector2 from = Point (word, 1, out int rest), to = Point (word, rest, out _);
 			Host.Touch (from, TouchPhase.Began);
 			Scene.Frame ();
 			for ( int step = 1; step <= 5; step++ ) {
@@ -110,6 +121,7 @@ public static class Program {
 			else Console.WriteLine ("  [" + gui.name + "]");
 		}
 		DinosaurMainLoop game = Scene.Game;
-		Console.WriteLine ("  -- menu " + game.MenuScreen + ", jeep time " + game.JeepTime.ToString ("f1") + ", trail time " + game.TrailTime + ", coins " + game.CoinValue.ToString ("f0") + ", opened " + string.Join (" ", Host.OpenedUrls));
+		Console.WriteLine ("  -- menu " + game.MenuScreen + ", jeep time " + game.JeepTime.ToString ("f1") + ", trail time " + game.TrailTime + ", coins " + game.CoinValue.ToString ("f0")
+			+ ", camera " + game.CameraTransform.eulerAngles + " fov " + game.OurCamera.fieldOfView.ToString ("f1") + ", opened " + string.Join (" ", Host.OpenedUrls));
 	}
 }
