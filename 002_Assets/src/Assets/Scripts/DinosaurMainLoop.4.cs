@@ -142,20 +142,22 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		for (iLoop = 1; iLoop < 33; iLoop++) JeepGlassPaneObj[iLoop].active = false;
 	}
 
-	/* The driver shot, slashed or poisoned: the blood spreads over the screen and the trail ends at the first death */
+	/* The driver shot, slashed or poisoned: the blood spreads over the screen and the trail ends at the first death.
+	   The blood stays until the menu; a shot driver's touches come back for the trail's end */
 	public virtual void BloodSplashing () {
-		if (BloodSplash) BloodSplash = BloodSpreading(BloodSplashImage);
+		if (BloodSplash && BloodSpreading(BloodSplashImage)) BloodSplash = false;
 	}
 
 	public virtual void BloodSlashing () {
-		if (BloodSlash) BloodSlash = BloodSpreading(BloodSlashImage);
+		if (BloodSlash) BloodSpreading(BloodSlashImage);
 	}
 
 	public virtual void BloodPosioning () {
-		if (BloodPosion) BloodPosion = BloodSpreading(BloodPosionImage);
+		if (BloodPosion) BloodSpreading(BloodPosionImage);
 	}
 
 	bool BloodSpreading (GUITexture blood) {
+		if (BloodWait >= 90) return true;
 		blood.enabled = true;
 		if (BloodAlpha < 1) BloodAlpha += 0.05f;
 		Color bloodColor = blood.color;
@@ -170,13 +172,12 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 			blood.pixelInset = bloodInset;
 		}
 		BloodWait++;
-		if (BloodWait < 90) return true;
-		blood.enabled = false;
+		if (BloodWait < 90) return false;
 		ResetCount++;
-		if (ResetCount > 1) return false;
+		if (ResetCount > 1) return true;
 		TrailEnd();
 		TrailEnded = true;
-		return false;
+		return true;
 	}
 
 	/* What the trail shows at its times: the river, the bridge, the gates at the first crossroads */
