@@ -305,10 +305,13 @@ public class MenuScreensTests : Play {
 	}
 
 	[Fact]
-	public void KeysStartTheTrailAndBringTheScope ()
+	public void KeysStartTheFreeTrailAndBringTheScopeAndMouseLook ()
 	{
 		Key ("t");
 		Frames (5);
+		Key ("1");
+		Frames (30);
+		Assert.True (game.MenuScreen && !game.HuntTypeHunt);
 		Key ("2");
 		Frames (40);
 		Assert.True (game.HuntTypeDrive && !game.MenuScreen);

@@ -370,7 +370,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		//------------ ANDROID TYPE SCREEN CONTROLS -----
 		if (MenuTypeScreen == true){
 			
-			if (Input.GetKeyDown("1")){
+			if (Input.GetKeyDown("1") && MenuTypeHuntImage.enabled){
 			
 			ButtonSound.Play();
 			HuntTypeHunt = true;
@@ -378,7 +378,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 			return;
 		
 			}
-			else if (Input.GetKeyDown("2")){
+			else if (Input.GetKeyDown("2") && MenuTypeDriveImage.enabled){
 			
 			ButtonSound.Play();
 			HuntTypeDrive = true;
@@ -386,7 +386,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 			return;
 		
 			}
-			else if (Input.GetKeyDown("3")){
+			else if (Input.GetKeyDown("3") && MenuTypeExploreImage.enabled){
 			
 			ButtonSound.Play();
 			HuntTypeExplore = true;
