@@ -16,15 +16,21 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 
 	public virtual void FadeIn () {
 		if (!FadingIn) return;
-		Alpha = Mathf.Clamp01(Alpha + System.Convert.ToSingle(FadeDir) * FadeSpeed);
-		Color fadeColor = FadeOutImage.color;
-		fadeColor.a = Alpha;
-		FadeOutImage.color = fadeColor;
+		Alpha = Faded(FadeOutImage, Alpha, FadeDir, FadeSpeed);
 		if (Alpha <= 0) {
 			FadingIn = false;
 			FadeOutImage.enabled = false;
 		}
 		if (Alpha >= 1) FadingIn = false;
+	}
+
+	/* One step of a fade: the direction (a ScreenFade.Mode or -1, 1) times the speed, kept between 0 and 1 */
+	float Faded (GUITexture image, float alpha, object direction, float speed) {
+		alpha = Mathf.Clamp01(alpha + System.Convert.ToSingle(direction) * speed);
+		Color fadeColor = image.color;
+		fadeColor.a = alpha;
+		image.color = fadeColor;
+		return alpha;
 	}
 
 	/* Keeps the return curve on while it is shown, flashing it */
@@ -120,10 +126,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	public virtual void GreatShotUpdate () {
 		if (!GreatShot) return;
 		GreatShotImage.enabled = true;
-		GreatShotAlpha = Mathf.Clamp01(GreatShotAlpha + System.Convert.ToSingle(GreatShotFadeDir) * GreatShotFadeSpeed);
-		Color flashColor = GreatShotImage.color;
-		flashColor.a = GreatShotAlpha;
-		GreatShotImage.color = flashColor;
+		GreatShotAlpha = Faded(GreatShotImage, GreatShotAlpha, GreatShotFadeDir, GreatShotFadeSpeed);
 		if (GreatShotAlpha <= 0) {
 			GreatShot = false;
 			GreatShotImage.enabled = false;
