@@ -333,3 +333,20 @@ public class MenuScreensTests : Play {
 		Assert.Equal (321, PlayerPrefs.GetInt ("TrailDataTime1"));
 	}
 }
+
+public class SkillShotsTests : Play {
+	[Fact]
+	public void ATouchOnTheSkillShotsPanelDoesNotDriveTheHuntersJeep ()
+	{
+		StartTrail (game.MenuTypeHuntImage, full: true);
+		GUITexture panel = (GUITexture)game.SkillShotsTransform.GetComponent ("GUITexture");
+		panel.pixelInset = new Rect (440, 200, 30, 30);
+		panel.enabled = true;
+		Host.Touch (new Vector2 (455, 215), TouchPhase.Began);
+		Frames (1);
+		Assert.False (game.JeepSpeeding);
+		Host.Touch (new Vector2 (455, 100), TouchPhase.Began);
+		Frames (1);
+		Assert.True (game.JeepSpeeding);
+	}
+}
