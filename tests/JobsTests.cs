@@ -213,15 +213,19 @@ public class BridgeTests : Play {
 
 public class CrossroadsAndPauseTests : Play {
 	[Fact]
-	public void AtTheFirstCrossroadsTheLeftArrowSendsTheJeepDownTheLeftBranch ()
+	public void AtTheFirstCrossroadsTheGatesOfTheWonEmblemsOpenAndTheLeftArrowTakesTheLeftBranch ()
 	{
 		StartTrail (game.MenuTypeDriveImage, full: true);
 		JeepTime = 64;
 		Frames (2);
-		Assert.True (game.InGateAchievement);
+		Assert.True (game.InGateAchievement && game.GateAchieveObj[7].active);
 		Frames (100);
+		Assert.True (game.ReturnCurveImage.enabled);
+		Assert.True (game.GateFadeMaterial[5].color.a < 1);
 		Touch (game.ReturnCurveImage);
 		Assert.False (game.InGateAchievement);
+		Assert.False (game.GateObj[7].active);
+		Assert.True (game.GateObj[3].active);
 		Assert.True (game.ArrowLeftImage.enabled && game.ArrowRightImage.enabled);
 		Touch (game.ArrowLeftImage);
 		Assert.True (game.JeepCrossRoadsLeft[1]);
