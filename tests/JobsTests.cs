@@ -175,7 +175,9 @@ public class AnimalTests : Play {
 		StartTrail (game.MenuTypeDriveImage);
 		game.AndroidFreeVersion = false;
 		TRexAttack ();
-		Assert.True (game.BloodSlashImage.color.a >= 1);
+		Assert.True (game.BloodSlash);
+		Assert.Equal (90, game.BloodWait);
+		Assert.Equal (1, game.ResetCount);
 		Assert.True (game.TrailEnded);
 		Assert.True (game.TrailEndWordText.enabled && game.TrailTimeText.enabled);
 		Frames (110);
