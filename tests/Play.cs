@@ -10,7 +10,9 @@ public abstract class Play {
 
 	protected Play ()
 	{
-		Host.PlayerPrefsPath = Path.Combine (Path.GetTempPath (), "dinosaur-tests-" + System.Guid.NewGuid () + ".txt");
+		string prefs = Path.Combine (Path.GetTempPath (), "dinosaur-tests-prefs.txt");
+		File.Delete (prefs);
+		Host.PlayerPrefsPath = prefs;
 		game = Scene.Load ();
 	}
 
