@@ -68,12 +68,12 @@ public abstract class Play {
 		Scene.Frame ();
 	}
 
-	// A T-Rex held at the jeep attacks: the blood spreads and the trail ends.
+	// A T-Rex walking, held at the jeep, attacks: the blood spreads and the trail ends.
 	protected void TRexAttack ()
 	{
-		int rex = game.TRexDead[0] ? 1 : 0;
 		for ( int i = 0; i < 600 && !game.BloodSlash; i++ ) {
-			game.TRex[rex].position = new Vector3 (0, 0, 1.5f);
+			game.TRex[0].position = new Vector3 (0, 0, 1.5f);
+			if ( !game.TRexRun[0] ) game.TRexWalk[0] = true;
 			Scene.Frame ();
 		}
 		for ( int i = 0; i < 200 && !game.TrailEnded; i++ ) Scene.Frame ();
