@@ -106,9 +106,7 @@ public static class Program {
 			return new Vector2 (x, Number (word[at + 1]));
 		}
 		next = at + 1;
-		GUITexture texture = Scene.Find<GUITexture> (word[at]) ?? throw new ArgumentException ("no GUITexture " + word[at]);
-		Rect inset = texture.pixelInset;
-		return new Vector2 (texture.transform.position.x * 480 + inset.x + inset.width / 2, texture.transform.position.y * 320 + inset.y + inset.height / 2);
+		return Scene.Middle (Scene.Find<GUITexture> (word[at]) ?? throw new ArgumentException ("no GUITexture " + word[at]));
 	}
 
 	static float Number (string text) { return float.Parse (text, CultureInfo.InvariantCulture); }

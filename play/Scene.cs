@@ -43,6 +43,13 @@ public static class Scene {
 
 	public static T Find<T> (string name) where T : class { return placed.TryGetValue (name, out object found) ? found as T : null; }
 
+	// The middle of a GUITexture on the screen, as it stands now: its inset from its anchor.
+	public static Vector2 Middle (GUITexture texture)
+	{
+		Rect inset = texture.pixelInset;
+		return new Vector2 (texture.transform.position.x * Screen.width + inset.x + inset.width / 2, texture.transform.position.y * Screen.height + inset.y + inset.height / 2);
+	}
+
 	// Every public engine field gets a placeholder named after it; a field of that name seen before gets the same one.
 	static void Fill (object owner)
 	{
@@ -129,7 +136,7 @@ public static class Scene {
 		Game.JeepGlassTransform = Collider (Game.JeepGlassColObj);
 		Game.JeepGlassTransform.position = new Vector3 (0, -1000, 0);
 		Collider (Game.BloodSplashTransform.gameObject).position = new Vector3 (0, -2000, 0);
-		((GUITexture)Game.SkillShotsTransform.gameObject.AddComponent<GUITexture> ()).enabled = false;
+		Game.SkillShotsTransform.gameObject.AddComponent<GUITexture> ().enabled = false;
 		Game.SkillShotsTransform.gameObject.AddComponent<SkillShots> ();
 	}
 

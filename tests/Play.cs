@@ -18,15 +18,9 @@ public abstract class Play {
 
 	protected void Frames (int count) { for ( ; count > 0; count-- ) Scene.Frame (); }
 
-	protected static Vector2 Middle (GUITexture element)
-	{
-		Rect inset = element.pixelInset;
-		return new Vector2 (inset.x + inset.width / 2, inset.y + inset.height / 2);
-	}
-
 	protected void Touch (GUITexture element, int taps = 1)
 	{
-		Vector2 at = Middle (element);
+		Vector2 at = Scene.Middle (element);
 		Host.Touch (at, TouchPhase.Began, taps);
 		Scene.Frame ();
 		Host.Touch (at, TouchPhase.Ended, taps);
