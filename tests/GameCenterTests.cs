@@ -56,6 +56,12 @@ public class GameCenterTests : Play, IDisposable {
 		return lines;
 	}
 
+	void AtSpawn (int spawn, Transform animal)
+	{
+		Vector3 apart = animal.position - game.SpawnTransform[spawn].position;
+		Assert.True (new Vector3 (apart.x, 0, apart.z).magnitude < 0.5f, animal.name + " stands " + apart + " from spawn " + spawn);
+	}
+
 	// The game asks for a match as this seat; the test answers as the other seat of the same hunt type.
 	string MatchAs (GUITexture seat, uint peerAttributes)
 	{
@@ -112,9 +118,16 @@ public class GameCenterTests : Play, IDisposable {
 		string hello = MatchAs (game.MPPassengerImage, 65535);
 		Assert.StartsWith ("HELLO 60 " + (uint)DinosaurPlayerAttributes.Passenger, hello);
 		Send ("PassMessageRecieved", "1");
+		// The co-driver's spawn numbers: the raptor pack's one for each raptor, then each dilophosaur's.
+		for ( int i = 0; i < 3; i++ ) Send ("RaptorSpawnNo" + i, "7");
+		Send ("DilophosaurusSpawnNo0", "9");
+		Send ("DilophosaurusSpawnNo1", "11");
 		Send ("AnimalSetupOver", "1");
 		for ( int i = 0; i < 400 && game.MenuScreen; i++ ) Frames (1);
 		Assert.False (game.MenuScreen);
+		for ( int i = 0; i < 3; i++ ) AtSpawn (7, game.Raptor[i]);
+		AtSpawn (9, game.Dilophosaurus[0]);
+		AtSpawn (11, game.Dilophosaurus[1]);
 		Assert.True (game.MultiplayerGame && game.MPTypePassenger);
 		Assert.Same (game.SmoothTarget.LeftSeat, game.SmoothTarget.target);
 		Assert.Contains ("MSG\tDinosaurGCRecieveObject\tAnimalPassSetupOver\t1", Sent ());
@@ -145,6 +158,7 @@ public class GameCenterTests : Play, IDisposable {
 		Assert.Contains ("MSG\tDinosaurGCRecieveObject\tPassMessageRecieved\t1", sent);
 		Assert.Contains ("MSG\tDinosaurGCRecieveObject\tAnimalSetupOver\t1", sent);
 		Assert.Contains (sent, line => line.StartsWith ("MSG\tDinosaurGCRecieveObject\tTRexSpawnNo0\t"));
+		Assert.Contains (sent, line => line.StartsWith ("MSG\tDinosaurGCRecieveObject\tRaptorSpawnNo2\t"));
 		Assert.Contains (sent, line => line.StartsWith ("MSG\tDinosaurGCRecieveObject\tJeepPathTime\t"));
 	}
 

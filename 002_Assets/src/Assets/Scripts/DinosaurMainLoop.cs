@@ -308,8 +308,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if (MPTypePassenger == false)
 			{
 				rndIntNo = Random.Range(0, 16);
-				MessageContent = ("RaptorSpawnNo" + rndIntNo);
-				GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, rndIntNo.ToString(), true);
 			}
 		}
 		else
@@ -354,8 +352,13 @@ public partial class DinosaurMainLoop : MonoBehaviour
 				{
 					MultiRIntNo = int.Parse(RaptorSpawnNoText[i].text);
 				}
+				else
+				{
+					MessageContent = ("RaptorSpawnNo" + i);
+					GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, rndIntNo.ToString(), true);
+				}
 				
-				Raptor[i].position = SpawnTransform[rndIntNo].position;
+				Raptor[i].position = SpawnTransform[MultiRIntNo].position;
 			}
 			else
 			{
@@ -429,7 +432,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			{
 				if (MPTypePassenger == true)
 				{
-					rndIntNo = int.Parse(TRexSpawnNoText[1].text);
+					rndIntNo = int.Parse(DilophosaurusSpawnNoText[i].text);
 				}
 				else
 				{
