@@ -138,6 +138,9 @@ public static class Scene {
 		Collider (Game.BloodSplashTransform.gameObject).position = new Vector3 (0, -2000, 0);
 		Game.SkillShotsTransform.gameObject.AddComponent<GUITexture> ().enabled = false;
 		Game.SkillShotsTransform.gameObject.AddComponent<SkillShots> ();
+		// The stats screen's objects are hidden until a kill shows them.
+		foreach ( FieldInfo field in typeof (DinosaurMainLoop).GetFields () )
+			if ( field.Name.StartsWith ("Stats") && field.GetValue (Game) is GameObject stats ) stats.active = false;
 	}
 
 	// The collider object and its transform are one object of the scene.

@@ -186,6 +186,19 @@ public class AnimalTests : Play {
 		Touch (game.ReturnCurveImage);
 		Assert.True (game.MenuScreen && game.MenuTypeScreen);
 	}
+
+	[Fact]
+	public void AnimalsThatDieOnceARaptorHasFadedOutFadeAndComeBack ()
+	{
+		StartTrail (game.MenuTypeDriveImage);
+		game.RaptorDead[0] = true;
+		game.RaptorRenderer[0].enabled = false;
+		game.PterdactylDead[0] = game.TriceratopsDead[0] = game.TRexDead[0] = true;
+		Frames (110);
+		Assert.False (game.PterdactylDead[0]);
+		Assert.False (game.TriceratopsDead[0]);
+		Assert.False (game.TRexDead[0]);
+	}
 }
 
 public class BridgeTests : Play {

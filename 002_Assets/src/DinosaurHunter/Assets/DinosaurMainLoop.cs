@@ -411,7 +411,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 				
 				if(PterdactylDead[iLoop]==true)
 				{
-					if( (RaptorRenderer[iLoop].enabled==true) && (StatsPterdactylOb.active==false))
+					if( (PterdactylRenderer[iLoop].enabled==true) && (StatsPterdactylOb.active==false))
 					{
 						if(PterdactylFadeDead[iLoop]>0)
 						PterdactylFadeDead[iLoop]-=0.01f;
@@ -962,7 +962,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 				
 				if(TriceratopsDead[iLoop]==true)
 				{
-					if( (RaptorRenderer[iLoop].enabled==true) && (StatsTriceratopsOb.active==false))
+					if( (TriceratopsRenderer[iLoop].enabled==true) && (StatsTriceratopsOb.active==false))
 					{
 						if(TriceratopsFadeDead[iLoop]>0)
 						TriceratopsFadeDead[iLoop]-=0.01f;
@@ -1554,7 +1554,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 				
 				if(TRexDead[iLoop]==true)
 				{
-					if( (RaptorRenderer[iLoop].enabled==true) && (StatsTRexOb.active==false))
+					if( (TRexRenderer[iLoop].enabled==true) && (StatsTRexOb.active==false))
 					{
 						if(TRexFadeDead[iLoop]>0)
 						TRexFadeDead[iLoop]-=0.01f;

@@ -175,7 +175,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
 
-            if (PterdactylDead[loopIndex] && RaptorRenderer[loopIndex].enabled && !StatsPterdactylOb.active)
+            if (PterdactylDead[loopIndex] && PterdactylRenderer[loopIndex].enabled && !StatsPterdactylOb.active)
             {
                 if (PterdactylFadeDead[loopIndex] > 0)
                     PterdactylFadeDead[loopIndex] -= 0.01f;
@@ -572,7 +572,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
             
-            if (TriceratopsDead[loopIndex] && RaptorRenderer[loopIndex].enabled && !StatsTriceratopsOb.active)
+            if (TriceratopsDead[loopIndex] && TriceratopsRenderer[loopIndex].enabled && !StatsTriceratopsOb.active)
             {
                 if (TriceratopsFadeDead[loopIndex] > 0)
                     TriceratopsFadeDead[loopIndex] -= 0.01f;
@@ -1005,7 +1005,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
 
-            if (TRexDead[TrxLoop] && RaptorRenderer[TrxLoop].enabled && !StatsTRexOb.active)
+            if (TRexDead[TrxLoop] && TRexRenderer[TrxLoop].enabled && !StatsTRexOb.active)
             {
                 if (TRexFadeDead[TrxLoop] > 0)
                     TRexFadeDead[TrxLoop] -= 0.01f;
