@@ -138,6 +138,24 @@ public class GameCenterTests : Play, IDisposable {
 		int raptor = game.RaptorDead[0] ? (game.RaptorDead[1] ? 2 : 1) : 0;
 		Send ("RaptorDying" + raptor, "1");
 		Assert.True (Until (() => game.RaptorDying[raptor]));
+		// That raptor finishes dying on the tenth frame of the sync, the co-driver's kill: the sync goes on.
+		while ( game.RaptorDying[raptor] ) {
+			game.MPFrameDelay = 9;
+			Frames (1);
+		}
+		float speed = game.JeepSpeedVal;
+		Send ("JeepPathTime", "999");
+		Assert.True (Until (() => game.JeepSpeedVal > speed));
+		// Once raptor 0 has faded out, the co-driver's kills of the other animals 0 fade and come back too.
+		game.RaptorRenderer[0].enabled = false;
+		game.TriceratopsHitCount[0] = 2;
+		game.TRexHitCount[0] = 4;
+		Send ("PterdactylDying0", "1");
+		Send ("TriceratopsDying0", "1");
+		Send ("TRexDying0", "1");
+		Assert.True (Until (() => game.PterdactylDead[0] && game.TriceratopsDead[0] && game.TRexDead[0]));
+		Frames (110);
+		Assert.False (game.PterdactylDead[0] || game.TriceratopsDead[0] || game.TRexDead[0]);
 		Send ("DropOut", "1");
 		Assert.True (Until (() => !game.MultiplayerGame && !game.MPTypePassenger));
 	}

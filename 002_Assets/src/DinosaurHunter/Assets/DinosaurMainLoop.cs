@@ -3352,7 +3352,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	
 		//--Multiplayer---------------
 		//Recieve Update shoting xAngle
-		if(MPFrameDelay==10)
+		if(MPFrameDelay>=10)
 		{
 			MPFrameDelay=0;
 		 MPShooterNewXAngle=UnityBuiltins.parseFloat(ShooterXAngleText.text);
