@@ -59,6 +59,14 @@ public class LookAndShootTests : Play {
 		Host.Touch (new Vector2 (90, 70), TouchPhase.Moved);
 		Frames (1);
 		Assert.NotEqual (before, game.CameraTransform.rotation);
+		Host.Touch (new Vector2 (90, 70), TouchPhase.Ended);
+		Frames (1);
+		// A finger that begins on the joystick while another rests on the screen takes the joystick.
+		game.JoystickImage.pixelInset = new Rect (0, 0, 128, 128);
+		Host.Touch (new Vector2 (70, 70), TouchPhase.Began, 1, 1);
+		Host.Touch (new Vector2 (300, 200), TouchPhase.Stationary, 1, 2);
+		Frames (1);
+		Assert.Equal (1, game.JoyFingerId);
 	}
 
 	[Fact]

@@ -133,7 +133,11 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 	}
 	public virtual IEnumerator IphoneTouched (){
+		Vector2 tIphoneTouchPos = IphoneTouchPos;
+		object tFingerId = FingerId;
 		yield return new WaitForEndOfFrame();
+		IphoneTouchPos = tIphoneTouchPos;
+		FingerId = tFingerId;
 		if(InEnterName || InSubmitScores || TrailEnded || InGateAchievement){
 			yield break;
 		}
