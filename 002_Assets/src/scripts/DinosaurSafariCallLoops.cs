@@ -1216,9 +1216,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		Bldse = OurScreenWidth / 2;
 		offset = TrailsCheckingConnection.pixelOffset; offset.x = Bldse; TrailsCheckingConnection.pixelOffset = offset;
 		
-		BLDS = TrailsCheckingConnection.pixelOffset.y * TScreenY;
-		offset = TrailsCheckingConnection.pixelOffset; offset.y = BLDS; TrailsCheckingConnection.pixelOffset = offset;
-		
 		if(AndroidVersion)
 		{
 			Bldseb = 80;

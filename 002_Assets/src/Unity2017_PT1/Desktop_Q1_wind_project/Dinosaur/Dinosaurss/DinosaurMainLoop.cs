@@ -84,7 +84,7 @@ public virtual void VarInit (){
 		JoyReset();
 		
 		Rect scopeInset = ScopeButtonImage.pixelInset;
-		scopeInset.y = (50 * (0.05f / 46 * TScreenY));
+		scopeInset.y = (50 * (0.05f / 46));
 		scopeInset.y = scopeInset.y * TScreenY;
 		ScopeButtonImage.pixelInset = scopeInset;
 		
