@@ -199,6 +199,7 @@ public class AnimalTests : Play {
 	public void AnimalsThatDieOnceARaptorHasFadedOutFadeAndComeBack ()
 	{
 		StartTrail (game.MenuTypeDriveImage);
+		// Raptor 0 has died and faded out; then the pterodactyl, triceratops and T-Rex 0 die.
 		game.RaptorDead[0] = true;
 		game.RaptorRenderer[0].enabled = false;
 		game.PterdactylDead[0] = game.TriceratopsDead[0] = game.TRexDead[0] = true;
