@@ -40,7 +40,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 				IphoneTapCount = iTestTouch.tapCount;
 				if(iTestTouch.phase == TouchPhase.Began){
 					StartCoroutine(IphoneTouched());
-					StartCoroutine(new f(this).GetEnumerator());
+					StartCoroutine(new GameIphoneTouched(this).GetEnumerator());
 				}
 				if(iTestTouch.phase == TouchPhase.Ended){
 					IphoneTouchEnd();
