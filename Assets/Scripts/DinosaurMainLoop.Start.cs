@@ -5,8 +5,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 {
 	public virtual void  Start ()
 	{
-		float BLDS, Bldsa, Bldsc, Bldse, Bldsf, Bldsg, Bldsh, Bldsi, Bldsj, Bldsk, Bldsl, Bldsm, Bldsn, Bldso, Bldsp, Bldsq, Bldsr, Bldss, Bldst, Bldsu, Bldsv, Bldsz, Bldseb, Bldsec, Bldsed;
-		int i;
+		float halfScreenWidth;
+		int i, storedFlag;
 		Rect inset;
 		Vector2 offset;
 		
@@ -94,1175 +94,792 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		offset = SubmitNoWord.pixelOffset; offset.x = OurScreenWidth / 4 * 2.8f; SubmitNoWord.pixelOffset = offset;
 		
 		
-		BLDS = OurScreenHeight;
-		inset = FadeOutImage.pixelInset; inset.height = BLDS; FadeOutImage.pixelInset = inset;
-		BLDS = OurScreenWidth;
-		inset = FadeOutImage.pixelInset; inset.width = BLDS; FadeOutImage.pixelInset = inset;
+		inset = FadeOutImage.pixelInset; inset.height = OurScreenHeight; FadeOutImage.pixelInset = inset;
+		inset = FadeOutImage.pixelInset; inset.width = OurScreenWidth; FadeOutImage.pixelInset = inset;
 		
-		BLDS = OurScreenHeight;
-		inset = BorderImage.pixelInset; inset.height = BLDS; BorderImage.pixelInset = inset;
-		BLDS = OurScreenWidth;
-		inset = BorderImage.pixelInset; inset.width = BLDS; BorderImage.pixelInset = inset;
+		inset = BorderImage.pixelInset; inset.height = OurScreenHeight; BorderImage.pixelInset = inset;
+		inset = BorderImage.pixelInset; inset.width = OurScreenWidth; BorderImage.pixelInset = inset;
 		
-		BLDS = OurScreenHeight;
-		inset = ScopeImage.pixelInset; inset.height = BLDS; ScopeImage.pixelInset = inset;
-		BLDS = OurScreenWidth;
-		inset = ScopeImage.pixelInset; inset.width = BLDS; ScopeImage.pixelInset = inset;
+		inset = ScopeImage.pixelInset; inset.height = OurScreenHeight; ScopeImage.pixelInset = inset;
+		inset = ScopeImage.pixelInset; inset.width = OurScreenWidth; ScopeImage.pixelInset = inset;
 		
-		BLDS = OurScreenHeight;
-		inset = TitleScopeImage.pixelInset; inset.height = BLDS; TitleScopeImage.pixelInset = inset;
-		BLDS = OurScreenWidth;
-		inset = TitleScopeImage.pixelInset; inset.width = BLDS; TitleScopeImage.pixelInset = inset;
+		inset = TitleScopeImage.pixelInset; inset.height = OurScreenHeight; TitleScopeImage.pixelInset = inset;
+		inset = TitleScopeImage.pixelInset; inset.width = OurScreenWidth; TitleScopeImage.pixelInset = inset;
 		
-		BLDS = OurScreenHeight;
-		inset = MenuOverlayImage.pixelInset; inset.height = BLDS; MenuOverlayImage.pixelInset = inset;
-		BLDS = OurScreenWidth;
-		inset = MenuOverlayImage.pixelInset; inset.width = BLDS; MenuOverlayImage.pixelInset = inset;
+		inset = MenuOverlayImage.pixelInset; inset.height = OurScreenHeight; MenuOverlayImage.pixelInset = inset;
+		inset = MenuOverlayImage.pixelInset; inset.width = OurScreenWidth; MenuOverlayImage.pixelInset = inset;
 		
-		BLDS = DinosaursLogoImage.pixelInset.height * TScreenY;
-		inset = DinosaursLogoImage.pixelInset; inset.height = BLDS; DinosaursLogoImage.pixelInset = inset;
-		BLDS = DinosaursLogoImage.pixelInset.width * TScreenX;
-		inset = DinosaursLogoImage.pixelInset; inset.width = BLDS; DinosaursLogoImage.pixelInset = inset;
+		inset = DinosaursLogoImage.pixelInset; inset.height = DinosaursLogoImage.pixelInset.height * TScreenY; DinosaursLogoImage.pixelInset = inset;
+		inset = DinosaursLogoImage.pixelInset; inset.width = DinosaursLogoImage.pixelInset.width * TScreenX; DinosaursLogoImage.pixelInset = inset;
 		
-		Bldsa = OurScreenWidth / 2;
+		halfScreenWidth = OurScreenWidth / 2;
 		
-		Bldsc = Bldsa - (DinosaursLogoImage.pixelInset.width / 2);
+		inset = DinosaursLogoImage.pixelInset; inset.x = halfScreenWidth - (DinosaursLogoImage.pixelInset.width / 2); DinosaursLogoImage.pixelInset = inset;
 		
-		inset = DinosaursLogoImage.pixelInset; inset.x = Bldsc; DinosaursLogoImage.pixelInset = inset;
+		inset = DinosaursLogoImage.pixelInset; inset.y = DinosaursLogoImage.pixelInset.y * TScreenY; DinosaursLogoImage.pixelInset = inset;
 		
-		BLDS = DinosaursLogoImage.pixelInset.y * TScreenY;
-		inset = DinosaursLogoImage.pixelInset; inset.y = BLDS; DinosaursLogoImage.pixelInset = inset;
+		inset = TouchToStartImage.pixelInset; inset.width = TouchToStartImage.pixelInset.width * TScreenX; TouchToStartImage.pixelInset = inset;
+		inset = TouchToStartImage.pixelInset; inset.height = TouchToStartImage.pixelInset.height * TScreenY; TouchToStartImage.pixelInset = inset;
 		
-		BLDS = TouchToStartImage.pixelInset.width * TScreenX;
-		inset = TouchToStartImage.pixelInset; inset.width = BLDS; TouchToStartImage.pixelInset = inset;
-		BLDS = TouchToStartImage.pixelInset.height * TScreenY;
-		inset = TouchToStartImage.pixelInset; inset.height = BLDS; TouchToStartImage.pixelInset = inset;
+		halfScreenWidth = OurScreenWidth / 2;
 		
-		Bldsa = OurScreenWidth / 2;
+		inset = TouchToStartImage.pixelInset; inset.x = halfScreenWidth - (TouchToStartImage.pixelInset.width / 2); TouchToStartImage.pixelInset = inset;
 		
-		Bldsc = Bldsa - (TouchToStartImage.pixelInset.width / 2);
+		inset = TouchToStartImage.pixelInset; inset.y = TouchToStartImage.pixelInset.y * TScreenY; TouchToStartImage.pixelInset = inset;
 		
-		inset = TouchToStartImage.pixelInset; inset.x = Bldsc; TouchToStartImage.pixelInset = inset;
+		inset = AndroidFreeAdImage.pixelInset; inset.width = OurScreenWidth; AndroidFreeAdImage.pixelInset = inset;
+		inset = AndroidFreeAdImage.pixelInset; inset.height = OurScreenHeight; AndroidFreeAdImage.pixelInset = inset;
 		
-		BLDS = TouchToStartImage.pixelInset.y * TScreenY;
-		inset = TouchToStartImage.pixelInset; inset.y = BLDS; TouchToStartImage.pixelInset = inset;
+		inset = AndroidFreeAdTouchArea.pixelInset; inset.x = AndroidFreeAdTouchArea.pixelInset.x * TScreenX; AndroidFreeAdTouchArea.pixelInset = inset;
+		inset = AndroidFreeAdTouchArea.pixelInset; inset.y = AndroidFreeAdTouchArea.pixelInset.y * TScreenY; AndroidFreeAdTouchArea.pixelInset = inset;
+		inset = AndroidFreeAdTouchArea.pixelInset; inset.width = AndroidFreeAdTouchArea.pixelInset.width * TScreenX; AndroidFreeAdTouchArea.pixelInset = inset;
+		inset = AndroidFreeAdTouchArea.pixelInset; inset.height = AndroidFreeAdTouchArea.pixelInset.height * TScreenY; AndroidFreeAdTouchArea.pixelInset = inset;
 		
-		BLDS = OurScreenWidth;
-		inset = AndroidFreeAdImage.pixelInset; inset.width = BLDS; AndroidFreeAdImage.pixelInset = inset;
-		BLDS = OurScreenHeight;
-		inset = AndroidFreeAdImage.pixelInset; inset.height = BLDS; AndroidFreeAdImage.pixelInset = inset;
 		
-		BLDS = AndroidFreeAdTouchArea.pixelInset.x * TScreenX;
-		inset = AndroidFreeAdTouchArea.pixelInset; inset.x = BLDS; AndroidFreeAdTouchArea.pixelInset = inset;
-		BLDS = AndroidFreeAdTouchArea.pixelInset.y * TScreenY;
-		inset = AndroidFreeAdTouchArea.pixelInset; inset.y = BLDS; AndroidFreeAdTouchArea.pixelInset = inset;
-		BLDS = AndroidFreeAdTouchArea.pixelInset.width * TScreenX;
-		inset = AndroidFreeAdTouchArea.pixelInset; inset.width = BLDS; AndroidFreeAdTouchArea.pixelInset = inset;
-		BLDS = AndroidFreeAdTouchArea.pixelInset.height * TScreenY;
-		inset = AndroidFreeAdTouchArea.pixelInset; inset.height = BLDS; AndroidFreeAdTouchArea.pixelInset = inset;
+		inset = BorderGiraffeImage.pixelInset; inset.x = OurScreenWidth; BorderGiraffeImage.pixelInset = inset;
 		
+		inset = BorderMonkeyImage.pixelInset; inset.y = OurScreenHeight; BorderMonkeyImage.pixelInset = inset;
 		
-		BLDS = OurScreenWidth;
-		inset = BorderGiraffeImage.pixelInset; inset.x = BLDS; BorderGiraffeImage.pixelInset = inset;
+		inset = BorderGiraffeImage.pixelInset; inset.y = BorderGiraffeImage.pixelInset.y * TScreenY; BorderGiraffeImage.pixelInset = inset;
 		
-		BLDS = OurScreenHeight;
-		inset = BorderMonkeyImage.pixelInset; inset.y = BLDS; BorderMonkeyImage.pixelInset = inset;
+		inset = BorderRhinoImage.pixelInset; inset.y = BorderRhinoImage.pixelInset.y * TScreenY; BorderRhinoImage.pixelInset = inset;
 		
-		BLDS = BorderGiraffeImage.pixelInset.y * TScreenY;
-		inset = BorderGiraffeImage.pixelInset; inset.y = BLDS; BorderGiraffeImage.pixelInset = inset;
+		inset = BorderGiraffeImage.pixelInset; inset.width = BorderGiraffeImage.pixelInset.width * TScreenX; BorderGiraffeImage.pixelInset = inset;
 		
-		BLDS = BorderRhinoImage.pixelInset.y * TScreenY;
-		inset = BorderRhinoImage.pixelInset; inset.y = BLDS; BorderRhinoImage.pixelInset = inset;
+		inset = BorderRhinoImage.pixelInset; inset.width = BorderRhinoImage.pixelInset.width * TScreenX; BorderRhinoImage.pixelInset = inset;
 		
-		BLDS = BorderGiraffeImage.pixelInset.width * TScreenX;
-		inset = BorderGiraffeImage.pixelInset; inset.width = BLDS; BorderGiraffeImage.pixelInset = inset;
+		inset = BorderMonkeyImage.pixelInset; inset.width = BorderMonkeyImage.pixelInset.width * TScreenX; BorderMonkeyImage.pixelInset = inset;
 		
-		BLDS = BorderRhinoImage.pixelInset.width * TScreenX;
-		inset = BorderRhinoImage.pixelInset; inset.width = BLDS; BorderRhinoImage.pixelInset = inset;
+		inset = BorderGiraffeImage.pixelInset; inset.height = BorderGiraffeImage.pixelInset.height * TScreenY; BorderGiraffeImage.pixelInset = inset;
 		
-		BLDS = BorderMonkeyImage.pixelInset.width * TScreenX;
-		inset = BorderMonkeyImage.pixelInset; inset.width = BLDS; BorderMonkeyImage.pixelInset = inset;
+		inset = BorderRhinoImage.pixelInset; inset.height = BorderRhinoImage.pixelInset.height * TScreenY; BorderRhinoImage.pixelInset = inset;
 		
-		BLDS = BorderGiraffeImage.pixelInset.height * TScreenY;
-		inset = BorderGiraffeImage.pixelInset; inset.height = BLDS; BorderGiraffeImage.pixelInset = inset;
+		inset = BorderMonkeyImage.pixelInset; inset.height = BorderMonkeyImage.pixelInset.height * TScreenY; BorderMonkeyImage.pixelInset = inset;
 		
-		BLDS = BorderRhinoImage.pixelInset.height * TScreenY;
-		inset = BorderRhinoImage.pixelInset; inset.height = BLDS; BorderRhinoImage.pixelInset = inset;
+		inset = MenuSinglePlayImage.pixelInset; inset.height = MenuSinglePlayImage.pixelInset.height * TScreenY; MenuSinglePlayImage.pixelInset = inset;
+		inset = MenuSinglePlayImage.pixelInset; inset.width = MenuSinglePlayImage.pixelInset.width * TScreenX; MenuSinglePlayImage.pixelInset = inset;
 		
-		BLDS = BorderMonkeyImage.pixelInset.height * TScreenY;
-		inset = BorderMonkeyImage.pixelInset; inset.height = BLDS; BorderMonkeyImage.pixelInset = inset;	
+		inset = MenuMultiplayerImage.pixelInset; inset.height = MenuMultiplayerImage.pixelInset.height * TScreenY; MenuMultiplayerImage.pixelInset = inset;
+		inset = MenuMultiplayerImage.pixelInset; inset.width = MenuMultiplayerImage.pixelInset.width * TScreenX; MenuMultiplayerImage.pixelInset = inset;
 		
-		BLDS = MenuSinglePlayImage.pixelInset.height * TScreenY;
-		inset = MenuSinglePlayImage.pixelInset; inset.height = BLDS; MenuSinglePlayImage.pixelInset = inset;	
-		BLDS = MenuSinglePlayImage.pixelInset.width * TScreenX;
-		inset = MenuSinglePlayImage.pixelInset; inset.width = BLDS; MenuSinglePlayImage.pixelInset = inset;
+		halfScreenWidth = OurScreenWidth / 2;
 		
-		BLDS = MenuMultiplayerImage.pixelInset.height * TScreenY;
-		inset = MenuMultiplayerImage.pixelInset; inset.height = BLDS; MenuMultiplayerImage.pixelInset = inset;	
-		BLDS = MenuMultiplayerImage.pixelInset.width * TScreenX;
-		inset = MenuMultiplayerImage.pixelInset; inset.width = BLDS; MenuMultiplayerImage.pixelInset = inset;
+		inset = MenuSinglePlayImage.pixelInset; inset.x = halfScreenWidth - (MenuSinglePlayImage.pixelInset.width / 2); MenuSinglePlayImage.pixelInset = inset;
 		
-		Bldsa = OurScreenWidth / 2;
+		halfScreenWidth = OurScreenWidth / 2;
+		inset = MenuMultiplayerImage.pixelInset; inset.x = halfScreenWidth - (MenuMultiplayerImage.pixelInset.width / 2); MenuMultiplayerImage.pixelInset = inset;
 		
-		Bldsc = Bldsa - (MenuSinglePlayImage.pixelInset.width / 2);
+		inset = MenuSinglePlayImage.pixelInset; inset.y = MenuSinglePlayImage.pixelInset.y * TScreenY; MenuSinglePlayImage.pixelInset = inset;
 		
-		inset = MenuSinglePlayImage.pixelInset; inset.x = Bldsc; MenuSinglePlayImage.pixelInset = inset;
+		inset = MenuMultiplayerImage.pixelInset; inset.y = MenuMultiplayerImage.pixelInset.y * TScreenY; MenuMultiplayerImage.pixelInset = inset;
 		
-		Bldsa = OurScreenWidth / 2;
-		Bldsc = Bldsa - (MenuMultiplayerImage.pixelInset.width / 2);
 		
-		inset = MenuMultiplayerImage.pixelInset; inset.x = Bldsc; MenuMultiplayerImage.pixelInset = inset;
+		inset = MenuSingleHeaderImage.pixelInset; inset.x = MenuSingleHeaderImage.pixelInset.x * TScreenX; MenuSingleHeaderImage.pixelInset = inset;
 		
-		BLDS = MenuSinglePlayImage.pixelInset.y * TScreenY;
-		inset = MenuSinglePlayImage.pixelInset; inset.y = BLDS; MenuSinglePlayImage.pixelInset = inset;
+		inset = MenuSingleHeaderImage.pixelInset; inset.y = MenuSingleHeaderImage.pixelInset.y * TScreenY; MenuSingleHeaderImage.pixelInset = inset;
 		
-		BLDS = MenuMultiplayerImage.pixelInset.y * TScreenY;
-		inset = MenuMultiplayerImage.pixelInset; inset.y = BLDS; MenuMultiplayerImage.pixelInset = inset;
+		inset = MenuSingleHeaderImage.pixelInset; inset.width = MenuSingleHeaderImage.pixelInset.width * TScreenX; MenuSingleHeaderImage.pixelInset = inset;
 		
+		inset = MenuSingleHeaderImage.pixelInset; inset.height = MenuSingleHeaderImage.pixelInset.height * TScreenY; MenuSingleHeaderImage.pixelInset = inset;
 		
-		BLDS = MenuSingleHeaderImage.pixelInset.x * TScreenX;
-		inset = MenuSingleHeaderImage.pixelInset; inset.x = BLDS; MenuSingleHeaderImage.pixelInset = inset;
 		
-		BLDS = MenuSingleHeaderImage.pixelInset.y * TScreenY;
-		inset = MenuSingleHeaderImage.pixelInset; inset.y = BLDS; MenuSingleHeaderImage.pixelInset = inset;	
+		inset = MenuMultiplayerHdImage.pixelInset; inset.x = MenuMultiplayerHdImage.pixelInset.x * TScreenX; MenuMultiplayerHdImage.pixelInset = inset;
 		
-		BLDS = MenuSingleHeaderImage.pixelInset.width * TScreenX;
-		inset = MenuSingleHeaderImage.pixelInset; inset.width = BLDS; MenuSingleHeaderImage.pixelInset = inset;	
+		inset = MenuMultiplayerHdImage.pixelInset; inset.y = MenuMultiplayerHdImage.pixelInset.y * TScreenY; MenuMultiplayerHdImage.pixelInset = inset;
 		
-		BLDS = MenuSingleHeaderImage.pixelInset.height * TScreenY;
-		inset = MenuSingleHeaderImage.pixelInset; inset.height = BLDS; MenuSingleHeaderImage.pixelInset = inset;	
+		inset = MenuMultiplayerHdImage.pixelInset; inset.width = MenuMultiplayerHdImage.pixelInset.width * TScreenX; MenuMultiplayerHdImage.pixelInset = inset;
 		
+		inset = MenuMultiplayerHdImage.pixelInset; inset.height = MenuMultiplayerHdImage.pixelInset.height * TScreenY; MenuMultiplayerHdImage.pixelInset = inset;
 		
-		BLDS = MenuMultiplayerHdImage.pixelInset.x * TScreenX;
-		inset = MenuMultiplayerHdImage.pixelInset; inset.x = BLDS; MenuMultiplayerHdImage.pixelInset = inset;	
+		inset = PauseBoxImage.pixelInset; inset.x = PauseBoxImage.pixelInset.x * TScreenX; PauseBoxImage.pixelInset = inset;
 		
-		BLDS = MenuMultiplayerHdImage.pixelInset.y * TScreenY;
-		inset = MenuMultiplayerHdImage.pixelInset; inset.y = BLDS; MenuMultiplayerHdImage.pixelInset = inset;	
+		inset = PauseBoxImage.pixelInset; inset.y = PauseBoxImage.pixelInset.y * TScreenY; PauseBoxImage.pixelInset = inset;
 		
-		BLDS = MenuMultiplayerHdImage.pixelInset.width * TScreenX;
-		inset = MenuMultiplayerHdImage.pixelInset; inset.width = BLDS; MenuMultiplayerHdImage.pixelInset = inset;	
+		inset = PauseBoxImage.pixelInset; inset.width = PauseBoxImage.pixelInset.width * TScreenX; PauseBoxImage.pixelInset = inset;
 		
-		BLDS = MenuMultiplayerHdImage.pixelInset.height * TScreenY;
-		inset = MenuMultiplayerHdImage.pixelInset; inset.height = BLDS; MenuMultiplayerHdImage.pixelInset = inset;	
+		inset = PauseBoxImage.pixelInset; inset.height = PauseBoxImage.pixelInset.height * TScreenY; PauseBoxImage.pixelInset = inset;
 		
-		BLDS = PauseBoxImage.pixelInset.x * TScreenX;
-		inset = PauseBoxImage.pixelInset; inset.x = BLDS; PauseBoxImage.pixelInset = inset;
+		inset = DarkOverlayImage.pixelInset; inset.x = DarkOverlayImage.pixelInset.x * TScreenX; DarkOverlayImage.pixelInset = inset;
 		
-		BLDS = PauseBoxImage.pixelInset.y * TScreenY;
-		inset = PauseBoxImage.pixelInset; inset.y = BLDS; PauseBoxImage.pixelInset = inset;
+		inset = DarkOverlayImage.pixelInset; inset.y = DarkOverlayImage.pixelInset.y * TScreenY; DarkOverlayImage.pixelInset = inset;
 		
-		BLDS = PauseBoxImage.pixelInset.width * TScreenX;
-		inset = PauseBoxImage.pixelInset; inset.width = BLDS; PauseBoxImage.pixelInset = inset;
+		inset = DarkOverlayImage.pixelInset; inset.width = DarkOverlayImage.pixelInset.width * TScreenX; DarkOverlayImage.pixelInset = inset;
 		
-		BLDS = PauseBoxImage.pixelInset.height * TScreenY;
-		inset = PauseBoxImage.pixelInset; inset.height = BLDS; PauseBoxImage.pixelInset = inset;
+		inset = DarkOverlayImage.pixelInset; inset.height = DarkOverlayImage.pixelInset.height * TScreenY; DarkOverlayImage.pixelInset = inset;
 		
-		BLDS = DarkOverlayImage.pixelInset.x * TScreenX;
-		inset = DarkOverlayImage.pixelInset; inset.x = BLDS; DarkOverlayImage.pixelInset = inset;
+		inset = MenuTrophiesImage.pixelInset; inset.y = MenuTrophiesImage.pixelInset.y * TScreenY; MenuTrophiesImage.pixelInset = inset;
 		
-		BLDS = DarkOverlayImage.pixelInset.y * TScreenY;
-		inset = DarkOverlayImage.pixelInset; inset.y = BLDS; DarkOverlayImage.pixelInset = inset;
+		inset = MenuTrailsImage.pixelInset; inset.y = MenuTrailsImage.pixelInset.y * TScreenY; MenuTrailsImage.pixelInset = inset;
 		
-		BLDS = DarkOverlayImage.pixelInset.width * TScreenX;
-		inset = DarkOverlayImage.pixelInset; inset.width = BLDS; DarkOverlayImage.pixelInset = inset; 
+		inset = MenuControlsImage.pixelInset; inset.y = MenuControlsImage.pixelInset.y * TScreenY; MenuControlsImage.pixelInset = inset;
 		
-		BLDS = DarkOverlayImage.pixelInset.height * TScreenY;
-		inset = DarkOverlayImage.pixelInset; inset.height = BLDS; DarkOverlayImage.pixelInset = inset;
+		inset = MenuTrophiesImage.pixelInset; inset.height = MenuTrophiesImage.pixelInset.height * TScreenY; MenuTrophiesImage.pixelInset = inset;
 		
-		BLDS = MenuTrophiesImage.pixelInset.y * TScreenY;
-		inset = MenuTrophiesImage.pixelInset; inset.y = BLDS; MenuTrophiesImage.pixelInset = inset;
+		inset = MenuTrailsImage.pixelInset; inset.height = MenuTrailsImage.pixelInset.height * TScreenY; MenuTrailsImage.pixelInset = inset;
 		
-		BLDS = MenuTrailsImage.pixelInset.y * TScreenY;
-		inset = MenuTrailsImage.pixelInset; inset.y = BLDS; MenuTrailsImage.pixelInset = inset;
+		inset = MenuControlsImage.pixelInset; inset.height = MenuControlsImage.pixelInset.height * TScreenY; MenuControlsImage.pixelInset = inset;
 		
-		BLDS = MenuControlsImage.pixelInset.y * TScreenY;
-		inset = MenuControlsImage.pixelInset; inset.y = BLDS; MenuControlsImage.pixelInset = inset;
+		inset = MenuTrophiesImage.pixelInset; inset.width = MenuTrophiesImage.pixelInset.width * TScreenX; MenuTrophiesImage.pixelInset = inset;
 		
-		BLDS = MenuTrophiesImage.pixelInset.height * TScreenY;
-		inset = MenuTrophiesImage.pixelInset; inset.height = BLDS; MenuTrophiesImage.pixelInset = inset;
+		inset = MenuTrailsImage.pixelInset; inset.width = MenuTrailsImage.pixelInset.width * TScreenX; MenuTrailsImage.pixelInset = inset;
 		
-		BLDS = MenuTrailsImage.pixelInset.height * TScreenY;
-		inset = MenuTrailsImage.pixelInset; inset.height = BLDS; MenuTrailsImage.pixelInset = inset;
+		inset = MenuControlsImage.pixelInset; inset.width = MenuControlsImage.pixelInset.width * TScreenX; MenuControlsImage.pixelInset = inset;
 		
-		BLDS = MenuControlsImage.pixelInset.height * TScreenY;
-		inset = MenuControlsImage.pixelInset; inset.height = BLDS; MenuControlsImage.pixelInset = inset;
+		inset = MenuTrophiesImage.pixelInset; inset.x = OurScreenWidth - (206 * TScreenX); MenuTrophiesImage.pixelInset = inset;
 		
-		BLDS = MenuTrophiesImage.pixelInset.width * TScreenX;
-		inset = MenuTrophiesImage.pixelInset; inset.width = BLDS; MenuTrophiesImage.pixelInset = inset;
+		halfScreenWidth = OurScreenWidth / 2;
 		
-		BLDS = MenuTrailsImage.pixelInset.width * TScreenX;
-		inset = MenuTrailsImage.pixelInset; inset.width = BLDS; MenuTrailsImage.pixelInset = inset;
+		inset = MenuTrailsImage.pixelInset; inset.x = halfScreenWidth - (MenuTrailsImage.pixelInset.width / 2); MenuTrailsImage.pixelInset = inset;
 		
-		BLDS = MenuControlsImage.pixelInset.width * TScreenX;
-		inset = MenuControlsImage.pixelInset; inset.width = BLDS; MenuControlsImage.pixelInset = inset;
+		inset = MenuControlsImage.pixelInset; inset.x = MenuControlsImage.pixelInset.x * TScreenX; MenuControlsImage.pixelInset = inset;
 		
-		BLDS = OurScreenWidth - (206 * TScreenX);
-		inset = MenuTrophiesImage.pixelInset; inset.x = BLDS; MenuTrophiesImage.pixelInset = inset;
+		inset = ReturnCurveImage.pixelInset; inset.width = ReturnCurveImage.pixelInset.width * TScreenX; ReturnCurveImage.pixelInset = inset;
 		
-		Bldsa = OurScreenWidth / 2;
-		
-		Bldsc = Bldsa - (MenuTrailsImage.pixelInset.width / 2);
-		
-		inset = MenuTrailsImage.pixelInset; inset.x = Bldsc; MenuTrailsImage.pixelInset = inset;
-		
-		BLDS = MenuControlsImage.pixelInset.x * TScreenX;
-		inset = MenuControlsImage.pixelInset; inset.x = BLDS; MenuControlsImage.pixelInset = inset;
-		
-		BLDS = ReturnCurveImage.pixelInset.width * TScreenX;
-		inset = ReturnCurveImage.pixelInset; inset.width = BLDS; ReturnCurveImage.pixelInset = inset;
-		
-		BLDS = ReturnCurveImage.pixelInset.height * TScreenY;
-		inset = ReturnCurveImage.pixelInset; inset.height = BLDS; ReturnCurveImage.pixelInset = inset;
+		inset = ReturnCurveImage.pixelInset; inset.height = ReturnCurveImage.pixelInset.height * TScreenY; ReturnCurveImage.pixelInset = inset;
 		
 		for(iLoop = 1; iLoop < 8; iLoop++)
 		{
-			Bldsk = TrophyEmblemCountText[iLoop].pixelOffset.x * TScreenX;
-			offset = TrophyEmblemCountText[iLoop].pixelOffset; offset.x = Bldsk; TrophyEmblemCountText[iLoop].pixelOffset = offset;
+			offset = TrophyEmblemCountText[iLoop].pixelOffset; offset.x = TrophyEmblemCountText[iLoop].pixelOffset.x * TScreenX; TrophyEmblemCountText[iLoop].pixelOffset = offset;
 			
-			Bldsl = TrophyEmblemCountText[iLoop].pixelOffset.y * TScreenY;
-			offset = TrophyEmblemCountText[iLoop].pixelOffset; offset.y = Bldsl; TrophyEmblemCountText[iLoop].pixelOffset = offset;
+			offset = TrophyEmblemCountText[iLoop].pixelOffset; offset.y = TrophyEmblemCountText[iLoop].pixelOffset.y * TScreenY; TrophyEmblemCountText[iLoop].pixelOffset = offset;
 			
 			TrophyEmblemCountText[iLoop].font.material.color = FontColour;
 		}
 		
 		for(iLoop = 1; iLoop < 7; iLoop++)
 		{
-			Bldsm = TrailsGunGUI[iLoop].pixelInset.x * TScreenX;
-			inset = TrailsGunGUI[iLoop].pixelInset; inset.x = Bldsm; TrailsGunGUI[iLoop].pixelInset = inset;
+			inset = TrailsGunGUI[iLoop].pixelInset; inset.x = TrailsGunGUI[iLoop].pixelInset.x * TScreenX; TrailsGunGUI[iLoop].pixelInset = inset;
 			
-			Bldsn = TrailsGunGUI[iLoop].pixelInset.y * TScreenY;
-			inset = TrailsGunGUI[iLoop].pixelInset; inset.y = Bldsn; TrailsGunGUI[iLoop].pixelInset = inset;
+			inset = TrailsGunGUI[iLoop].pixelInset; inset.y = TrailsGunGUI[iLoop].pixelInset.y * TScreenY; TrailsGunGUI[iLoop].pixelInset = inset;
 			
-			Bldso = TrailsGunGUI[iLoop].pixelInset.width * TScreenX;
-			inset = TrailsGunGUI[iLoop].pixelInset; inset.width = Bldso; TrailsGunGUI[iLoop].pixelInset = inset;
+			inset = TrailsGunGUI[iLoop].pixelInset; inset.width = TrailsGunGUI[iLoop].pixelInset.width * TScreenX; TrailsGunGUI[iLoop].pixelInset = inset;
 			
-			Bldsp = TrailsGunGUI[iLoop].pixelInset.height * TScreenY;
-			inset = TrailsGunGUI[iLoop].pixelInset; inset.height = Bldsp; TrailsGunGUI[iLoop].pixelInset = inset;
+			inset = TrailsGunGUI[iLoop].pixelInset; inset.height = TrailsGunGUI[iLoop].pixelInset.height * TScreenY; TrailsGunGUI[iLoop].pixelInset = inset;
 			
-			Bldsq = TrailsNoText[iLoop].pixelOffset.x * TScreenX;
-			offset = TrailsNoText[iLoop].pixelOffset; offset.x = Bldsq; TrailsNoText[iLoop].pixelOffset = offset;
+			offset = TrailsNoText[iLoop].pixelOffset; offset.x = TrailsNoText[iLoop].pixelOffset.x * TScreenX; TrailsNoText[iLoop].pixelOffset = offset;
 			
-			Bldsr = TrailsNameText[iLoop].pixelOffset.x * TScreenX;
-			offset = TrailsNameText[iLoop].pixelOffset; offset.x = Bldsr; TrailsNameText[iLoop].pixelOffset = offset;
+			offset = TrailsNameText[iLoop].pixelOffset; offset.x = TrailsNameText[iLoop].pixelOffset.x * TScreenX; TrailsNameText[iLoop].pixelOffset = offset;
 			
-			Bldss = TrailsScoreText[iLoop].pixelOffset.x * TScreenX;
-			offset = TrailsScoreText[iLoop].pixelOffset; offset.x = Bldss; TrailsScoreText[iLoop].pixelOffset = offset;
+			offset = TrailsScoreText[iLoop].pixelOffset; offset.x = TrailsScoreText[iLoop].pixelOffset.x * TScreenX; TrailsScoreText[iLoop].pixelOffset = offset;
 			
-			Bldst = TrailsNoText[iLoop].pixelOffset.y * TScreenY;
-			offset = TrailsNoText[iLoop].pixelOffset; offset.y = Bldst; TrailsNoText[iLoop].pixelOffset = offset;
+			offset = TrailsNoText[iLoop].pixelOffset; offset.y = TrailsNoText[iLoop].pixelOffset.y * TScreenY; TrailsNoText[iLoop].pixelOffset = offset;
 			
-			Bldsu = TrailsNameText[iLoop].pixelOffset.y * TScreenY;
-			offset = TrailsNameText[iLoop].pixelOffset; offset.y = Bldsu; TrailsNameText[iLoop].pixelOffset = offset;
+			offset = TrailsNameText[iLoop].pixelOffset; offset.y = TrailsNameText[iLoop].pixelOffset.y * TScreenY; TrailsNameText[iLoop].pixelOffset = offset;
 			
-			Bldsv = TrailsScoreText[iLoop].pixelOffset.y * TScreenY;
-			offset = TrailsScoreText[iLoop].pixelOffset; offset.y = Bldsv; TrailsScoreText[iLoop].pixelOffset = offset;
+			offset = TrailsScoreText[iLoop].pixelOffset; offset.y = TrailsScoreText[iLoop].pixelOffset.y * TScreenY; TrailsScoreText[iLoop].pixelOffset = offset;
 		}
 		
-		BLDS = TrailsRefreshText.pixelInset.x * TScreenX;
-		inset = TrailsRefreshText.pixelInset; inset.x = BLDS; TrailsRefreshText.pixelInset = inset;
+		inset = TrailsRefreshText.pixelInset; inset.x = TrailsRefreshText.pixelInset.x * TScreenX; TrailsRefreshText.pixelInset = inset;
 		
-		BLDS = TrailsRefreshText.pixelInset.y * TScreenY;
-		inset = TrailsRefreshText.pixelInset; inset.y = BLDS; TrailsRefreshText.pixelInset = inset;
+		inset = TrailsRefreshText.pixelInset; inset.y = TrailsRefreshText.pixelInset.y * TScreenY; TrailsRefreshText.pixelInset = inset;
 		
-		BLDS = TrailsRefreshText.pixelInset.width * TScreenX;
-		inset = TrailsRefreshText.pixelInset; inset.width = BLDS; TrailsRefreshText.pixelInset = inset;
+		inset = TrailsRefreshText.pixelInset; inset.width = TrailsRefreshText.pixelInset.width * TScreenX; TrailsRefreshText.pixelInset = inset;
 		
-		BLDS = TrailsRefreshText.pixelInset.height * TScreenY;
-		inset = TrailsRefreshText.pixelInset; inset.height = BLDS; TrailsRefreshText.pixelInset = inset;
+		inset = TrailsRefreshText.pixelInset; inset.height = TrailsRefreshText.pixelInset.height * TScreenY; TrailsRefreshText.pixelInset = inset;
 		
-		BLDS = TrailsRankedGUI.pixelInset.x * TScreenX;
-		inset = TrailsRankedGUI.pixelInset; inset.x = BLDS; TrailsRankedGUI.pixelInset = inset;
+		inset = TrailsRankedGUI.pixelInset; inset.x = TrailsRankedGUI.pixelInset.x * TScreenX; TrailsRankedGUI.pixelInset = inset;
 		
-		BLDS = TrailsRankedGUI.pixelInset.y * TScreenY;
-		inset = TrailsRankedGUI.pixelInset; inset.y = BLDS; TrailsRankedGUI.pixelInset = inset;
+		inset = TrailsRankedGUI.pixelInset; inset.y = TrailsRankedGUI.pixelInset.y * TScreenY; TrailsRankedGUI.pixelInset = inset;
 		
-		BLDS = TrailsRankedGUI.pixelInset.width * TScreenX;
-		inset = TrailsRankedGUI.pixelInset; inset.width = BLDS; TrailsRankedGUI.pixelInset = inset;
+		inset = TrailsRankedGUI.pixelInset; inset.width = TrailsRankedGUI.pixelInset.width * TScreenX; TrailsRankedGUI.pixelInset = inset;
 		
-		BLDS = TrailsRankedGUI.pixelInset.height * TScreenY;
-		inset = TrailsRankedGUI.pixelInset; inset.height = BLDS; TrailsRankedGUI.pixelInset = inset;
+		inset = TrailsRankedGUI.pixelInset; inset.height = TrailsRankedGUI.pixelInset.height * TScreenY; TrailsRankedGUI.pixelInset = inset;
 		
-		BLDS = TrailSliderGUI.pixelInset.x * TScreenX;
-		inset = TrailSliderGUI.pixelInset; inset.x = BLDS; TrailSliderGUI.pixelInset = inset;
+		inset = TrailSliderGUI.pixelInset; inset.x = TrailSliderGUI.pixelInset.x * TScreenX; TrailSliderGUI.pixelInset = inset;
 		
-		BLDS = TrailSliderGUI.pixelInset.y * TScreenY;
-		inset = TrailSliderGUI.pixelInset; inset.y = BLDS; TrailSliderGUI.pixelInset = inset;
+		inset = TrailSliderGUI.pixelInset; inset.y = TrailSliderGUI.pixelInset.y * TScreenY; TrailSliderGUI.pixelInset = inset;
 		
-		BLDS = TrailSliderGUI.pixelInset.width * TScreenX;
-		inset = TrailSliderGUI.pixelInset; inset.width = BLDS; TrailSliderGUI.pixelInset = inset;
+		inset = TrailSliderGUI.pixelInset; inset.width = TrailSliderGUI.pixelInset.width * TScreenX; TrailSliderGUI.pixelInset = inset;
 		
-		BLDS = TrailSliderGUI.pixelInset.height * TScreenY;
-		inset = TrailSliderGUI.pixelInset; inset.height = BLDS; TrailSliderGUI.pixelInset = inset;
+		inset = TrailSliderGUI.pixelInset; inset.height = TrailSliderGUI.pixelInset.height * TScreenY; TrailSliderGUI.pixelInset = inset;
 		
-		BLDS = TrailSliderBallGUI.pixelInset.x * TScreenX;
-		inset = TrailSliderBallGUI.pixelInset; inset.x = BLDS; TrailSliderBallGUI.pixelInset = inset;
+		inset = TrailSliderBallGUI.pixelInset; inset.x = TrailSliderBallGUI.pixelInset.x * TScreenX; TrailSliderBallGUI.pixelInset = inset;
 		
-		BLDS = TrailSliderBallGUI.pixelInset.y * TScreenY;
-		inset = TrailSliderBallGUI.pixelInset; inset.y = BLDS; TrailSliderBallGUI.pixelInset = inset;
+		inset = TrailSliderBallGUI.pixelInset; inset.y = TrailSliderBallGUI.pixelInset.y * TScreenY; TrailSliderBallGUI.pixelInset = inset;
 		
-		BLDS = TrailSliderBallGUI.pixelInset.width * TScreenX;
-		inset = TrailSliderBallGUI.pixelInset; inset.width = BLDS; TrailSliderBallGUI.pixelInset = inset;
+		inset = TrailSliderBallGUI.pixelInset; inset.width = TrailSliderBallGUI.pixelInset.width * TScreenX; TrailSliderBallGUI.pixelInset = inset;
 		
-		BLDS = TrailSliderBallGUI.pixelInset.height * TScreenY;
-		inset = TrailSliderBallGUI.pixelInset; inset.height = BLDS; TrailSliderBallGUI.pixelInset = inset;
+		inset = TrailSliderBallGUI.pixelInset; inset.height = TrailSliderBallGUI.pixelInset.height * TScreenY; TrailSliderBallGUI.pixelInset = inset;
 		
-		BLDS = TrailTabScoreWord.pixelOffset.x * TScreenX;
-		offset = TrailTabScoreWord.pixelOffset; offset.x = BLDS; TrailTabScoreWord.pixelOffset = offset;
+		offset = TrailTabScoreWord.pixelOffset; offset.x = TrailTabScoreWord.pixelOffset.x * TScreenX; TrailTabScoreWord.pixelOffset = offset;
 		
-		BLDS = TrailTabScoreWord.pixelOffset.y * TScreenY;
-		offset = TrailTabScoreWord.pixelOffset; offset.y = BLDS; TrailTabScoreWord.pixelOffset = offset;
+		offset = TrailTabScoreWord.pixelOffset; offset.y = TrailTabScoreWord.pixelOffset.y * TScreenY; TrailTabScoreWord.pixelOffset = offset;
 		
-		BLDS = TrailTabTrailWord.pixelOffset.x * TScreenX;
-		offset = TrailTabTrailWord.pixelOffset; offset.x = BLDS; TrailTabTrailWord.pixelOffset = offset;
+		offset = TrailTabTrailWord.pixelOffset; offset.x = TrailTabTrailWord.pixelOffset.x * TScreenX; TrailTabTrailWord.pixelOffset = offset;
 		
-		BLDS = TrailTabTrailWord.pixelOffset.y * TScreenY;
-		offset = TrailTabTrailWord.pixelOffset; offset.y = BLDS; TrailTabTrailWord.pixelOffset = offset;
+		offset = TrailTabTrailWord.pixelOffset; offset.y = TrailTabTrailWord.pixelOffset.y * TScreenY; TrailTabTrailWord.pixelOffset = offset;
 		
-		BLDS = TrailTabScoreObj.pixelInset.x * TScreenX;
-		inset = TrailTabScoreObj.pixelInset; inset.x = BLDS; TrailTabScoreObj.pixelInset = inset;
+		inset = TrailTabScoreObj.pixelInset; inset.x = TrailTabScoreObj.pixelInset.x * TScreenX; TrailTabScoreObj.pixelInset = inset;
 		
-		BLDS = TrailTabScoreObj.pixelInset.y * TScreenY;
-		inset = TrailTabScoreObj.pixelInset; inset.y = BLDS; TrailTabScoreObj.pixelInset = inset;
+		inset = TrailTabScoreObj.pixelInset; inset.y = TrailTabScoreObj.pixelInset.y * TScreenY; TrailTabScoreObj.pixelInset = inset;
 		
-		BLDS = TrailTabScoreObj.pixelInset.width * TScreenX;
-		inset = TrailTabScoreObj.pixelInset; inset.width = BLDS; TrailTabScoreObj.pixelInset = inset;
+		inset = TrailTabScoreObj.pixelInset; inset.width = TrailTabScoreObj.pixelInset.width * TScreenX; TrailTabScoreObj.pixelInset = inset;
 		
-		BLDS = TrailTabScoreObj.pixelInset.height * TScreenY;
-		inset = TrailTabScoreObj.pixelInset; inset.height = BLDS; TrailTabScoreObj.pixelInset = inset;
+		inset = TrailTabScoreObj.pixelInset; inset.height = TrailTabScoreObj.pixelInset.height * TScreenY; TrailTabScoreObj.pixelInset = inset;
 		
-		BLDS = TrailTabTrailObj.pixelInset.x * TScreenX;
-		inset = TrailTabTrailObj.pixelInset; inset.x = BLDS; TrailTabTrailObj.pixelInset = inset;
+		inset = TrailTabTrailObj.pixelInset; inset.x = TrailTabTrailObj.pixelInset.x * TScreenX; TrailTabTrailObj.pixelInset = inset;
 		
-		BLDS = TrailTabTrailObj.pixelInset.y * TScreenY;
-		inset = TrailTabTrailObj.pixelInset; inset.y = BLDS; TrailTabTrailObj.pixelInset = inset;
+		inset = TrailTabTrailObj.pixelInset; inset.y = TrailTabTrailObj.pixelInset.y * TScreenY; TrailTabTrailObj.pixelInset = inset;
 		
-		BLDS = TrailTabTrailObj.pixelInset.width * TScreenX;
-		inset = TrailTabTrailObj.pixelInset; inset.width = BLDS; TrailTabTrailObj.pixelInset = inset;
+		inset = TrailTabTrailObj.pixelInset; inset.width = TrailTabTrailObj.pixelInset.width * TScreenX; TrailTabTrailObj.pixelInset = inset;
 		
-		BLDS = TrailTabTrailObj.pixelInset.height * TScreenY;
-		inset = TrailTabTrailObj.pixelInset; inset.height = BLDS; TrailTabTrailObj.pixelInset = inset;
+		inset = TrailTabTrailObj.pixelInset; inset.height = TrailTabTrailObj.pixelInset.height * TScreenY; TrailTabTrailObj.pixelInset = inset;
 		
-		BLDS = TrailsRankedNo.pixelOffset.x * TScreenX;
-		offset = TrailsRankedNo.pixelOffset; offset.x = BLDS; TrailsRankedNo.pixelOffset = offset;
+		offset = TrailsRankedNo.pixelOffset; offset.x = TrailsRankedNo.pixelOffset.x * TScreenX; TrailsRankedNo.pixelOffset = offset;
 		
-		BLDS = TrailsRankedNo.pixelOffset.y * TScreenY;
-		offset = TrailsRankedNo.pixelOffset; offset.y = BLDS; TrailsRankedNo.pixelOffset = offset;
+		offset = TrailsRankedNo.pixelOffset; offset.y = TrailsRankedNo.pixelOffset.y * TScreenY; TrailsRankedNo.pixelOffset = offset;
 		
 		
-		Bldsa = OurScreenWidth / 2;
-		BLDS = Bldsa;
+		halfScreenWidth = OurScreenWidth / 2;
+		offset = TrailUnableSubmit.pixelOffset; offset.x = halfScreenWidth; TrailUnableSubmit.pixelOffset = offset;
 		
-		offset = TrailUnableSubmit.pixelOffset; offset.x = BLDS; TrailUnableSubmit.pixelOffset = offset;
+		offset = TrailUnableSubmit.pixelOffset; offset.y = TrailUnableSubmit.pixelOffset.y * TScreenY; TrailUnableSubmit.pixelOffset = offset;
 		
-		BLDS = TrailUnableSubmit.pixelOffset.y * TScreenY;
-		offset = TrailUnableSubmit.pixelOffset; offset.y = BLDS; TrailUnableSubmit.pixelOffset = offset;	
+		halfScreenWidth = OurScreenWidth / 2;
 		
-		Bldsa = OurScreenWidth / 2;
+		offset = TrailUnableRetrieve.pixelOffset; offset.x = halfScreenWidth; TrailUnableRetrieve.pixelOffset = offset;
 		
-		BLDS = Bldsa;
+		offset = TrailUnableRetrieve.pixelOffset; offset.y = TrailUnableRetrieve.pixelOffset.y * TScreenY; TrailUnableRetrieve.pixelOffset = offset;
 		
-		offset = TrailUnableRetrieve.pixelOffset; offset.x = BLDS; TrailUnableRetrieve.pixelOffset = offset;
+		halfScreenWidth = OurScreenWidth / 2;
 		
-		BLDS = TrailUnableRetrieve.pixelOffset.y * TScreenY;
-		offset = TrailUnableRetrieve.pixelOffset; offset.y = BLDS; TrailUnableRetrieve.pixelOffset = offset;
+		offset = TrailNoInternetConnection.pixelOffset; offset.x = halfScreenWidth; TrailNoInternetConnection.pixelOffset = offset;
 		
-		Bldsa = OurScreenWidth / 2;
+		offset = TrailNoInternetConnection.pixelOffset; offset.y = TrailNoInternetConnection.pixelOffset.y * TScreenY; TrailNoInternetConnection.pixelOffset = offset;
 		
-		BLDS = Bldsa;
+		halfScreenWidth = OurScreenWidth / 2;
 		
-		offset = TrailNoInternetConnection.pixelOffset; offset.x = BLDS; TrailNoInternetConnection.pixelOffset = offset;
+		offset = TrailsRefreshingScores.pixelOffset; offset.x = halfScreenWidth; TrailsRefreshingScores.pixelOffset = offset;
 		
-		BLDS = TrailNoInternetConnection.pixelOffset.y * TScreenY;
-		offset = TrailNoInternetConnection.pixelOffset; offset.y = BLDS; TrailNoInternetConnection.pixelOffset = offset;
+		offset = TrailsRefreshingScores.pixelOffset; offset.y = TrailsRefreshingScores.pixelOffset.y * TScreenY; TrailsRefreshingScores.pixelOffset = offset;
 		
-		Bldsa = OurScreenWidth / 2;
 		
-		BLDS = Bldsa;
+		offset = StatsAnimalNameText.pixelOffset; offset.x = StatsAnimalNameText.pixelOffset.x * TScreenX; StatsAnimalNameText.pixelOffset = offset;
 		
-		offset = TrailsRefreshingScores.pixelOffset; offset.x = BLDS; TrailsRefreshingScores.pixelOffset = offset;
+		offset = StatsAnimalNameText.pixelOffset; offset.y = StatsAnimalNameText.pixelOffset.y * TScreenY; StatsAnimalNameText.pixelOffset = offset;
 		
-		BLDS = TrailsRefreshingScores.pixelOffset.y * TScreenY;
-		offset = TrailsRefreshingScores.pixelOffset; offset.y = BLDS; TrailsRefreshingScores.pixelOffset = offset;
+		offset = StatsDistanceText.pixelOffset; offset.x = StatsDistanceText.pixelOffset.x * TScreenX; StatsDistanceText.pixelOffset = offset;
 		
+		offset = StatsDistanceText.pixelOffset; offset.y = StatsDistanceText.pixelOffset.y * TScreenY; StatsDistanceText.pixelOffset = offset;
 		
-		BLDS = StatsAnimalNameText.pixelOffset.x * TScreenX;
-		offset = StatsAnimalNameText.pixelOffset; offset.x = BLDS; StatsAnimalNameText.pixelOffset = offset;
+		offset = StatsMetresText.pixelOffset; offset.x = StatsMetresText.pixelOffset.x * TScreenX; StatsMetresText.pixelOffset = offset;
 		
-		BLDS = StatsAnimalNameText.pixelOffset.y * TScreenY;
-		offset = StatsAnimalNameText.pixelOffset; offset.y = BLDS; StatsAnimalNameText.pixelOffset = offset;
+		offset = StatsMetresText.pixelOffset; offset.y = StatsMetresText.pixelOffset.y * TScreenY; StatsMetresText.pixelOffset = offset;
 		
-		BLDS = StatsDistanceText.pixelOffset.x * TScreenX;
-		offset = StatsDistanceText.pixelOffset; offset.x = BLDS; StatsDistanceText.pixelOffset = offset;
+		offset = StatsWeightText.pixelOffset; offset.x = StatsWeightText.pixelOffset.x * TScreenX; StatsWeightText.pixelOffset = offset;
 		
-		BLDS = StatsDistanceText.pixelOffset.y * TScreenY;
-		offset = StatsDistanceText.pixelOffset; offset.y = BLDS; StatsDistanceText.pixelOffset = offset;
+		offset = StatsWeightText.pixelOffset; offset.y = StatsWeightText.pixelOffset.y * TScreenY; StatsWeightText.pixelOffset = offset;
 		
-		BLDS = StatsMetresText.pixelOffset.x * TScreenX;
-		offset = StatsMetresText.pixelOffset; offset.x = BLDS; StatsMetresText.pixelOffset = offset;
+		offset = StatsRewardText.pixelOffset; offset.x = StatsRewardText.pixelOffset.x * TScreenX; StatsRewardText.pixelOffset = offset;
 		
-		BLDS = StatsMetresText.pixelOffset.y * TScreenY;
-		offset = StatsMetresText.pixelOffset; offset.y = BLDS; StatsMetresText.pixelOffset = offset;
+		offset = StatsRewardText.pixelOffset; offset.y = StatsRewardText.pixelOffset.y * TScreenY; StatsRewardText.pixelOffset = offset;
 		
-		BLDS = StatsWeightText.pixelOffset.x * TScreenX;
-		offset = StatsWeightText.pixelOffset; offset.x = BLDS; StatsWeightText.pixelOffset = offset;
+		offset = CoinText.pixelOffset; offset.x = CoinText.pixelOffset.x * TScreenX; CoinText.pixelOffset = offset;
 		
-		BLDS = StatsWeightText.pixelOffset.y * TScreenY;
-		offset = StatsWeightText.pixelOffset; offset.y = BLDS; StatsWeightText.pixelOffset = offset;
+		offset = CoinText.pixelOffset; offset.y = CoinText.pixelOffset.y * TScreenY; CoinText.pixelOffset = offset;
 		
-		BLDS = StatsRewardText.pixelOffset.x * TScreenX;
-		offset = StatsRewardText.pixelOffset; offset.x = BLDS; StatsRewardText.pixelOffset = offset;
+		inset = CoinImage.pixelInset; inset.x = CoinImage.pixelInset.x * TScreenX; CoinImage.pixelInset = inset;
 		
-		BLDS = StatsRewardText.pixelOffset.y * TScreenY;
-		offset = StatsRewardText.pixelOffset; offset.y = BLDS; StatsRewardText.pixelOffset = offset;
+		inset = CoinImage.pixelInset; inset.y = CoinImage.pixelInset.y * TScreenY; CoinImage.pixelInset = inset;
 		
-		BLDS = CoinText.pixelOffset.x * TScreenX;
-		offset = CoinText.pixelOffset; offset.x = BLDS; CoinText.pixelOffset = offset;
+		inset = CoinImage.pixelInset; inset.width = CoinImage.pixelInset.width * TScreenX; CoinImage.pixelInset = inset;
 		
-		BLDS = CoinText.pixelOffset.y * TScreenY;
-		offset = CoinText.pixelOffset; offset.y = BLDS; CoinText.pixelOffset = offset;
+		inset = CoinImage.pixelInset; inset.height = CoinImage.pixelInset.height * TScreenY; CoinImage.pixelInset = inset;
 		
-		BLDS = CoinImage.pixelInset.x * TScreenX;
-		inset = CoinImage.pixelInset; inset.x = BLDS; CoinImage.pixelInset = inset;
 		
-		BLDS = CoinImage.pixelInset.y * TScreenY;
-		inset = CoinImage.pixelInset; inset.y = BLDS; CoinImage.pixelInset = inset;
+		inset = ScopeBulletsImage.pixelInset; inset.x = ScopeBulletsImage.pixelInset.x * TScreenX; ScopeBulletsImage.pixelInset = inset;
 		
-		BLDS = CoinImage.pixelInset.width * TScreenX;
-		inset = CoinImage.pixelInset; inset.width = BLDS; CoinImage.pixelInset = inset;
+		inset = ScopeBulletsImage.pixelInset; inset.y = ScopeBulletsImage.pixelInset.y * TScreenY; ScopeBulletsImage.pixelInset = inset;
 		
-		BLDS = CoinImage.pixelInset.height * TScreenY;
-		inset = CoinImage.pixelInset; inset.height = BLDS; CoinImage.pixelInset = inset;
+		inset = ScopeBulletsImage.pixelInset; inset.width = ScopeBulletsImage.pixelInset.width * TScreenX; ScopeBulletsImage.pixelInset = inset;
 		
+		inset = ScopeBulletsImage.pixelInset; inset.height = ScopeBulletsImage.pixelInset.height * TScreenY; ScopeBulletsImage.pixelInset = inset;
 		
-		BLDS = ScopeBulletsImage.pixelInset.x * TScreenX;
-		inset = ScopeBulletsImage.pixelInset; inset.x = BLDS; ScopeBulletsImage.pixelInset = inset;
+		offset = ScopeBulletsNo.pixelOffset; offset.x = ScopeBulletsNo.pixelOffset.x * TScreenX; ScopeBulletsNo.pixelOffset = offset;
 		
-		BLDS = ScopeBulletsImage.pixelInset.y * TScreenY;
-		inset = ScopeBulletsImage.pixelInset; inset.y = BLDS; ScopeBulletsImage.pixelInset = inset;
+		offset = ScopeBulletsNo.pixelOffset; offset.y = ScopeBulletsNo.pixelOffset.y * TScreenY; ScopeBulletsNo.pixelOffset = offset;
 		
-		BLDS = ScopeBulletsImage.pixelInset.width * TScreenX;
-		inset = ScopeBulletsImage.pixelInset; inset.width = BLDS; ScopeBulletsImage.pixelInset = inset;
 		
-		BLDS = ScopeBulletsImage.pixelInset.height * TScreenY;
-		inset = ScopeBulletsImage.pixelInset; inset.height = BLDS; ScopeBulletsImage.pixelInset = inset;
+		inset = ScopeGunImage.pixelInset; inset.x = ScopeGunImage.pixelInset.x * TScreenX; ScopeGunImage.pixelInset = inset;
 		
-		BLDS = ScopeBulletsNo.pixelOffset.x * TScreenX;
-		offset = ScopeBulletsNo.pixelOffset; offset.x = BLDS; ScopeBulletsNo.pixelOffset = offset;
+		inset = ScopeGunImage.pixelInset; inset.y = ScopeGunImage.pixelInset.y * TScreenY; ScopeGunImage.pixelInset = inset;
 		
-		BLDS = ScopeBulletsNo.pixelOffset.y * TScreenY;
-		offset = ScopeBulletsNo.pixelOffset; offset.y = BLDS; ScopeBulletsNo.pixelOffset = offset;
+		inset = ScopeGunImage.pixelInset; inset.width = ScopeGunImage.pixelInset.width * TScreenX; ScopeGunImage.pixelInset = inset;
 		
+		inset = ScopeGunImage.pixelInset; inset.height = ScopeGunImage.pixelInset.height * TScreenY; ScopeGunImage.pixelInset = inset;
 		
-		BLDS = ScopeGunImage.pixelInset.x * TScreenX;
-		inset = ScopeGunImage.pixelInset; inset.x = BLDS; ScopeGunImage.pixelInset = inset;
 		
-		BLDS = ScopeGunImage.pixelInset.y * TScreenY;
-		inset = ScopeGunImage.pixelInset; inset.y = BLDS; ScopeGunImage.pixelInset = inset;
+		inset = ScopeElephantGunImage.pixelInset; inset.x = ScopeElephantGunImage.pixelInset.x * TScreenX; ScopeElephantGunImage.pixelInset = inset;
 		
-		BLDS = ScopeGunImage.pixelInset.width * TScreenX;
-		inset = ScopeGunImage.pixelInset; inset.width = BLDS; ScopeGunImage.pixelInset = inset;
+		inset = ScopeElephantGunImage.pixelInset; inset.y = ScopeElephantGunImage.pixelInset.y * TScreenY; ScopeElephantGunImage.pixelInset = inset;
 		
-		BLDS = ScopeGunImage.pixelInset.height * TScreenY;
-		inset = ScopeGunImage.pixelInset; inset.height = BLDS; ScopeGunImage.pixelInset = inset;
+		inset = ScopeElephantGunImage.pixelInset; inset.width = ScopeElephantGunImage.pixelInset.width * TScreenX; ScopeElephantGunImage.pixelInset = inset;
 		
+		inset = ScopeElephantGunImage.pixelInset; inset.height = ScopeElephantGunImage.pixelInset.height * TScreenY; ScopeElephantGunImage.pixelInset = inset;
 		
-		BLDS = ScopeElephantGunImage.pixelInset.x * TScreenX;
-		inset = ScopeElephantGunImage.pixelInset; inset.x = BLDS; ScopeElephantGunImage.pixelInset = inset;
 		
-		BLDS = ScopeElephantGunImage.pixelInset.y * TScreenY;
-		inset = ScopeElephantGunImage.pixelInset; inset.y = BLDS; ScopeElephantGunImage.pixelInset = inset;
+		inset = ScopeGunAreaImage.pixelInset; inset.x = ScopeGunAreaImage.pixelInset.x * TScreenX; ScopeGunAreaImage.pixelInset = inset;
 		
-		BLDS = ScopeElephantGunImage.pixelInset.width * TScreenX;
-		inset = ScopeElephantGunImage.pixelInset; inset.width = BLDS; ScopeElephantGunImage.pixelInset = inset;
+		inset = ScopeGunAreaImage.pixelInset; inset.y = ScopeGunAreaImage.pixelInset.y * TScreenY; ScopeGunAreaImage.pixelInset = inset;
 		
-		BLDS = ScopeElephantGunImage.pixelInset.height * TScreenY;
-		inset = ScopeElephantGunImage.pixelInset; inset.height = BLDS; ScopeElephantGunImage.pixelInset = inset;
+		inset = ScopeGunAreaImage.pixelInset; inset.width = ScopeGunAreaImage.pixelInset.width * TScreenX; ScopeGunAreaImage.pixelInset = inset;
 		
+		inset = ScopeGunAreaImage.pixelInset; inset.height = ScopeGunAreaImage.pixelInset.height * TScreenY; ScopeGunAreaImage.pixelInset = inset;
 		
-		BLDS = ScopeGunAreaImage.pixelInset.x * TScreenX;
-		inset = ScopeGunAreaImage.pixelInset; inset.x = BLDS; ScopeGunAreaImage.pixelInset = inset;
 		
-		BLDS = ScopeGunAreaImage.pixelInset.y * TScreenY;
-		inset = ScopeGunAreaImage.pixelInset; inset.y = BLDS; ScopeGunAreaImage.pixelInset = inset;
+		inset = GunRiffleAreaImage.pixelInset; inset.x = GunRiffleAreaImage.pixelInset.x * TScreenX; GunRiffleAreaImage.pixelInset = inset;
 		
-		BLDS = ScopeGunAreaImage.pixelInset.width * TScreenX;
-		inset = ScopeGunAreaImage.pixelInset; inset.width = BLDS; ScopeGunAreaImage.pixelInset = inset;
+		inset = GunRiffleAreaImage.pixelInset; inset.y = GunRiffleAreaImage.pixelInset.y * TScreenY; GunRiffleAreaImage.pixelInset = inset;
 		
-		BLDS = ScopeGunAreaImage.pixelInset.height * TScreenY;
-		inset = ScopeGunAreaImage.pixelInset; inset.height = BLDS; ScopeGunAreaImage.pixelInset = inset;
+		inset = GunRiffleAreaImage.pixelInset; inset.width = GunRiffleAreaImage.pixelInset.width * TScreenX; GunRiffleAreaImage.pixelInset = inset;
 		
+		inset = GunRiffleAreaImage.pixelInset; inset.height = GunRiffleAreaImage.pixelInset.height * TScreenY; GunRiffleAreaImage.pixelInset = inset;
 		
-		BLDS = GunRiffleAreaImage.pixelInset.x * TScreenX;
-		inset = GunRiffleAreaImage.pixelInset; inset.x = BLDS; GunRiffleAreaImage.pixelInset = inset;
 		
-		BLDS = GunRiffleAreaImage.pixelInset.y * TScreenY;
-		inset = GunRiffleAreaImage.pixelInset; inset.y = BLDS; GunRiffleAreaImage.pixelInset = inset;
+		inset = GunElephantAreaImage.pixelInset; inset.x = GunElephantAreaImage.pixelInset.x * TScreenX; GunElephantAreaImage.pixelInset = inset;
 		
-		BLDS = GunRiffleAreaImage.pixelInset.width * TScreenX;
-		inset = GunRiffleAreaImage.pixelInset; inset.width = BLDS; GunRiffleAreaImage.pixelInset = inset;
+		inset = GunElephantAreaImage.pixelInset; inset.y = GunElephantAreaImage.pixelInset.y * TScreenY; GunElephantAreaImage.pixelInset = inset;
 		
-		BLDS = GunRiffleAreaImage.pixelInset.height * TScreenY;
-		inset = GunRiffleAreaImage.pixelInset; inset.height = BLDS; GunRiffleAreaImage.pixelInset = inset;
+		inset = GunElephantAreaImage.pixelInset; inset.width = GunElephantAreaImage.pixelInset.width * TScreenX; GunElephantAreaImage.pixelInset = inset;
 		
+		inset = GunElephantAreaImage.pixelInset; inset.height = GunElephantAreaImage.pixelInset.height * TScreenY; GunElephantAreaImage.pixelInset = inset;
 		
-		BLDS = GunElephantAreaImage.pixelInset.x * TScreenX;
-		inset = GunElephantAreaImage.pixelInset; inset.x = BLDS; GunElephantAreaImage.pixelInset = inset;
 		
-		BLDS = GunElephantAreaImage.pixelInset.y * TScreenY;
-		inset = GunElephantAreaImage.pixelInset; inset.y = BLDS; GunElephantAreaImage.pixelInset = inset;
+		offset = GunRiffleName.pixelOffset; offset.x = GunRiffleName.pixelOffset.x * TScreenX; GunRiffleName.pixelOffset = offset;
 		
-		BLDS = GunElephantAreaImage.pixelInset.width * TScreenX;
-		inset = GunElephantAreaImage.pixelInset; inset.width = BLDS; GunElephantAreaImage.pixelInset = inset;
+		offset = GunRiffleName.pixelOffset; offset.y = GunRiffleName.pixelOffset.y * TScreenY; GunRiffleName.pixelOffset = offset;
 		
-		BLDS = GunElephantAreaImage.pixelInset.height * TScreenY;
-		inset = GunElephantAreaImage.pixelInset; inset.height = BLDS; GunElephantAreaImage.pixelInset = inset;
+		offset = GunElephantName.pixelOffset; offset.x = GunElephantName.pixelOffset.x * TScreenX; GunElephantName.pixelOffset = offset;
 		
+		offset = GunElephantName.pixelOffset; offset.y = GunElephantName.pixelOffset.y * TScreenY; GunElephantName.pixelOffset = offset;
 		
-		BLDS = GunRiffleName.pixelOffset.x * TScreenX;
-		offset = GunRiffleName.pixelOffset; offset.x = BLDS; GunRiffleName.pixelOffset = offset;
+		offset = GunElephantBulletsAm.pixelOffset; offset.x = GunElephantBulletsAm.pixelOffset.x * TScreenX; GunElephantBulletsAm.pixelOffset = offset;
 		
-		BLDS = GunRiffleName.pixelOffset.y * TScreenY;
-		offset = GunRiffleName.pixelOffset; offset.y = BLDS; GunRiffleName.pixelOffset = offset;
+		offset = GunElephantBulletsAm.pixelOffset; offset.y = GunElephantBulletsAm.pixelOffset.y * TScreenY; GunElephantBulletsAm.pixelOffset = offset;
 		
-		BLDS = GunElephantName.pixelOffset.x * TScreenX;
-		offset = GunElephantName.pixelOffset; offset.x = BLDS; GunElephantName.pixelOffset = offset;
 		
-		BLDS = GunElephantName.pixelOffset.y * TScreenY;
-		offset = GunElephantName.pixelOffset; offset.y = BLDS; GunElephantName.pixelOffset = offset;
+		inset = ArrowLeftImage.pixelInset; inset.x = ArrowLeftImage.pixelInset.x * TScreenX; ArrowLeftImage.pixelInset = inset;
 		
-		BLDS = GunElephantBulletsAm.pixelOffset.x * TScreenX;
-		offset = GunElephantBulletsAm.pixelOffset; offset.x = BLDS; GunElephantBulletsAm.pixelOffset = offset;
+		inset = ArrowLeftImage.pixelInset; inset.y = ArrowLeftImage.pixelInset.y * TScreenY; ArrowLeftImage.pixelInset = inset;
 		
-		BLDS = GunElephantBulletsAm.pixelOffset.y * TScreenY;
-		offset = GunElephantBulletsAm.pixelOffset; offset.y = BLDS; GunElephantBulletsAm.pixelOffset = offset;
+		inset = ArrowLeftImage.pixelInset; inset.width = ArrowLeftImage.pixelInset.width * TScreenX; ArrowLeftImage.pixelInset = inset;
 		
+		inset = ArrowLeftImage.pixelInset; inset.height = ArrowLeftImage.pixelInset.height * TScreenY; ArrowLeftImage.pixelInset = inset;
 		
-		BLDS = ArrowLeftImage.pixelInset.x * TScreenX;
-		inset = ArrowLeftImage.pixelInset; inset.x = BLDS; ArrowLeftImage.pixelInset = inset;
+		inset = ArrowRightImage.pixelInset; inset.x = ArrowRightImage.pixelInset.x * TScreenX; ArrowRightImage.pixelInset = inset;
 		
-		BLDS = ArrowLeftImage.pixelInset.y * TScreenY;
-		inset = ArrowLeftImage.pixelInset; inset.y = BLDS; ArrowLeftImage.pixelInset = inset;
+		inset = ArrowRightImage.pixelInset; inset.y = ArrowRightImage.pixelInset.y * TScreenY; ArrowRightImage.pixelInset = inset;
 		
-		BLDS = ArrowLeftImage.pixelInset.width * TScreenX;
-		inset = ArrowLeftImage.pixelInset; inset.width = BLDS; ArrowLeftImage.pixelInset = inset;
+		inset = ArrowRightImage.pixelInset; inset.width = ArrowRightImage.pixelInset.width * TScreenX; ArrowRightImage.pixelInset = inset;
 		
-		BLDS = ArrowLeftImage.pixelInset.height * TScreenY;
-		inset = ArrowLeftImage.pixelInset; inset.height = BLDS; ArrowLeftImage.pixelInset = inset;
+		inset = ArrowRightImage.pixelInset; inset.height = ArrowRightImage.pixelInset.height * TScreenY; ArrowRightImage.pixelInset = inset;
 		
-		BLDS = ArrowRightImage.pixelInset.x * TScreenX;
-		inset = ArrowRightImage.pixelInset; inset.x = BLDS; ArrowRightImage.pixelInset = inset;
 		
-		BLDS = ArrowRightImage.pixelInset.y * TScreenY;
-		inset = ArrowRightImage.pixelInset; inset.y = BLDS; ArrowRightImage.pixelInset = inset;
+		inset = JoystickOuterImage.pixelInset; inset.x = JoystickOuterImage.pixelInset.x * TScreenX; JoystickOuterImage.pixelInset = inset;
 		
-		BLDS = ArrowRightImage.pixelInset.width * TScreenX;
-		inset = ArrowRightImage.pixelInset; inset.width = BLDS; ArrowRightImage.pixelInset = inset;
+		inset = JoystickOuterImage.pixelInset; inset.y = JoystickOuterImage.pixelInset.y * TScreenY; JoystickOuterImage.pixelInset = inset;
 		
-		BLDS = ArrowRightImage.pixelInset.height * TScreenY;
-		inset = ArrowRightImage.pixelInset; inset.height = BLDS; ArrowRightImage.pixelInset = inset;
+		inset = JoystickOuterImage.pixelInset; inset.width = JoystickOuterImage.pixelInset.width * TScreenX; JoystickOuterImage.pixelInset = inset;
 		
+		inset = JoystickOuterImage.pixelInset; inset.height = JoystickOuterImage.pixelInset.height * TScreenY; JoystickOuterImage.pixelInset = inset;
 		
-		BLDS = JoystickOuterImage.pixelInset.x * TScreenX;
-		inset = JoystickOuterImage.pixelInset; inset.x = BLDS; JoystickOuterImage.pixelInset = inset;
 		
-		BLDS = JoystickOuterImage.pixelInset.y * TScreenY;
-		inset = JoystickOuterImage.pixelInset; inset.y = BLDS; JoystickOuterImage.pixelInset = inset;
+		inset = JoystickImage.pixelInset; inset.x = JoystickImage.pixelInset.x * TScreenX; JoystickImage.pixelInset = inset;
 		
-		BLDS = JoystickOuterImage.pixelInset.width * TScreenX;
-		inset = JoystickOuterImage.pixelInset; inset.width = BLDS; JoystickOuterImage.pixelInset = inset;
+		inset = JoystickImage.pixelInset; inset.y = JoystickImage.pixelInset.y * TScreenY; JoystickImage.pixelInset = inset;
 		
-		BLDS = JoystickOuterImage.pixelInset.height * TScreenY;
-		inset = JoystickOuterImage.pixelInset; inset.height = BLDS; JoystickOuterImage.pixelInset = inset;
+		inset = JoystickImage.pixelInset; inset.width = JoystickImage.pixelInset.width * TScreenX; JoystickImage.pixelInset = inset;
 		
+		inset = JoystickImage.pixelInset; inset.height = JoystickImage.pixelInset.height * TScreenY; JoystickImage.pixelInset = inset;
 		
-		BLDS = JoystickImage.pixelInset.x * TScreenX;
-		inset = JoystickImage.pixelInset; inset.x = BLDS; JoystickImage.pixelInset = inset;
 		
-		BLDS = JoystickImage.pixelInset.y * TScreenY;
-		inset = JoystickImage.pixelInset; inset.y = BLDS; JoystickImage.pixelInset = inset;
+		inset = FireButtonImage.pixelInset; inset.x = FireButtonImage.pixelInset.x * TScreenX; FireButtonImage.pixelInset = inset;
 		
-		BLDS = JoystickImage.pixelInset.width * TScreenX;
-		inset = JoystickImage.pixelInset; inset.width = BLDS; JoystickImage.pixelInset = inset;
+		inset = FireButtonImage.pixelInset; inset.y = FireButtonImage.pixelInset.y * TScreenY; FireButtonImage.pixelInset = inset;
 		
-		BLDS = JoystickImage.pixelInset.height * TScreenY;
-		inset = JoystickImage.pixelInset; inset.height = BLDS; JoystickImage.pixelInset = inset;
+		inset = FireButtonImage.pixelInset; inset.width = FireButtonImage.pixelInset.width * TScreenX; FireButtonImage.pixelInset = inset;
 		
+		inset = FireButtonImage.pixelInset; inset.height = FireButtonImage.pixelInset.height * TScreenY; FireButtonImage.pixelInset = inset;
 		
-		BLDS = FireButtonImage.pixelInset.x * TScreenX;
-		inset = FireButtonImage.pixelInset; inset.x = BLDS; FireButtonImage.pixelInset = inset;
 		
-		BLDS = FireButtonImage.pixelInset.y * TScreenY;
-		inset = FireButtonImage.pixelInset; inset.y = BLDS; FireButtonImage.pixelInset = inset;
+		inset = FireButtonBigImage.pixelInset; inset.x = FireButtonBigImage.pixelInset.x * TScreenX; FireButtonBigImage.pixelInset = inset;
 		
-		BLDS = FireButtonImage.pixelInset.width * TScreenX;
-		inset = FireButtonImage.pixelInset; inset.width = BLDS; FireButtonImage.pixelInset = inset;
+		inset = FireButtonBigImage.pixelInset; inset.y = FireButtonBigImage.pixelInset.y * TScreenY; FireButtonBigImage.pixelInset = inset;
 		
-		BLDS = FireButtonImage.pixelInset.height * TScreenY;
-		inset = FireButtonImage.pixelInset; inset.height = BLDS; FireButtonImage.pixelInset = inset;
+		inset = FireButtonBigImage.pixelInset; inset.width = FireButtonBigImage.pixelInset.width * TScreenX; FireButtonBigImage.pixelInset = inset;
 		
+		inset = FireButtonBigImage.pixelInset; inset.height = FireButtonBigImage.pixelInset.height * TScreenY; FireButtonBigImage.pixelInset = inset;
 		
-		BLDS = FireButtonBigImage.pixelInset.x * TScreenX;
-		inset = FireButtonBigImage.pixelInset; inset.x = BLDS; FireButtonBigImage.pixelInset = inset;
 		
-		BLDS = FireButtonBigImage.pixelInset.y * TScreenY;
-		inset = FireButtonBigImage.pixelInset; inset.y = BLDS; FireButtonBigImage.pixelInset = inset;
+		inset = BrakeButtonImage.pixelInset; inset.x = BrakeButtonImage.pixelInset.x * TScreenX; BrakeButtonImage.pixelInset = inset;
 		
-		BLDS = FireButtonBigImage.pixelInset.width * TScreenX;
-		inset = FireButtonBigImage.pixelInset; inset.width = BLDS; FireButtonBigImage.pixelInset = inset;
+		inset = BrakeButtonImage.pixelInset; inset.y = BrakeButtonImage.pixelInset.y * TScreenY; BrakeButtonImage.pixelInset = inset;
 		
-		BLDS = FireButtonBigImage.pixelInset.height * TScreenY;
-		inset = FireButtonBigImage.pixelInset; inset.height = BLDS; FireButtonBigImage.pixelInset = inset;
+		inset = BrakeButtonImage.pixelInset; inset.width = BrakeButtonImage.pixelInset.width * TScreenX; BrakeButtonImage.pixelInset = inset;
 		
+		inset = BrakeButtonImage.pixelInset; inset.height = BrakeButtonImage.pixelInset.height * TScreenY; BrakeButtonImage.pixelInset = inset;
 		
-		BLDS = BrakeButtonImage.pixelInset.x * TScreenX;
-		inset = BrakeButtonImage.pixelInset; inset.x = BLDS; BrakeButtonImage.pixelInset = inset;
 		
-		BLDS = BrakeButtonImage.pixelInset.y * TScreenY;
-		inset = BrakeButtonImage.pixelInset; inset.y = BLDS; BrakeButtonImage.pixelInset = inset;
+		inset = ScopeButtonImage.pixelInset; inset.x = ScopeButtonImage.pixelInset.x * TScreenX; ScopeButtonImage.pixelInset = inset;
 		
-		BLDS = BrakeButtonImage.pixelInset.width * TScreenX;
-		inset = BrakeButtonImage.pixelInset; inset.width = BLDS; BrakeButtonImage.pixelInset = inset;
+		inset = ScopeButtonImage.pixelInset; inset.y = ScopeButtonImage.pixelInset.y * TScreenY; ScopeButtonImage.pixelInset = inset;
 		
-		BLDS = BrakeButtonImage.pixelInset.height * TScreenY;
-		inset = BrakeButtonImage.pixelInset; inset.height = BLDS; BrakeButtonImage.pixelInset = inset;
+		inset = ScopeButtonImage.pixelInset; inset.width = ScopeButtonImage.pixelInset.width * TScreenX; ScopeButtonImage.pixelInset = inset;
 		
+		inset = ScopeButtonImage.pixelInset; inset.height = ScopeButtonImage.pixelInset.height * TScreenY; ScopeButtonImage.pixelInset = inset;
 		
-		BLDS = ScopeButtonImage.pixelInset.x * TScreenX;
-		inset = ScopeButtonImage.pixelInset; inset.x = BLDS; ScopeButtonImage.pixelInset = inset;
+		inset = TouchZoomImage.pixelInset; inset.x = TouchZoomImage.pixelInset.x * TScreenX; TouchZoomImage.pixelInset = inset;
 		
-		BLDS = ScopeButtonImage.pixelInset.y * TScreenY;
-		inset = ScopeButtonImage.pixelInset; inset.y = BLDS; ScopeButtonImage.pixelInset = inset;
+		inset = TouchZoomImage.pixelInset; inset.y = TouchZoomImage.pixelInset.y * TScreenY; TouchZoomImage.pixelInset = inset;
 		
-		BLDS = ScopeButtonImage.pixelInset.width * TScreenX;
-		inset = ScopeButtonImage.pixelInset; inset.width = BLDS; ScopeButtonImage.pixelInset = inset;
+		inset = TouchZoomImage.pixelInset; inset.width = TouchZoomImage.pixelInset.width * TScreenX; TouchZoomImage.pixelInset = inset;
 		
-		BLDS = ScopeButtonImage.pixelInset.height * TScreenY;
-		inset = ScopeButtonImage.pixelInset; inset.height = BLDS; ScopeButtonImage.pixelInset = inset;
+		inset = TouchZoomImage.pixelInset; inset.height = TouchZoomImage.pixelInset.height * TScreenY; TouchZoomImage.pixelInset = inset;
 		
-		BLDS = TouchZoomImage.pixelInset.x * TScreenX;
-		inset = TouchZoomImage.pixelInset; inset.x = BLDS; TouchZoomImage.pixelInset = inset;
 		
-		BLDS = TouchZoomImage.pixelInset.y * TScreenY;
-		inset = TouchZoomImage.pixelInset; inset.y = BLDS; TouchZoomImage.pixelInset = inset;
+		inset = TrailSafariWordImage.pixelInset; inset.x = TrailSafariWordImage.pixelInset.x * TScreenX; TrailSafariWordImage.pixelInset = inset;
 		
-		BLDS = TouchZoomImage.pixelInset.width * TScreenX;
-		inset = TouchZoomImage.pixelInset; inset.width = BLDS; TouchZoomImage.pixelInset = inset;
+		inset = TrailSafariWordImage.pixelInset; inset.y = TrailSafariWordImage.pixelInset.y * TScreenY; TrailSafariWordImage.pixelInset = inset;
 		
-		BLDS = TouchZoomImage.pixelInset.height * TScreenY;
-		inset = TouchZoomImage.pixelInset; inset.height = BLDS; TouchZoomImage.pixelInset = inset;
+		inset = TrailSafariWordImage.pixelInset; inset.width = TrailSafariWordImage.pixelInset.width * TScreenX; TrailSafariWordImage.pixelInset = inset;
 		
+		inset = TrailSafariWordImage.pixelInset; inset.height = TrailSafariWordImage.pixelInset.height * TScreenY; TrailSafariWordImage.pixelInset = inset;
 		
-		BLDS = TrailSafariWordImage.pixelInset.x * TScreenX;
-		inset = TrailSafariWordImage.pixelInset; inset.x = BLDS; TrailSafariWordImage.pixelInset = inset;
+		inset = GreatShotImage.pixelInset; inset.x = GreatShotImage.pixelInset.x * TScreenX; GreatShotImage.pixelInset = inset;
 		
-		BLDS = TrailSafariWordImage.pixelInset.y * TScreenY;
-		inset = TrailSafariWordImage.pixelInset; inset.y = BLDS; TrailSafariWordImage.pixelInset = inset;
+		inset = GreatShotImage.pixelInset; inset.y = GreatShotImage.pixelInset.y * TScreenY; GreatShotImage.pixelInset = inset;
 		
-		BLDS = TrailSafariWordImage.pixelInset.width * TScreenX;
-		inset = TrailSafariWordImage.pixelInset; inset.width = BLDS; TrailSafariWordImage.pixelInset = inset;
+		inset = GreatShotImage.pixelInset; inset.width = GreatShotImage.pixelInset.width * TScreenX; GreatShotImage.pixelInset = inset;
 		
-		BLDS = TrailSafariWordImage.pixelInset.height * TScreenY;
-		inset = TrailSafariWordImage.pixelInset; inset.height = BLDS; TrailSafariWordImage.pixelInset = inset;
+		inset = GreatShotImage.pixelInset; inset.height = GreatShotImage.pixelInset.height * TScreenY; GreatShotImage.pixelInset = inset;
 		
-		BLDS = GreatShotImage.pixelInset.x * TScreenX;
-		inset = GreatShotImage.pixelInset; inset.x = BLDS; GreatShotImage.pixelInset = inset;
+		inset = GreatOneMoreImage.pixelInset; inset.x = GreatOneMoreImage.pixelInset.x * TScreenX; GreatOneMoreImage.pixelInset = inset;
 		
-		BLDS = GreatShotImage.pixelInset.y * TScreenY;
-		inset = GreatShotImage.pixelInset; inset.y = BLDS; GreatShotImage.pixelInset = inset;
+		inset = GreatOneMoreImage.pixelInset; inset.y = GreatOneMoreImage.pixelInset.y * TScreenY; GreatOneMoreImage.pixelInset = inset;
 		
-		BLDS = GreatShotImage.pixelInset.width * TScreenX;
-		inset = GreatShotImage.pixelInset; inset.width = BLDS; GreatShotImage.pixelInset = inset;
+		inset = GreatOneMoreImage.pixelInset; inset.width = GreatOneMoreImage.pixelInset.width * TScreenX; GreatOneMoreImage.pixelInset = inset;
 		
-		BLDS = GreatShotImage.pixelInset.height * TScreenY;
-		inset = GreatShotImage.pixelInset; inset.height = BLDS; GreatShotImage.pixelInset = inset;
+		inset = GreatOneMoreImage.pixelInset; inset.height = GreatOneMoreImage.pixelInset.height * TScreenY; GreatOneMoreImage.pixelInset = inset;
 		
-		BLDS = GreatOneMoreImage.pixelInset.x * TScreenX;
-		inset = GreatOneMoreImage.pixelInset; inset.x = BLDS; GreatOneMoreImage.pixelInset = inset;
+		inset = GreatTwoMoreImage.pixelInset; inset.x = GreatTwoMoreImage.pixelInset.x * TScreenX; GreatTwoMoreImage.pixelInset = inset;
 		
-		BLDS = GreatOneMoreImage.pixelInset.y * TScreenY;
-		inset = GreatOneMoreImage.pixelInset; inset.y = BLDS; GreatOneMoreImage.pixelInset = inset;
+		inset = GreatTwoMoreImage.pixelInset; inset.y = GreatTwoMoreImage.pixelInset.y * TScreenY; GreatTwoMoreImage.pixelInset = inset;
 		
-		BLDS = GreatOneMoreImage.pixelInset.width * TScreenX;
-		inset = GreatOneMoreImage.pixelInset; inset.width = BLDS; GreatOneMoreImage.pixelInset = inset;
+		inset = GreatTwoMoreImage.pixelInset; inset.width = GreatTwoMoreImage.pixelInset.width * TScreenX; GreatTwoMoreImage.pixelInset = inset;
 		
-		BLDS = GreatOneMoreImage.pixelInset.height * TScreenY;
-		inset = GreatOneMoreImage.pixelInset; inset.height = BLDS; GreatOneMoreImage.pixelInset = inset;
+		inset = GreatTwoMoreImage.pixelInset; inset.height = GreatTwoMoreImage.pixelInset.height * TScreenY; GreatTwoMoreImage.pixelInset = inset;
 		
-		BLDS = GreatTwoMoreImage.pixelInset.x * TScreenX;
-		inset = GreatTwoMoreImage.pixelInset; inset.x = BLDS; GreatTwoMoreImage.pixelInset = inset;
+		inset = BloodSplashImage.pixelInset; inset.width = BloodSplashImage.pixelInset.width * TScreenX; BloodSplashImage.pixelInset = inset;
 		
-		BLDS = GreatTwoMoreImage.pixelInset.y * TScreenY;
-		inset = GreatTwoMoreImage.pixelInset; inset.y = BLDS; GreatTwoMoreImage.pixelInset = inset;
+		inset = BloodSplashImage.pixelInset; inset.height = BloodSplashImage.pixelInset.height * TScreenY; BloodSplashImage.pixelInset = inset;
 		
-		BLDS = GreatTwoMoreImage.pixelInset.width * TScreenX;
-		inset = GreatTwoMoreImage.pixelInset; inset.width = BLDS; GreatTwoMoreImage.pixelInset = inset;
+		halfScreenWidth = OurScreenWidth / 2;
 		
-		BLDS = GreatTwoMoreImage.pixelInset.height * TScreenY;
-		inset = GreatTwoMoreImage.pixelInset; inset.height = BLDS; GreatTwoMoreImage.pixelInset = inset;
+		inset = BloodSplashImage.pixelInset; inset.x = halfScreenWidth - (BloodSplashImage.pixelInset.width / 2); BloodSplashImage.pixelInset = inset;
 		
-		BLDS = BloodSplashImage.pixelInset.width * TScreenX;
-		inset = BloodSplashImage.pixelInset; inset.width = BLDS; BloodSplashImage.pixelInset = inset;
+		inset = BloodSplashImage.pixelInset; inset.y = BloodSplashImage.pixelInset.y * TScreenY; BloodSplashImage.pixelInset = inset;
 		
-		BLDS = BloodSplashImage.pixelInset.height * TScreenY;
-		inset = BloodSplashImage.pixelInset; inset.height = BLDS; BloodSplashImage.pixelInset = inset;
+		inset = BloodPosionImage.pixelInset; inset.width = BloodPosionImage.pixelInset.width * TScreenX; BloodPosionImage.pixelInset = inset;
 		
-		Bldsa = OurScreenWidth / 2;
+		inset = BloodPosionImage.pixelInset; inset.height = BloodPosionImage.pixelInset.height * TScreenY; BloodPosionImage.pixelInset = inset;
 		
-		Bldsz = Bldsa - (BloodSplashImage.pixelInset.width / 2);
+		halfScreenWidth = OurScreenWidth / 2;
 		
+		inset = BloodPosionImage.pixelInset; inset.x = halfScreenWidth - (BloodPosionImage.pixelInset.width / 2); BloodPosionImage.pixelInset = inset;
 		
-		inset = BloodSplashImage.pixelInset; inset.x = Bldsz; BloodSplashImage.pixelInset = inset;
+		inset = BloodPosionImage.pixelInset; inset.y = BloodPosionImage.pixelInset.y * TScreenY; BloodPosionImage.pixelInset = inset;
 		
-		BLDS = BloodSplashImage.pixelInset.y * TScreenY;
-		inset = BloodSplashImage.pixelInset; inset.y = BLDS; BloodSplashImage.pixelInset = inset;
+		inset = BloodSlashImage.pixelInset; inset.width = BloodSlashImage.pixelInset.width * TScreenX; BloodSlashImage.pixelInset = inset;
 		
-		BLDS = BloodPosionImage.pixelInset.width * TScreenX;
-		inset = BloodPosionImage.pixelInset; inset.width = BLDS; BloodPosionImage.pixelInset = inset;
+		inset = BloodSlashImage.pixelInset; inset.height = BloodSlashImage.pixelInset.height * TScreenY; BloodSlashImage.pixelInset = inset;
 		
-		BLDS = BloodPosionImage.pixelInset.height * TScreenY;
-		inset = BloodPosionImage.pixelInset; inset.height = BLDS; BloodPosionImage.pixelInset = inset;
+		halfScreenWidth = OurScreenWidth / 2;
 		
-		Bldsa = OurScreenWidth / 2;
+		inset = BloodSlashImage.pixelInset; inset.x = halfScreenWidth - (BloodSlashImage.pixelInset.width / 2); BloodSlashImage.pixelInset = inset;
 		
-		Bldsz = Bldsa - (BloodPosionImage.pixelInset.width / 2);
+		inset = BloodSlashImage.pixelInset; inset.y = BloodSlashImage.pixelInset.y * TScreenY; BloodSlashImage.pixelInset = inset;
 		
+		inset = CheckpointSaveImage.pixelInset; inset.x = CheckpointSaveImage.pixelInset.x * TScreenX; CheckpointSaveImage.pixelInset = inset;
 		
-		inset = BloodPosionImage.pixelInset; inset.x = Bldsz; BloodPosionImage.pixelInset = inset;
+		inset = CheckpointSaveImage.pixelInset; inset.y = CheckpointSaveImage.pixelInset.y * TScreenY; CheckpointSaveImage.pixelInset = inset;
 		
-		BLDS = BloodPosionImage.pixelInset.y * TScreenY;
-		inset = BloodPosionImage.pixelInset; inset.y = BLDS; BloodPosionImage.pixelInset = inset;
+		inset = CheckpointSaveImage.pixelInset; inset.width = CheckpointSaveImage.pixelInset.width * TScreenX; CheckpointSaveImage.pixelInset = inset;
 		
-		BLDS = BloodSlashImage.pixelInset.width * TScreenX;
-		inset = BloodSlashImage.pixelInset; inset.width = BLDS; BloodSlashImage.pixelInset = inset;
+		inset = CheckpointSaveImage.pixelInset; inset.height = CheckpointSaveImage.pixelInset.height * TScreenY; CheckpointSaveImage.pixelInset = inset;
 		
-		BLDS = BloodSlashImage.pixelInset.height * TScreenY;
-		inset = BloodSlashImage.pixelInset; inset.height = BLDS; BloodSlashImage.pixelInset = inset;
+		inset = PauseJeepSafariImage.pixelInset; inset.x = PauseJeepSafariImage.pixelInset.x * TScreenX; PauseJeepSafariImage.pixelInset = inset;
 		
-		Bldsa = OurScreenWidth / 2;
+		inset = PauseJeepSafariImage.pixelInset; inset.y = PauseJeepSafariImage.pixelInset.y * TScreenY; PauseJeepSafariImage.pixelInset = inset;
 		
-		Bldsz = Bldsa - (BloodSlashImage.pixelInset.width / 2);
+		inset = PauseJeepSafariImage.pixelInset; inset.width = PauseJeepSafariImage.pixelInset.width * TScreenX; PauseJeepSafariImage.pixelInset = inset;
 		
+		inset = PauseJeepSafariImage.pixelInset; inset.height = PauseJeepSafariImage.pixelInset.height * TScreenY; PauseJeepSafariImage.pixelInset = inset;
 		
-		inset = BloodSlashImage.pixelInset; inset.x = Bldsz; BloodSlashImage.pixelInset = inset;
+		inset = ResumeImage.pixelInset; inset.x = ResumeImage.pixelInset.x * TScreenX; ResumeImage.pixelInset = inset;
 		
-		BLDS = BloodSlashImage.pixelInset.y * TScreenY;
-		inset = BloodSlashImage.pixelInset; inset.y = BLDS; BloodSlashImage.pixelInset = inset;
+		inset = ResumeImage.pixelInset; inset.y = ResumeImage.pixelInset.y * TScreenY; ResumeImage.pixelInset = inset;
 		
-		BLDS = CheckpointSaveImage.pixelInset.x * TScreenX;
-		inset = CheckpointSaveImage.pixelInset; inset.x = BLDS; CheckpointSaveImage.pixelInset = inset;
+		inset = ResumeImage.pixelInset; inset.width = ResumeImage.pixelInset.width * TScreenX; ResumeImage.pixelInset = inset;
 		
-		BLDS = CheckpointSaveImage.pixelInset.y * TScreenY;
-		inset = CheckpointSaveImage.pixelInset; inset.y = BLDS; CheckpointSaveImage.pixelInset = inset;
+		inset = ResumeImage.pixelInset; inset.height = ResumeImage.pixelInset.height * TScreenY; ResumeImage.pixelInset = inset;
 		
-		BLDS = CheckpointSaveImage.pixelInset.width * TScreenX;
-		inset = CheckpointSaveImage.pixelInset; inset.width = BLDS; CheckpointSaveImage.pixelInset = inset;
+		inset = ControlsImage.pixelInset; inset.x = ControlsImage.pixelInset.x * TScreenX; ControlsImage.pixelInset = inset;
 		
-		BLDS = CheckpointSaveImage.pixelInset.height * TScreenY;
-		inset = CheckpointSaveImage.pixelInset; inset.height = BLDS; CheckpointSaveImage.pixelInset = inset;
+		inset = ControlsImage.pixelInset; inset.y = ControlsImage.pixelInset.y * TScreenY; ControlsImage.pixelInset = inset;
 		
-		BLDS = PauseJeepSafariImage.pixelInset.x * TScreenX;
-		inset = PauseJeepSafariImage.pixelInset; inset.x = BLDS; PauseJeepSafariImage.pixelInset = inset;
+		inset = ControlsImage.pixelInset; inset.width = ControlsImage.pixelInset.width * TScreenX; ControlsImage.pixelInset = inset;
 		
-		BLDS = PauseJeepSafariImage.pixelInset.y * TScreenY;
-		inset = PauseJeepSafariImage.pixelInset; inset.y = BLDS; PauseJeepSafariImage.pixelInset = inset;
+		inset = ControlsImage.pixelInset; inset.height = ControlsImage.pixelInset.height * TScreenY; ControlsImage.pixelInset = inset;
 		
-		BLDS = PauseJeepSafariImage.pixelInset.width * TScreenX;
-		inset = PauseJeepSafariImage.pixelInset; inset.width = BLDS; PauseJeepSafariImage.pixelInset = inset;
+		inset = QuitImage.pixelInset; inset.x = QuitImage.pixelInset.x * TScreenX; QuitImage.pixelInset = inset;
 		
-		BLDS = PauseJeepSafariImage.pixelInset.height * TScreenY;
-		inset = PauseJeepSafariImage.pixelInset; inset.height = BLDS; PauseJeepSafariImage.pixelInset = inset;
+		inset = QuitImage.pixelInset; inset.y = QuitImage.pixelInset.y * TScreenY; QuitImage.pixelInset = inset;
 		
-		BLDS = ResumeImage.pixelInset.x * TScreenX;
-		inset = ResumeImage.pixelInset; inset.x = BLDS; ResumeImage.pixelInset = inset;
+		inset = QuitImage.pixelInset; inset.width = QuitImage.pixelInset.width * TScreenX; QuitImage.pixelInset = inset;
 		
-		BLDS = ResumeImage.pixelInset.y * TScreenY;
-		inset = ResumeImage.pixelInset; inset.y = BLDS; ResumeImage.pixelInset = inset;
+		inset = QuitImage.pixelInset; inset.height = QuitImage.pixelInset.height * TScreenY; QuitImage.pixelInset = inset;
 		
-		BLDS = ResumeImage.pixelInset.width * TScreenX;
-		inset = ResumeImage.pixelInset; inset.width = BLDS; ResumeImage.pixelInset = inset;
 		
-		BLDS = ResumeImage.pixelInset.height * TScreenY;
-		inset = ResumeImage.pixelInset; inset.height = BLDS; ResumeImage.pixelInset = inset;
+		offset = TrailEndWordText.pixelOffset; offset.x = TrailEndWordText.pixelOffset.x * TScreenX; TrailEndWordText.pixelOffset = offset;
 		
-		BLDS = ControlsImage.pixelInset.x * TScreenX;
-		inset = ControlsImage.pixelInset; inset.x = BLDS; ControlsImage.pixelInset = inset;
+		offset = TrailEndWordText.pixelOffset; offset.y = TrailEndWordText.pixelOffset.y * TScreenY; TrailEndWordText.pixelOffset = offset;
 		
-		BLDS = ControlsImage.pixelInset.y * TScreenY;
-		inset = ControlsImage.pixelInset; inset.y = BLDS; ControlsImage.pixelInset = inset;
+		offset = TrailTimeWordText.pixelOffset; offset.x = TrailTimeWordText.pixelOffset.x * TScreenX; TrailTimeWordText.pixelOffset = offset;
 		
-		BLDS = ControlsImage.pixelInset.width * TScreenX;
-		inset = ControlsImage.pixelInset; inset.width = BLDS; ControlsImage.pixelInset = inset;
+		offset = TrailTimeWordText.pixelOffset; offset.y = TrailTimeWordText.pixelOffset.y * TScreenY; TrailTimeWordText.pixelOffset = offset;
 		
-		BLDS = ControlsImage.pixelInset.height * TScreenY;
-		inset = ControlsImage.pixelInset; inset.height = BLDS; ControlsImage.pixelInset = inset;
+		offset = TrailTimeText.pixelOffset; offset.x = TrailTimeText.pixelOffset.x * TScreenX; TrailTimeText.pixelOffset = offset;
 		
-		BLDS = QuitImage.pixelInset.x * TScreenX;
-		inset = QuitImage.pixelInset; inset.x = BLDS; QuitImage.pixelInset = inset;
+		offset = TrailTimeText.pixelOffset; offset.y = TrailTimeText.pixelOffset.y * TScreenY; TrailTimeText.pixelOffset = offset;
 		
-		BLDS = QuitImage.pixelInset.y * TScreenY;
-		inset = QuitImage.pixelInset; inset.y = BLDS; QuitImage.pixelInset = inset;
 		
-		BLDS = QuitImage.pixelInset.width * TScreenX;
-		inset = QuitImage.pixelInset; inset.width = BLDS; QuitImage.pixelInset = inset;
+		inset = ControlsInvertYArea.pixelInset; inset.x = ControlsInvertYArea.pixelInset.x * TScreenX; ControlsInvertYArea.pixelInset = inset;
 		
-		BLDS = QuitImage.pixelInset.height * TScreenY;
-		inset = QuitImage.pixelInset; inset.height = BLDS; QuitImage.pixelInset = inset;
+		inset = ControlsInvertYArea.pixelInset; inset.y = ControlsInvertYArea.pixelInset.y * TScreenY; ControlsInvertYArea.pixelInset = inset;
 		
+		inset = ControlsInvertYArea.pixelInset; inset.width = ControlsInvertYArea.pixelInset.width * TScreenX; ControlsInvertYArea.pixelInset = inset;
 		
-		BLDS = TrailEndWordText.pixelOffset.x * TScreenX;
-		offset = TrailEndWordText.pixelOffset; offset.x = BLDS; TrailEndWordText.pixelOffset = offset;
+		inset = ControlsInvertYArea.pixelInset; inset.height = ControlsInvertYArea.pixelInset.height * TScreenY; ControlsInvertYArea.pixelInset = inset;
 		
-		BLDS = TrailEndWordText.pixelOffset.y * TScreenY;
-		offset = TrailEndWordText.pixelOffset; offset.y = BLDS; TrailEndWordText.pixelOffset = offset;
+		inset = ControlsTaptoMoveArea.pixelInset; inset.x = ControlsTaptoMoveArea.pixelInset.x * TScreenX; ControlsTaptoMoveArea.pixelInset = inset;
 		
-		BLDS = TrailTimeWordText.pixelOffset.x * TScreenX;
-		offset = TrailTimeWordText.pixelOffset; offset.x = BLDS; TrailTimeWordText.pixelOffset = offset;
+		inset = ControlsTaptoMoveArea.pixelInset; inset.y = ControlsTaptoMoveArea.pixelInset.y * TScreenY; ControlsTaptoMoveArea.pixelInset = inset;
 		
-		BLDS = TrailTimeWordText.pixelOffset.y * TScreenY;
-		offset = TrailTimeWordText.pixelOffset; offset.y = BLDS; TrailTimeWordText.pixelOffset = offset;
+		inset = ControlsTaptoMoveArea.pixelInset; inset.width = ControlsTaptoMoveArea.pixelInset.width * TScreenX; ControlsTaptoMoveArea.pixelInset = inset;
 		
-		BLDS = TrailTimeText.pixelOffset.x * TScreenX;
-		offset = TrailTimeText.pixelOffset; offset.x = BLDS; TrailTimeText.pixelOffset = offset;
+		inset = ControlsTaptoMoveArea.pixelInset; inset.height = ControlsTaptoMoveArea.pixelInset.height * TScreenY; ControlsTaptoMoveArea.pixelInset = inset;
 		
-		BLDS = TrailTimeText.pixelOffset.y * TScreenY;
-		offset = TrailTimeText.pixelOffset; offset.y = BLDS; TrailTimeText.pixelOffset = offset;
 		
+		inset = ControlsBorderImage.pixelInset; inset.x = ControlsBorderImage.pixelInset.x * TScreenX; ControlsBorderImage.pixelInset = inset;
 		
-		BLDS = ControlsInvertYArea.pixelInset.x * TScreenX;
-		inset = ControlsInvertYArea.pixelInset; inset.x = BLDS; ControlsInvertYArea.pixelInset = inset;
+		inset = ControlsBorderImage.pixelInset; inset.y = ControlsBorderImage.pixelInset.y * TScreenY; ControlsBorderImage.pixelInset = inset;
 		
-		BLDS = ControlsInvertYArea.pixelInset.y * TScreenY;
-		inset = ControlsInvertYArea.pixelInset; inset.y = BLDS; ControlsInvertYArea.pixelInset = inset;
+		inset = ControlsBorderImage.pixelInset; inset.width = ControlsBorderImage.pixelInset.width * TScreenX; ControlsBorderImage.pixelInset = inset;
 		
-		BLDS = ControlsInvertYArea.pixelInset.width * TScreenX;
-		inset = ControlsInvertYArea.pixelInset; inset.width = BLDS; ControlsInvertYArea.pixelInset = inset;
+		inset = ControlsBorderImage.pixelInset; inset.height = ControlsBorderImage.pixelInset.height * TScreenY; ControlsBorderImage.pixelInset = inset;
 		
-		BLDS = ControlsInvertYArea.pixelInset.height * TScreenY;
-		inset = ControlsInvertYArea.pixelInset; inset.height = BLDS; ControlsInvertYArea.pixelInset = inset;
 		
-		BLDS = ControlsTaptoMoveArea.pixelInset.x * TScreenX;
-		inset = ControlsTaptoMoveArea.pixelInset; inset.x = BLDS; ControlsTaptoMoveArea.pixelInset = inset;
+		inset = ControlsViewImage.pixelInset; inset.height = OurScreenHeight; ControlsViewImage.pixelInset = inset;
+		inset = ControlsViewImage.pixelInset; inset.width = OurScreenWidth; ControlsViewImage.pixelInset = inset;
 		
-		BLDS = ControlsTaptoMoveArea.pixelInset.y * TScreenY;
-		inset = ControlsTaptoMoveArea.pixelInset; inset.y = BLDS; ControlsTaptoMoveArea.pixelInset = inset;
+		inset = MenuControlsViewImage.pixelInset; inset.height = OurScreenHeight; MenuControlsViewImage.pixelInset = inset;
+		inset = MenuControlsViewImage.pixelInset; inset.width = OurScreenWidth; MenuControlsViewImage.pixelInset = inset;
 		
-		Bldse = ControlsTaptoMoveArea.pixelInset.width * TScreenX;
-		inset = ControlsTaptoMoveArea.pixelInset; inset.width = Bldse; ControlsTaptoMoveArea.pixelInset = inset;
+		inset = TrailsRefreshOverlayGUI.pixelInset; inset.height = OurScreenHeight; TrailsRefreshOverlayGUI.pixelInset = inset;
+		inset = TrailsRefreshOverlayGUI.pixelInset; inset.width = OurScreenWidth; TrailsRefreshOverlayGUI.pixelInset = inset;
 		
-		Bldsf = ControlsTaptoMoveArea.pixelInset.height * TScreenY;
-		inset = ControlsTaptoMoveArea.pixelInset; inset.height = Bldsf; ControlsTaptoMoveArea.pixelInset = inset;
+		offset = ControlsSensitivity.pixelOffset; offset.x = ControlsSensitivity.pixelOffset.x * TScreenX; ControlsSensitivity.pixelOffset = offset;
 		
+		offset = ControlsSensitivity.pixelOffset; offset.y = ControlsSensitivity.pixelOffset.y * TScreenY; ControlsSensitivity.pixelOffset = offset;
 		
-		Bldsg = ControlsBorderImage.pixelInset.x * TScreenX;
-		inset = ControlsBorderImage.pixelInset; inset.x = Bldsg; ControlsBorderImage.pixelInset = inset;
+		offset = ControlsSensMarks.pixelOffset; offset.x = ControlsSensMarks.pixelOffset.x * TScreenX; ControlsSensMarks.pixelOffset = offset;
 		
-		Bldsh = ControlsBorderImage.pixelInset.y * TScreenY;
-		inset = ControlsBorderImage.pixelInset; inset.y = Bldsh; ControlsBorderImage.pixelInset = inset;
+		offset = ControlsSensMarks.pixelOffset; offset.y = ControlsSensMarks.pixelOffset.y * TScreenY; ControlsSensMarks.pixelOffset = offset;
 		
-		Bldsi = ControlsBorderImage.pixelInset.width * TScreenX;
-		inset = ControlsBorderImage.pixelInset; inset.width = Bldsi; ControlsBorderImage.pixelInset = inset;
+		offset = ControlsBookEndSt.pixelOffset; offset.x = ControlsBookEndSt.pixelOffset.x * TScreenX; ControlsBookEndSt.pixelOffset = offset;
 		
-		Bldsj = ControlsBorderImage.pixelInset.height * TScreenY;
-		inset = ControlsBorderImage.pixelInset; inset.height = Bldsj; ControlsBorderImage.pixelInset = inset;
+		offset = ControlsBookEndSt.pixelOffset; offset.y = ControlsBookEndSt.pixelOffset.y * TScreenY; ControlsBookEndSt.pixelOffset = offset;
 		
+		offset = ControlsBookEndFn.pixelOffset; offset.x = ControlsBookEndFn.pixelOffset.x * TScreenX; ControlsBookEndFn.pixelOffset = offset;
 		
-		Bldsk = OurScreenHeight;
-		inset = ControlsViewImage.pixelInset; inset.height = Bldsk; ControlsViewImage.pixelInset = inset;
-		Bldsl = OurScreenWidth;
-		inset = ControlsViewImage.pixelInset; inset.width = Bldsl; ControlsViewImage.pixelInset = inset;
+		offset = ControlsBookEndFn.pixelOffset; offset.y = ControlsBookEndFn.pixelOffset.y * TScreenY; ControlsBookEndFn.pixelOffset = offset;
 		
-		Bldsm = OurScreenHeight;
-		inset = MenuControlsViewImage.pixelInset; inset.height = Bldsm; MenuControlsViewImage.pixelInset = inset;
-		Bldsn = OurScreenWidth;
-		inset = MenuControlsViewImage.pixelInset; inset.width = Bldsn; MenuControlsViewImage.pixelInset = inset;
+		offset = ControlsHoldDown.pixelOffset; offset.x = ControlsHoldDown.pixelOffset.x * TScreenX; ControlsHoldDown.pixelOffset = offset;
 		
-		Bldso = OurScreenHeight;
-		inset = TrailsRefreshOverlayGUI.pixelInset; inset.height = Bldso; TrailsRefreshOverlayGUI.pixelInset = inset;
-		Bldsp = OurScreenWidth;
-		inset = TrailsRefreshOverlayGUI.pixelInset; inset.width = Bldsp; TrailsRefreshOverlayGUI.pixelInset = inset;
+		offset = ControlsHoldDown.pixelOffset; offset.y = ControlsHoldDown.pixelOffset.y * TScreenY; ControlsHoldDown.pixelOffset = offset;
 		
-		BLDS = ControlsSensitivity.pixelOffset.x * TScreenX;
-		offset = ControlsSensitivity.pixelOffset; offset.x = BLDS; ControlsSensitivity.pixelOffset = offset;
+		offset = ControlsToMove.pixelOffset; offset.x = ControlsToMove.pixelOffset.x * TScreenX; ControlsToMove.pixelOffset = offset;
 		
-		BLDS = ControlsSensitivity.pixelOffset.y * TScreenY;
-		offset = ControlsSensitivity.pixelOffset; offset.y = BLDS; ControlsSensitivity.pixelOffset = offset;
+		offset = ControlsToMove.pixelOffset; offset.y = ControlsToMove.pixelOffset.y * TScreenY; ControlsToMove.pixelOffset = offset;
 		
-		BLDS = ControlsSensMarks.pixelOffset.x * TScreenX;
-		offset = ControlsSensMarks.pixelOffset; offset.x = BLDS; ControlsSensMarks.pixelOffset = offset;
+		offset = ControlsTaptoMove.pixelOffset; offset.x = ControlsTaptoMove.pixelOffset.x * TScreenX; ControlsTaptoMove.pixelOffset = offset;
 		
-		BLDS = ControlsSensMarks.pixelOffset.y * TScreenY;
-		offset = ControlsSensMarks.pixelOffset; offset.y = BLDS; ControlsSensMarks.pixelOffset = offset;
+		offset = ControlsTaptoMove.pixelOffset; offset.y = ControlsTaptoMove.pixelOffset.y * TScreenY; ControlsTaptoMove.pixelOffset = offset;
 		
-		BLDS = ControlsBookEndSt.pixelOffset.x * TScreenX;
-		offset = ControlsBookEndSt.pixelOffset; offset.x = BLDS; ControlsBookEndSt.pixelOffset = offset;
+		offset = ControlsTaptoStop.pixelOffset; offset.x = ControlsTaptoStop.pixelOffset.x * TScreenX; ControlsTaptoStop.pixelOffset = offset;
 		
-		BLDS = ControlsBookEndSt.pixelOffset.y * TScreenY;
-		offset = ControlsBookEndSt.pixelOffset; offset.y = BLDS; ControlsBookEndSt.pixelOffset = offset;
+		offset = ControlsTaptoStop.pixelOffset; offset.y = ControlsTaptoStop.pixelOffset.y * TScreenY; ControlsTaptoStop.pixelOffset = offset;
 		
-		BLDS = ControlsBookEndFn.pixelOffset.x * TScreenX;
-		offset = ControlsBookEndFn.pixelOffset; offset.x = BLDS; ControlsBookEndFn.pixelOffset = offset;
 		
-		BLDS = ControlsBookEndFn.pixelOffset.y * TScreenY;
-		offset = ControlsBookEndFn.pixelOffset; offset.y = BLDS; ControlsBookEndFn.pixelOffset = offset;
+		inset = MusicOnButtonImage.pixelInset; inset.x = MusicOnButtonImage.pixelInset.x * TScreenX; MusicOnButtonImage.pixelInset = inset;
 		
-		BLDS = ControlsHoldDown.pixelOffset.x * TScreenX;
-		offset = ControlsHoldDown.pixelOffset; offset.x = BLDS; ControlsHoldDown.pixelOffset = offset;
+		inset = MusicOnButtonImage.pixelInset; inset.y = MusicOnButtonImage.pixelInset.y * TScreenY; MusicOnButtonImage.pixelInset = inset;
 		
-		BLDS = ControlsHoldDown.pixelOffset.y * TScreenY;
-		offset = ControlsHoldDown.pixelOffset; offset.y = BLDS; ControlsHoldDown.pixelOffset = offset;
+		inset = MusicOnButtonImage.pixelInset; inset.width = MusicOnButtonImage.pixelInset.width * TScreenX; MusicOnButtonImage.pixelInset = inset;
 		
-		BLDS = ControlsToMove.pixelOffset.x * TScreenX;
-		offset = ControlsToMove.pixelOffset; offset.x = BLDS; ControlsToMove.pixelOffset = offset;
+		inset = MusicOnButtonImage.pixelInset; inset.height = MusicOnButtonImage.pixelInset.height * TScreenY; MusicOnButtonImage.pixelInset = inset;
 		
-		BLDS = ControlsToMove.pixelOffset.y * TScreenY;
-		offset = ControlsToMove.pixelOffset; offset.y = BLDS; ControlsToMove.pixelOffset = offset;
+		inset = MusicOffButtonImage.pixelInset; inset.x = MusicOffButtonImage.pixelInset.x * TScreenX; MusicOffButtonImage.pixelInset = inset;
 		
-		BLDS = ControlsTaptoMove.pixelOffset.x * TScreenX;
-		offset = ControlsTaptoMove.pixelOffset; offset.x = BLDS; ControlsTaptoMove.pixelOffset = offset;
+		inset = MusicOffButtonImage.pixelInset; inset.y = MusicOffButtonImage.pixelInset.y * TScreenY; MusicOffButtonImage.pixelInset = inset;
 		
-		BLDS = ControlsTaptoMove.pixelOffset.y * TScreenY;
-		offset = ControlsTaptoMove.pixelOffset; offset.y = BLDS; ControlsTaptoMove.pixelOffset = offset;
+		inset = MusicOffButtonImage.pixelInset; inset.width = MusicOffButtonImage.pixelInset.width * TScreenX; MusicOffButtonImage.pixelInset = inset;
 		
-		BLDS = ControlsTaptoStop.pixelOffset.x * TScreenX;
-		offset = ControlsTaptoStop.pixelOffset; offset.x = BLDS; ControlsTaptoStop.pixelOffset = offset;
+		inset = MusicOffButtonImage.pixelInset; inset.height = MusicOffButtonImage.pixelInset.height * TScreenY; MusicOffButtonImage.pixelInset = inset;
 		
-		BLDS = ControlsTaptoStop.pixelOffset.y * TScreenY;
-		offset = ControlsTaptoStop.pixelOffset; offset.y = BLDS; ControlsTaptoStop.pixelOffset = offset;
 		
+		offset = ControlsInvertYAxis.pixelOffset; offset.x = ControlsInvertYAxis.pixelOffset.x * TScreenX; ControlsInvertYAxis.pixelOffset = offset;
 		
-		BLDS = MusicOnButtonImage.pixelInset.x * TScreenX;
-		inset = MusicOnButtonImage.pixelInset; inset.x = BLDS; MusicOnButtonImage.pixelInset = inset;
+		offset = ControlsInvertYAxis.pixelOffset; offset.y = ControlsInvertYAxis.pixelOffset.y * TScreenY; ControlsInvertYAxis.pixelOffset = offset;
 		
-		BLDS = MusicOnButtonImage.pixelInset.y * TScreenY;
-		inset = MusicOnButtonImage.pixelInset; inset.y = BLDS; MusicOnButtonImage.pixelInset = inset;
+		offset = ControlsInvertYOff.pixelOffset; offset.x = ControlsInvertYOff.pixelOffset.x * TScreenX; ControlsInvertYOff.pixelOffset = offset;
 		
-		BLDS = MusicOnButtonImage.pixelInset.width * TScreenX;
-		inset = MusicOnButtonImage.pixelInset; inset.width = BLDS; MusicOnButtonImage.pixelInset = inset;
+		offset = ControlsInvertYOff.pixelOffset; offset.y = ControlsInvertYOff.pixelOffset.y * TScreenY; ControlsInvertYOff.pixelOffset = offset;
 		
-		BLDS = MusicOnButtonImage.pixelInset.height * TScreenY;
-		inset = MusicOnButtonImage.pixelInset; inset.height = BLDS; MusicOnButtonImage.pixelInset = inset;
+		offset = ControlsInvertYOn.pixelOffset; offset.x = ControlsInvertYOn.pixelOffset.x * TScreenX; ControlsInvertYOn.pixelOffset = offset;
 		
-		BLDS = MusicOffButtonImage.pixelInset.x * TScreenX;
-		inset = MusicOffButtonImage.pixelInset; inset.x = BLDS; MusicOffButtonImage.pixelInset = inset;
+		offset = ControlsInvertYOn.pixelOffset; offset.y = ControlsInvertYOn.pixelOffset.y * TScreenY; ControlsInvertYOn.pixelOffset = offset;
 		
-		BLDS = MusicOffButtonImage.pixelInset.y * TScreenY;
-		inset = MusicOffButtonImage.pixelInset; inset.y = BLDS; MusicOffButtonImage.pixelInset = inset;
 		
-		BLDS = MusicOffButtonImage.pixelInset.width * TScreenX;
-		inset = MusicOffButtonImage.pixelInset; inset.width = BLDS; MusicOffButtonImage.pixelInset = inset;
+		inset = ControlsControlsSee.pixelInset; inset.x = ControlsControlsSee.pixelInset.x * TScreenX; ControlsControlsSee.pixelInset = inset;
 		
-		BLDS = MusicOffButtonImage.pixelInset.height * TScreenY;
-		inset = MusicOffButtonImage.pixelInset; inset.height = BLDS; MusicOffButtonImage.pixelInset = inset;
+		inset = ControlsControlsSee.pixelInset; inset.y = ControlsControlsSee.pixelInset.y * TScreenY; ControlsControlsSee.pixelInset = inset;
 		
+		inset = ControlsControlsSee.pixelInset; inset.width = ControlsControlsSee.pixelInset.width * TScreenX; ControlsControlsSee.pixelInset = inset;
 		
-		BLDS = ControlsInvertYAxis.pixelOffset.x * TScreenX;
-		offset = ControlsInvertYAxis.pixelOffset; offset.x = BLDS; ControlsInvertYAxis.pixelOffset = offset;
+		inset = ControlsControlsSee.pixelInset; inset.height = ControlsControlsSee.pixelInset.height * TScreenY; ControlsControlsSee.pixelInset = inset;
 		
-		BLDS = ControlsInvertYAxis.pixelOffset.y * TScreenY;
-		offset = ControlsInvertYAxis.pixelOffset; offset.y = BLDS; ControlsInvertYAxis.pixelOffset = offset;
 		
-		BLDS = ControlsInvertYOff.pixelOffset.x * TScreenX;
-		offset = ControlsInvertYOff.pixelOffset; offset.x = BLDS; ControlsInvertYOff.pixelOffset = offset;
+		inset = ControlsMark.pixelInset; inset.x = ControlsMark.pixelInset.x * TScreenX; ControlsMark.pixelInset = inset;
 		
-		BLDS = ControlsInvertYOff.pixelOffset.y * TScreenY;
-		offset = ControlsInvertYOff.pixelOffset; offset.y = BLDS; ControlsInvertYOff.pixelOffset = offset;
+		inset = ControlsMark.pixelInset; inset.y = ControlsMark.pixelInset.y * TScreenY; ControlsMark.pixelInset = inset;
 		
-		BLDS = ControlsInvertYOn.pixelOffset.x * TScreenX;
-		offset = ControlsInvertYOn.pixelOffset; offset.x = BLDS; ControlsInvertYOn.pixelOffset = offset;
+		inset = ControlsMark.pixelInset; inset.width = ControlsMark.pixelInset.width * TScreenX; ControlsMark.pixelInset = inset;
 		
-		BLDS = ControlsInvertYOn.pixelOffset.y * TScreenY;
-		offset = ControlsInvertYOn.pixelOffset; offset.y = BLDS; ControlsInvertYOn.pixelOffset = offset;
+		inset = ControlsMark.pixelInset; inset.height = ControlsMark.pixelInset.height * TScreenY; ControlsMark.pixelInset = inset;
 		
 		
-		BLDS = ControlsControlsSee.pixelInset.x * TScreenX;
-		inset = ControlsControlsSee.pixelInset; inset.x = BLDS; ControlsControlsSee.pixelInset = inset;
+		inset = ControlsArrowLeft.pixelInset; inset.x = ControlsArrowLeft.pixelInset.x * TScreenX; ControlsArrowLeft.pixelInset = inset;
 		
-		BLDS = ControlsControlsSee.pixelInset.y * TScreenY;
-		inset = ControlsControlsSee.pixelInset; inset.y = BLDS; ControlsControlsSee.pixelInset = inset;
+		inset = ControlsArrowLeft.pixelInset; inset.y = ControlsArrowLeft.pixelInset.y * TScreenY; ControlsArrowLeft.pixelInset = inset;
 		
-		BLDS = ControlsControlsSee.pixelInset.width * TScreenX;
-		inset = ControlsControlsSee.pixelInset; inset.width = BLDS; ControlsControlsSee.pixelInset = inset;
+		inset = ControlsArrowLeft.pixelInset; inset.width = ControlsArrowLeft.pixelInset.width * TScreenX; ControlsArrowLeft.pixelInset = inset;
 		
-		BLDS = ControlsControlsSee.pixelInset.height * TScreenY;
-		inset = ControlsControlsSee.pixelInset; inset.height = BLDS; ControlsControlsSee.pixelInset = inset;
+		inset = ControlsArrowLeft.pixelInset; inset.height = ControlsArrowLeft.pixelInset.height * TScreenY; ControlsArrowLeft.pixelInset = inset;
 		
 		
-		BLDS = ControlsMark.pixelInset.x * TScreenX;
-		inset = ControlsMark.pixelInset; inset.x = BLDS; ControlsMark.pixelInset = inset;
+		inset = ControlsArrowRight.pixelInset; inset.x = ControlsArrowRight.pixelInset.x * TScreenX; ControlsArrowRight.pixelInset = inset;
 		
-		BLDS = ControlsMark.pixelInset.y * TScreenY;
-		inset = ControlsMark.pixelInset; inset.y = BLDS; ControlsMark.pixelInset = inset;
+		inset = ControlsArrowRight.pixelInset; inset.y = ControlsArrowRight.pixelInset.y * TScreenY; ControlsArrowRight.pixelInset = inset;
 		
-		BLDS = ControlsMark.pixelInset.width * TScreenX;
-		inset = ControlsMark.pixelInset; inset.width = BLDS; ControlsMark.pixelInset = inset;
+		inset = ControlsArrowRight.pixelInset; inset.width = ControlsArrowRight.pixelInset.width * TScreenX; ControlsArrowRight.pixelInset = inset;
 		
-		BLDS = ControlsMark.pixelInset.height * TScreenY;
-		inset = ControlsMark.pixelInset; inset.height = BLDS; ControlsMark.pixelInset = inset;
+		inset = ControlsArrowRight.pixelInset; inset.height = ControlsArrowRight.pixelInset.height * TScreenY; ControlsArrowRight.pixelInset = inset;
 		
 		
-		BLDS = ControlsArrowLeft.pixelInset.x * TScreenX;
-		inset = ControlsArrowLeft.pixelInset; inset.x = BLDS; ControlsArrowLeft.pixelInset = inset;
+		inset = ControlsGyro.pixelInset; inset.x = ControlsGyro.pixelInset.x * TScreenX; ControlsGyro.pixelInset = inset;
 		
-		BLDS = ControlsArrowLeft.pixelInset.y * TScreenY;
-		inset = ControlsArrowLeft.pixelInset; inset.y = BLDS; ControlsArrowLeft.pixelInset = inset;
+		inset = ControlsGyro.pixelInset; inset.y = ControlsGyro.pixelInset.y * TScreenY; ControlsGyro.pixelInset = inset;
 		
-		BLDS = ControlsArrowLeft.pixelInset.width * TScreenX;
-		inset = ControlsArrowLeft.pixelInset; inset.width = BLDS; ControlsArrowLeft.pixelInset = inset;
+		inset = ControlsGyro.pixelInset; inset.width = ControlsGyro.pixelInset.width * TScreenX; ControlsGyro.pixelInset = inset;
 		
-		BLDS = ControlsArrowLeft.pixelInset.height * TScreenY;
-		inset = ControlsArrowLeft.pixelInset; inset.height = BLDS; ControlsArrowLeft.pixelInset = inset;
+		inset = ControlsGyro.pixelInset; inset.height = ControlsGyro.pixelInset.height * TScreenY; ControlsGyro.pixelInset = inset;
 		
 		
-		BLDS = ControlsArrowRight.pixelInset.x * TScreenX;
-		inset = ControlsArrowRight.pixelInset; inset.x = BLDS; ControlsArrowRight.pixelInset = inset;
+		inset = ControlsJoy.pixelInset; inset.x = ControlsJoy.pixelInset.x * TScreenX; ControlsJoy.pixelInset = inset;
 		
-		BLDS = ControlsArrowRight.pixelInset.y * TScreenY;
-		inset = ControlsArrowRight.pixelInset; inset.y = BLDS; ControlsArrowRight.pixelInset = inset;
+		inset = ControlsJoy.pixelInset; inset.y = ControlsJoy.pixelInset.y * TScreenY; ControlsJoy.pixelInset = inset;
 		
-		BLDS = ControlsArrowRight.pixelInset.width * TScreenX;
-		inset = ControlsArrowRight.pixelInset; inset.width = BLDS; ControlsArrowRight.pixelInset = inset;
+		inset = ControlsJoy.pixelInset; inset.width = ControlsJoy.pixelInset.width * TScreenX; ControlsJoy.pixelInset = inset;
 		
-		BLDS = ControlsArrowRight.pixelInset.height * TScreenY;
-		inset = ControlsArrowRight.pixelInset; inset.height = BLDS; ControlsArrowRight.pixelInset = inset;
+		inset = ControlsJoy.pixelInset; inset.height = ControlsJoy.pixelInset.height * TScreenY; ControlsJoy.pixelInset = inset;
 		
 		
-		BLDS = ControlsGyro.pixelInset.x * TScreenX;
-		inset = ControlsGyro.pixelInset; inset.x = BLDS; ControlsGyro.pixelInset = inset;
+		inset = ControlsJoyBall.pixelInset; inset.x = ControlsJoyBall.pixelInset.x * TScreenX; ControlsJoyBall.pixelInset = inset;
 		
-		BLDS = ControlsGyro.pixelInset.y * TScreenY;
-		inset = ControlsGyro.pixelInset; inset.y = BLDS; ControlsGyro.pixelInset = inset;
+		inset = ControlsJoyBall.pixelInset; inset.y = ControlsJoyBall.pixelInset.y * TScreenY; ControlsJoyBall.pixelInset = inset;
 		
-		BLDS = ControlsGyro.pixelInset.width * TScreenX;
-		inset = ControlsGyro.pixelInset; inset.width = BLDS; ControlsGyro.pixelInset = inset;
+		inset = ControlsJoyBall.pixelInset; inset.width = ControlsJoyBall.pixelInset.width * TScreenX; ControlsJoyBall.pixelInset = inset;
 		
-		BLDS = ControlsGyro.pixelInset.height * TScreenY;
-		inset = ControlsGyro.pixelInset; inset.height = BLDS; ControlsGyro.pixelInset = inset;
+		inset = ControlsJoyBall.pixelInset; inset.height = ControlsJoyBall.pixelInset.height * TScreenY; ControlsJoyBall.pixelInset = inset;
 		
 		
-		BLDS = ControlsJoy.pixelInset.x * TScreenX;
-		inset = ControlsJoy.pixelInset; inset.x = BLDS; ControlsJoy.pixelInset = inset;
+		inset = ControlsBrake.pixelInset; inset.x = ControlsBrake.pixelInset.x * TScreenX; ControlsBrake.pixelInset = inset;
 		
-		BLDS = ControlsJoy.pixelInset.y * TScreenY;
-		inset = ControlsJoy.pixelInset; inset.y = BLDS; ControlsJoy.pixelInset = inset;
+		inset = ControlsBrake.pixelInset; inset.y = ControlsBrake.pixelInset.y * TScreenY; ControlsBrake.pixelInset = inset;
 		
-		BLDS = ControlsJoy.pixelInset.width * TScreenX;
-		inset = ControlsJoy.pixelInset; inset.width = BLDS; ControlsJoy.pixelInset = inset;
+		inset = ControlsBrake.pixelInset; inset.width = ControlsBrake.pixelInset.width * TScreenX; ControlsBrake.pixelInset = inset;
 		
-		BLDS = ControlsJoy.pixelInset.height * TScreenY;
-		inset = ControlsJoy.pixelInset; inset.height = BLDS; ControlsJoy.pixelInset = inset;
+		inset = ControlsBrake.pixelInset; inset.height = ControlsBrake.pixelInset.height * TScreenY; ControlsBrake.pixelInset = inset;
 		
+		offset = TrailsCheckingConnection.pixelOffset; offset.x = OurScreenWidth / 2; TrailsCheckingConnection.pixelOffset = offset;
 		
-		BLDS = ControlsJoyBall.pixelInset.x * TScreenX;
-		inset = ControlsJoyBall.pixelInset; inset.x = BLDS; ControlsJoyBall.pixelInset = inset;
+		offset = TrailsCheckingConnection.pixelOffset; offset.y = TrailsCheckingConnection.pixelOffset.y * TScreenY; TrailsCheckingConnection.pixelOffset = offset;
 		
-		BLDS = ControlsJoyBall.pixelInset.y * TScreenY;
-		inset = ControlsJoyBall.pixelInset; inset.y = BLDS; ControlsJoyBall.pixelInset = inset;
+		inset = SubmitYesAreaGUI.pixelInset; inset.x = SubmitYesAreaGUI.pixelInset.x * TScreenX; SubmitYesAreaGUI.pixelInset = inset;
 		
-		BLDS = ControlsJoyBall.pixelInset.width * TScreenX;
-		inset = ControlsJoyBall.pixelInset; inset.width = BLDS; ControlsJoyBall.pixelInset = inset;
+		inset = SubmitYesAreaGUI.pixelInset; inset.y = SubmitYesAreaGUI.pixelInset.y * TScreenY; SubmitYesAreaGUI.pixelInset = inset;
 		
-		BLDS = ControlsJoyBall.pixelInset.height * TScreenY;
-		inset = ControlsJoyBall.pixelInset; inset.height = BLDS; ControlsJoyBall.pixelInset = inset;
+		inset = SubmitYesAreaGUI.pixelInset; inset.width = SubmitYesAreaGUI.pixelInset.width * TScreenX; SubmitYesAreaGUI.pixelInset = inset;
 		
+		inset = SubmitYesAreaGUI.pixelInset; inset.height = SubmitYesAreaGUI.pixelInset.height * TScreenY; SubmitYesAreaGUI.pixelInset = inset;
 		
-		BLDS = ControlsBrake.pixelInset.x * TScreenX;
-		inset = ControlsBrake.pixelInset; inset.x = BLDS; ControlsBrake.pixelInset = inset;
+		inset = SubmitNoAreaGUI.pixelInset; inset.x = SubmitNoAreaGUI.pixelInset.x * TScreenX; SubmitNoAreaGUI.pixelInset = inset;
 		
-		BLDS = ControlsBrake.pixelInset.y * TScreenY;
-		inset = ControlsBrake.pixelInset; inset.y = BLDS; ControlsBrake.pixelInset = inset;
+		inset = SubmitNoAreaGUI.pixelInset; inset.y = SubmitNoAreaGUI.pixelInset.y * TScreenY; SubmitNoAreaGUI.pixelInset = inset;
 		
-		BLDS = ControlsBrake.pixelInset.width * TScreenX;
-		inset = ControlsBrake.pixelInset; inset.width = BLDS; ControlsBrake.pixelInset = inset;
+		inset = SubmitNoAreaGUI.pixelInset; inset.width = SubmitNoAreaGUI.pixelInset.width * TScreenX; SubmitNoAreaGUI.pixelInset = inset;
 		
-		BLDS = ControlsBrake.pixelInset.height * TScreenY;
-		inset = ControlsBrake.pixelInset; inset.height = BLDS; ControlsBrake.pixelInset = inset;
+		inset = SubmitNoAreaGUI.pixelInset; inset.height = SubmitNoAreaGUI.pixelInset.height * TScreenY; SubmitNoAreaGUI.pixelInset = inset;
 		
-		Bldse = OurScreenWidth / 2;
-		offset = TrailsCheckingConnection.pixelOffset; offset.x = Bldse; TrailsCheckingConnection.pixelOffset = offset;
+		offset = TrailsPleaseWait.pixelOffset; offset.x = OurScreenWidth / 2; TrailsPleaseWait.pixelOffset = offset;
 		
-		BLDS = TrailsCheckingConnection.pixelOffset.y * TScreenY;
-		offset = TrailsCheckingConnection.pixelOffset; offset.y = BLDS; TrailsCheckingConnection.pixelOffset = offset;
+		offset = TrailsPleaseWait.pixelOffset; offset.y = TrailsPleaseWait.pixelOffset.y * TScreenY; TrailsPleaseWait.pixelOffset = offset;
 		
-		BLDS = SubmitYesAreaGUI.pixelInset.x * TScreenX;
-		inset = SubmitYesAreaGUI.pixelInset; inset.x = BLDS; SubmitYesAreaGUI.pixelInset = inset;
-		
-		BLDS = SubmitYesAreaGUI.pixelInset.y * TScreenY;
-		inset = SubmitYesAreaGUI.pixelInset; inset.y = BLDS; SubmitYesAreaGUI.pixelInset = inset;
-		
-		BLDS = SubmitYesAreaGUI.pixelInset.width * TScreenX;
-		inset = SubmitYesAreaGUI.pixelInset; inset.width = BLDS; SubmitYesAreaGUI.pixelInset = inset;
-		
-		BLDS = SubmitYesAreaGUI.pixelInset.height * TScreenY;
-		inset = SubmitYesAreaGUI.pixelInset; inset.height = BLDS; SubmitYesAreaGUI.pixelInset = inset;
-		
-		BLDS = SubmitNoAreaGUI.pixelInset.x * TScreenX;
-		inset = SubmitNoAreaGUI.pixelInset; inset.x = BLDS; SubmitNoAreaGUI.pixelInset = inset;
-		
-		BLDS = SubmitNoAreaGUI.pixelInset.y * TScreenY;
-		inset = SubmitNoAreaGUI.pixelInset; inset.y = BLDS; SubmitNoAreaGUI.pixelInset = inset;
-		
-		BLDS = SubmitNoAreaGUI.pixelInset.width * TScreenX;
-		inset = SubmitNoAreaGUI.pixelInset; inset.width = BLDS; SubmitNoAreaGUI.pixelInset = inset;
-		
-		BLDS = SubmitNoAreaGUI.pixelInset.height * TScreenY;
-		inset = SubmitNoAreaGUI.pixelInset; inset.height = BLDS; SubmitNoAreaGUI.pixelInset = inset;
-		
-		Bldse = OurScreenWidth / 2;
-		offset = TrailsPleaseWait.pixelOffset; offset.x = Bldse; TrailsPleaseWait.pixelOffset = offset;
-		
-		BLDS = TrailsPleaseWait.pixelOffset.y * TScreenY;
-		offset = TrailsPleaseWait.pixelOffset; offset.y = BLDS; TrailsPleaseWait.pixelOffset = offset;
-		
-		Bldse = OurScreenWidth / 2;
-		offset = TrailsCheckingConnection.pixelOffset; offset.x = Bldse; TrailsCheckingConnection.pixelOffset = offset;
+		offset = TrailsCheckingConnection.pixelOffset; offset.x = OurScreenWidth / 2; TrailsCheckingConnection.pixelOffset = offset;
 		
 		if(AndroidVersion)
 		{
-			Bldseb = 80;
-			inset = MenuTypeHuntImage.pixelInset; inset.y = Bldseb; MenuTypeHuntImage.pixelInset = inset;
-			Bldsec = 80;
-			inset = MenuTypeDriveImage.pixelInset; inset.y = Bldsec; MenuTypeDriveImage.pixelInset = inset;
-			Bldsed = 80;
-			inset = MenuTypeExploreImage.pixelInset; inset.y = Bldsed; MenuTypeExploreImage.pixelInset = inset;
+			inset = MenuTypeHuntImage.pixelInset; inset.y = 80; MenuTypeHuntImage.pixelInset = inset;
+			inset = MenuTypeDriveImage.pixelInset; inset.y = 80; MenuTypeDriveImage.pixelInset = inset;
+			inset = MenuTypeExploreImage.pixelInset; inset.y = 80; MenuTypeExploreImage.pixelInset = inset;
 		}
 		
-		BLDS = MenuTypeHuntImage.pixelInset.x * TScreenX;
-		inset = MenuTypeHuntImage.pixelInset; inset.x = BLDS; MenuTypeHuntImage.pixelInset = inset;
+		inset = MenuTypeHuntImage.pixelInset; inset.x = MenuTypeHuntImage.pixelInset.x * TScreenX; MenuTypeHuntImage.pixelInset = inset;
 		
-		BLDS = MenuTypeHuntImage.pixelInset.y * TScreenY;
-		inset = MenuTypeHuntImage.pixelInset; inset.y = BLDS; MenuTypeHuntImage.pixelInset = inset;
+		inset = MenuTypeHuntImage.pixelInset; inset.y = MenuTypeHuntImage.pixelInset.y * TScreenY; MenuTypeHuntImage.pixelInset = inset;
 		
-		BLDS = MenuTypeHuntImage.pixelInset.width * TScreenX;
-		inset = MenuTypeHuntImage.pixelInset; inset.width = BLDS; MenuTypeHuntImage.pixelInset = inset;
+		inset = MenuTypeHuntImage.pixelInset; inset.width = MenuTypeHuntImage.pixelInset.width * TScreenX; MenuTypeHuntImage.pixelInset = inset;
 		
-		BLDS = MenuTypeHuntImage.pixelInset.height * TScreenY;
-		inset = MenuTypeHuntImage.pixelInset; inset.height = BLDS; MenuTypeHuntImage.pixelInset = inset;
+		inset = MenuTypeHuntImage.pixelInset; inset.height = MenuTypeHuntImage.pixelInset.height * TScreenY; MenuTypeHuntImage.pixelInset = inset;
 		
 		
-		BLDS = MenuTypeDriveImage.pixelInset.x * TScreenX;
-		inset = MenuTypeDriveImage.pixelInset; inset.x = BLDS; MenuTypeDriveImage.pixelInset = inset;
+		inset = MenuTypeDriveImage.pixelInset; inset.x = MenuTypeDriveImage.pixelInset.x * TScreenX; MenuTypeDriveImage.pixelInset = inset;
 		
-		BLDS = MenuTypeDriveImage.pixelInset.y * TScreenY;
-		inset = MenuTypeDriveImage.pixelInset; inset.y = BLDS; MenuTypeDriveImage.pixelInset = inset;
+		inset = MenuTypeDriveImage.pixelInset; inset.y = MenuTypeDriveImage.pixelInset.y * TScreenY; MenuTypeDriveImage.pixelInset = inset;
 		
-		BLDS = MenuTypeDriveImage.pixelInset.width * TScreenX;
-		inset = MenuTypeDriveImage.pixelInset; inset.width = BLDS; MenuTypeDriveImage.pixelInset = inset;
+		inset = MenuTypeDriveImage.pixelInset; inset.width = MenuTypeDriveImage.pixelInset.width * TScreenX; MenuTypeDriveImage.pixelInset = inset;
 		
-		BLDS = MenuTypeDriveImage.pixelInset.height * TScreenY;
-		inset = MenuTypeDriveImage.pixelInset; inset.height = BLDS; MenuTypeDriveImage.pixelInset = inset;
+		inset = MenuTypeDriveImage.pixelInset; inset.height = MenuTypeDriveImage.pixelInset.height * TScreenY; MenuTypeDriveImage.pixelInset = inset;
 		
 		
-		BLDS = MenuTypeExploreImage.pixelInset.x * TScreenX;
-		inset = MenuTypeExploreImage.pixelInset; inset.x = BLDS; MenuTypeExploreImage.pixelInset = inset;
+		inset = MenuTypeExploreImage.pixelInset; inset.x = MenuTypeExploreImage.pixelInset.x * TScreenX; MenuTypeExploreImage.pixelInset = inset;
 		
-		BLDS = MenuTypeExploreImage.pixelInset.y * TScreenY;
-		inset = MenuTypeExploreImage.pixelInset; inset.y = BLDS; MenuTypeExploreImage.pixelInset = inset;
+		inset = MenuTypeExploreImage.pixelInset; inset.y = MenuTypeExploreImage.pixelInset.y * TScreenY; MenuTypeExploreImage.pixelInset = inset;
 		
-		BLDS = MenuTypeExploreImage.pixelInset.width * TScreenX;
-		inset = MenuTypeExploreImage.pixelInset; inset.width = BLDS; MenuTypeExploreImage.pixelInset = inset;
+		inset = MenuTypeExploreImage.pixelInset; inset.width = MenuTypeExploreImage.pixelInset.width * TScreenX; MenuTypeExploreImage.pixelInset = inset;
 		
-		BLDS = MenuTypeExploreImage.pixelInset.height * TScreenY;
-		inset = MenuTypeExploreImage.pixelInset; inset.height = BLDS; MenuTypeExploreImage.pixelInset = inset;
+		inset = MenuTypeExploreImage.pixelInset; inset.height = MenuTypeExploreImage.pixelInset.height * TScreenY; MenuTypeExploreImage.pixelInset = inset;
 		
 		
 		BulletLayerMask = ~BulletLayerMask;
@@ -1283,13 +900,13 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		for(i = 1; i < 101; i++)
 		{
 			TrailDataName[i] = PlayerPrefs.GetString("TrailDataName"+i);
-			Bldsi = PlayerPrefs.GetInt("TrailDataGun"+i);
-			if(Bldsi == 1) TrailDataGun[i] = true; else TrailDataGun[i] = false;
+			storedFlag = PlayerPrefs.GetInt("TrailDataGun"+i);
+			if(storedFlag == 1) TrailDataGun[i] = true; else TrailDataGun[i] = false;
 			TrailDataTime[i] = PlayerPrefs.GetInt("TrailDataTime"+i);
 			
 			ScoreDataName[i] = PlayerPrefs.GetString("ScoreDataName"+i);
-			Bldsi = PlayerPrefs.GetInt("ScoreDataGun"+i);
-			if(Bldsi == 1) ScoreDataGun[i] = true; else ScoreDataGun[i] = false;
+			storedFlag = PlayerPrefs.GetInt("ScoreDataGun"+i);
+			if(storedFlag == 1) ScoreDataGun[i] = true; else ScoreDataGun[i] = false;
 			ScoreDataScore[i] = PlayerPrefs.GetInt("ScoreDataScore"+i);
 		}
 		
@@ -1301,14 +918,14 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		VarControlsTaptoMove = PlayerPrefs.GetInt("ControlsTaptoMove");
 		VarControlsGyro = PlayerPrefs.GetInt("ControlsGyro");
 		
-		ControlsMarkX = (int)PlayerPrefs.GetInt("ControlsMarkX");				
+		ControlsMarkX = PlayerPrefs.GetInt("ControlsMarkX");				
 		ControlsMarkX = (int)Mathf.Clamp(ControlsMarkX, (208 * TScreenX), (317 * TScreenX));				
 		ControlsSense = (ControlsMarkX - (185 * TScreenX)) * 0.01333333f;
 		
 		CollectCoinValue = PlayerPrefs.GetFloat("CollectCoinValue");
 		
-		Bldsi = PlayerPrefs.GetInt("ControlsMusicOn");
-		if(Bldsi == 0) MusicOn = true; else MusicOn = false;
+		storedFlag = PlayerPrefs.GetInt("ControlsMusicOn");
+		if(storedFlag == 0) MusicOn = true; else MusicOn = false;
 		
 		if(MusicOn)
 		{
