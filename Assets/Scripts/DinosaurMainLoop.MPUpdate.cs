@@ -276,28 +276,17 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 								PterdactylSpeed[iLoop]=0;
 						
 								BloodAlpha=0;
-								float newBlCol=0;
-								var newBlColor = BloodSlashImage.color;
-								newBlColor.a = newBlCol;
-								BloodSlashImage.color = newBlColor;
+								var bloodColor = BloodSlashImage.color;
+								bloodColor.a = 0;
+								BloodSlashImage.color = bloodColor;
 						
 								BloodSlash=true;
-								float newbloodX=240;
-								var newbloodPos = BloodSlashImage.pixelInset;
-								newbloodPos.x = newbloodX;
-								BloodSlashImage.pixelInset = newbloodPos;
-								float newbloodY=160;
-								var newbloodCPos = BloodSlashImage.pixelInset;
-								newbloodCPos.y = newbloodY;
-								BloodSlashImage.pixelInset = newbloodCPos;
-								float newbloodWi=64;
-								var newbloodCWid = BloodSlashImage.pixelInset;
-								newbloodCWid.width = newbloodWi;
-								BloodSlashImage.pixelInset = newbloodCWid;
-								float newbloodHe=64;
-								var newbloodCHei = BloodSlashImage.pixelInset;
-								newbloodCHei.height = newbloodHe;
-								BloodSlashImage.pixelInset = newbloodCHei;
+								var bloodInset = BloodSlashImage.pixelInset;
+								bloodInset.x = 240;
+								bloodInset.y = 160;
+								bloodInset.width = 64;
+								bloodInset.height = 64;
+								BloodSlashImage.pixelInset = bloodInset;
 						
 								BloodWait=0;
 								DriverDieSound.Play();
@@ -652,28 +641,17 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 								TriceratopsSpeed[iLoop]=0;
 							
 									BloodAlpha=0;
-									float newBloCol=0;
-									var newBloColor = BloodSlashImage.color;
-									newBloColor.a = newBloCol;
-									BloodSlashImage.color = newBloColor;
+									var bloodColor = BloodSlashImage.color;
+									bloodColor.a = 0;
+									BloodSlashImage.color = bloodColor;
 									
 									BloodSlash=true;
-									float newbloodPx=240;
-									var newbloodPos = BloodSlashImage.pixelInset;
-									newbloodPos.x = newbloodPx;
-									BloodSlashImage.pixelInset = newbloodPos;
-									float newbloodPy=160;
-									var newbloodCPos = BloodSlashImage.pixelInset;
-									newbloodCPos.y = newbloodPy;
-									BloodSlashImage.pixelInset = newbloodCPos;
-									float newbloW=64;
-									var newbloodCWid = BloodSlashImage.pixelInset;
-									newbloodCWid.width = newbloW;
-									BloodSlashImage.pixelInset = newbloodCWid;
-									float newbloH=64;
-									var newbloodCHei = BloodSlashImage.pixelInset;
-									newbloodCHei.height = newbloH;
-									BloodSlashImage.pixelInset = newbloodCHei;
+									var bloodInset = BloodSlashImage.pixelInset;
+									bloodInset.x = 240;
+									bloodInset.y = 160;
+									bloodInset.width = 64;
+									bloodInset.height = 64;
+									BloodSlashImage.pixelInset = bloodInset;
 							
 									BloodWait=0;
 							
@@ -1230,28 +1208,17 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 								TRexSpeed[iLoop]=0;
 							
 									BloodAlpha=0;
-									float newBlCo=0;
-									var newBlColor = BloodSlashImage.color;
-									newBlColor.a = newBlCo;
-									BloodSlashImage.color = newBlColor;
+									var bloodColor = BloodSlashImage.color;
+									bloodColor.a = 0;
+									BloodSlashImage.color = bloodColor;
 									
 									BloodSlash=true;
-									float newbloX=240;
-									var newbloodPos = BloodSlashImage.pixelInset;
-									newbloodPos.x = newbloX;
-									BloodSlashImage.pixelInset = newbloodPos;
-									float newbloY=160;
-									var newbloodCPos = BloodSlashImage.pixelInset;
-									newbloodCPos.y = newbloY;
-									BloodSlashImage.pixelInset = newbloodCPos;
-									float newblW=64;
-									var newbloodCWid = BloodSlashImage.pixelInset;
-									newbloodCWid.width = newblW;
-									BloodSlashImage.pixelInset = newbloodCWid;
-									float newblH=64;
-									var newbloodCHei = BloodSlashImage.pixelInset;
-									newbloodCHei.height = newblH;
-									BloodSlashImage.pixelInset = newbloodCHei;
+									var bloodInset = BloodSlashImage.pixelInset;
+									bloodInset.x = 240;
+									bloodInset.y = 160;
+									bloodInset.width = 64;
+									bloodInset.height = 64;
+									BloodSlashImage.pixelInset = bloodInset;
 							
 									BloodWait=0;
 							
@@ -1835,28 +1802,17 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							RaptorSpeed[iLoop]=0;
 							
 							BloodAlpha=0;
-							float newBlo=0;
-							var newBloodSplash = BloodSlashImage.color;
-							newBloodSplash.a = newBlo;
-							BloodSlashImage.color = newBloodSplash;
+							var bloodColor = BloodSlashImage.color;
+							bloodColor.a = 0;
+							BloodSlashImage.color = bloodColor;
 									
 							BloodSlash=true;
-							float newbloo=240;
-							var newbloodPos = BloodSlashImage.pixelInset;
-							newbloodPos.x = newbloo;
-							BloodSlashImage.pixelInset = newbloodPos;
-							float newbl=160;
-							var newbloodPo = BloodSlashImage.pixelInset;
-							newbloodPo.y = newbl;
-							BloodSlashImage.pixelInset = newbloodPo;
-							float newb=64;
-							var newbPos = BloodSlashImage.pixelInset;
-							newbPos.width = newb;
-							BloodSlashImage.pixelInset = newbPos;
-							float newpo=64;
-							var newPos = BloodSlashImage.pixelInset;
-							newPos.height = newpo;
-							BloodSlashImage.pixelInset = newPos;
+							var bloodInset = BloodSlashImage.pixelInset;
+							bloodInset.x = 240;
+							bloodInset.y = 160;
+							bloodInset.width = 64;
+							bloodInset.height = 64;
+							BloodSlashImage.pixelInset = bloodInset;
 							
 							BloodWait=0;
 							
@@ -2459,28 +2415,17 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 								DilophosaurusSpeed[iLoop]=0;
 							
 									BloodAlpha=0;
-									float newBlon=0;
-									var newBloodPosion = BloodPosionImage.color;
-									newBloodPosion.a = newBlon;
-									BloodPosionImage.color = newBloodPosion;
+									var bloodColor = BloodPosionImage.color;
+									bloodColor.a = 0;
+									BloodPosionImage.color = bloodColor;
 									
 									BloodPosion=true;
-									float newBloodX=240;
-									var newBloodSplashPos = BloodPosionImage.pixelInset;
-									newBloodSplashPos.x = newBloodX;
-									BloodPosionImage.pixelInset = newBloodSplashPos;
-									float newBloodY=160;
-									var newBloodSplashCPos = BloodPosionImage.pixelInset;
-									newBloodSplashCPos.y = newBloodY;
-									BloodPosionImage.pixelInset = newBloodSplashCPos;
-									float newBloodWi=64;
-									var newBloodSplashWid = BloodPosionImage.pixelInset;
-									newBloodSplashWid.width = newBloodWi;
-									BloodPosionImage.pixelInset = newBloodSplashWid;
-									float newBloodHe=64;
-									var newBloodSplashHei = BloodPosionImage.pixelInset;
-									newBloodSplashHei.height = newBloodHe;
-									BloodPosionImage.pixelInset = newBloodSplashHei;
+									var bloodInset = BloodPosionImage.pixelInset;
+									bloodInset.x = 240;
+									bloodInset.y = 160;
+									bloodInset.width = 64;
+									bloodInset.height = 64;
+									BloodPosionImage.pixelInset = bloodInset;
 							
 									BloodWait=0;
 							
@@ -3433,28 +3378,17 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 			ShootDriverText.text="0";
 							
 									BloodAlpha=0;
-									float newBloC=0;
-									var newBloodSplash = BloodSplashImage.color;
-									newBloodSplash.a = newBloC;
-									BloodSplashImage.color = newBloodSplash;
+									var bloodColor = BloodSplashImage.color;
+									bloodColor.a = 0;
+									BloodSplashImage.color = bloodColor;
 									
 									BloodSplash=true;
-									float newBloX=240;
-									var newBloodS = BloodSplashImage.pixelInset;
-									newBloodS.x = newBloX;
-									BloodSplashImage.pixelInset = newBloodS;
-									float newBloY=160;
-									var newBloodSCPos = BloodSplashImage.pixelInset;
-									newBloodSCPos.y = newBloY;
-									BloodSplashImage.pixelInset = newBloodSCPos;
-									float newBloWi=64;
-									var newBloodSplashW = BloodSplashImage.pixelInset;
-									newBloodSplashW.width = newBloWi;
-									BloodSplashImage.pixelInset = newBloodSplashW;
-									float newBloH=64;
-									var newBloodSHei = BloodSplashImage.pixelInset;
-									newBloodSHei.height = newBloH;
-									BloodSplashImage.pixelInset = newBloodSHei;
+									var bloodInset = BloodSplashImage.pixelInset;
+									bloodInset.x = 240;
+									bloodInset.y = 160;
+									bloodInset.width = 64;
+									bloodInset.height = 64;
+									BloodSplashImage.pixelInset = bloodInset;
 							
 									BloodWait=0;
 							
