@@ -297,10 +297,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 						else
 						{
 						
-							float newPterY=Pterdactyl[iLoop].position.y-0.01f;
-							var newPterPos = Pterdactyl[iLoop].position;
-							newPterPos.y = newPterY;
-							Pterdactyl[iLoop].position = newPterPos;
+							var animalPosition = Pterdactyl[iLoop].position;
+							animalPosition.y -= 0.01f;
+							Pterdactyl[iLoop].position = animalPosition;
 					
 					
 						}
@@ -359,10 +358,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 					if(PterdactylDying[iLoop]==true)
 					{
 				
-						float newPterDyY=Pterdactyl[iLoop].position.y-0.008f;
-						var newPterDyPos = Pterdactyl[iLoop].position;
-						newPterDyPos.y = newPterDyY;
-						Pterdactyl[iLoop].position = newPterDyPos;
+						var animalPosition = Pterdactyl[iLoop].position;
+						animalPosition.y -= 0.008f;
+						Pterdactyl[iLoop].position = animalPosition;
 				
 						if(PterdactylAnimation[iLoop].isPlaying==false)
 						{
@@ -372,10 +370,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							PterdactylRenderer[iLoop].material=FadePterdactylMaterial[iLoop];	
 							PterdactylFadeDead[iLoop]=1;
 							
-							float newFadeCol=PterdactylFadeDead[iLoop];
-							var newFadeColor = FadePterdactylMaterial[iLoop].color;
-							newFadeColor.a = newFadeCol;
-							FadePterdactylMaterial[iLoop].color = newFadeColor;
+							var fadeColor = FadePterdactylMaterial[iLoop].color;
+							fadeColor.a = PterdactylFadeDead[iLoop];
+							FadePterdactylMaterial[iLoop].color = fadeColor;
 							
 							if(MPIdidKill==false)
 			 					return;
@@ -384,10 +381,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							StatsAnimalNameText.text=AnimalNamePterdactyl;
 							StatsSetUp();
 						
-							float NewStatsCo=0;
-							var newStatsColor = StatsPterdactylMaterial.color;
-							newStatsColor.a = NewStatsCo;
-							StatsPterdactylMaterial.color = newStatsColor;
+							var statsColor = StatsPterdactylMaterial.color;
+							statsColor.a = 0;
+							StatsPterdactylMaterial.color = statsColor;
 						
 							StatsPterdactylAnimation["PteradactylFlap"].time=0.2f;
 							StatsPterdactylOb.active=true;
@@ -405,10 +401,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 						if(PterdactylFadeDead[iLoop]>0)
 						PterdactylFadeDead[iLoop]-=0.01f;
 						
-						float newSetCo=PterdactylFadeDead[iLoop];
-						var newSetColor = FadePterdactylMaterial[iLoop].color;
-						newSetColor.a = newSetCo;
-						FadePterdactylMaterial[iLoop].color = newSetColor;
+						var fadeColor = FadePterdactylMaterial[iLoop].color;
+						fadeColor.a = PterdactylFadeDead[iLoop];
+						FadePterdactylMaterial[iLoop].color = fadeColor;
 					
 					
 						if(FadePterdactylMaterial[iLoop].color.a<=0)
@@ -447,10 +442,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 					
 							Pterdactyl[iLoop].position=SpawnTransform[MPRecieveNo].position;
 				
-							float newPterSpY=14;
-							var newPterSpPos = Pterdactyl[iLoop].position;
-							newPterSpPos.y = newPterSpY;
-							Pterdactyl[iLoop].position = newPterSpPos;
+							var animalPosition = Pterdactyl[iLoop].position;
+							animalPosition.y = 14;
+							Pterdactyl[iLoop].position = animalPosition;
 					
 							currRotation = Pterdactyl[iLoop].eulerAngles;
            					 yRot=currRotation.y;
@@ -475,10 +469,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 					if(PterdactylFadeDead[iLoop]<1)
 					PterdactylFadeDead[iLoop]+=0.05f;
 					
-					float newDeCo=PterdactylFadeDead[iLoop];
-					var newDeColor = FadePterdactylMaterial[iLoop].color;
-					newDeColor.a = newDeCo;
-					FadePterdactylMaterial[iLoop].color = newDeColor;
+					var fadeColor = FadePterdactylMaterial[iLoop].color;
+					fadeColor.a = PterdactylFadeDead[iLoop];
+					FadePterdactylMaterial[iLoop].color = fadeColor;
 					
 					if(FadePterdactylMaterial[iLoop].color.a>=1)
 					PterdactylRenderer[iLoop].material=PterdactylMaterial;
@@ -842,10 +835,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							TriceratopsDieSound.Play();
 							TriceratopsColObj[iLoop].SetActive(false);
 							
-							float newTriY=Triceratops[iLoop].position.y+0.1f;
-							var newTriPos = Triceratops[iLoop].position;
-							newTriPos.y = newTriY;
-							Triceratops[iLoop].position = newTriPos;
+							var animalPosition = Triceratops[iLoop].position;
+							animalPosition.y += 0.1f;
+							Triceratops[iLoop].position = animalPosition;
 						}
 						
 					}
@@ -910,10 +902,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							TriceratopsFadeDead[iLoop]=1;
 							
 							
-							float newTriFaCo=TriceratopsFadeDead[iLoop];
-							var newTriFaColor = FadeTriceratopsMaterial[iLoop].color;
-							newTriFaColor.a = newTriFaCo;
-							FadeTriceratopsMaterial[iLoop].color = newTriFaColor;
+							var fadeColor = FadeTriceratopsMaterial[iLoop].color;
+							fadeColor.a = TriceratopsFadeDead[iLoop];
+							FadeTriceratopsMaterial[iLoop].color = fadeColor;
 							
 							if(MPIdidKill==false)
 			 					return;
@@ -923,11 +914,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							StatsAnimalNameText.text=AnimalNameTriceratops;
 							StatsSetUp();
 							
-							float newTriStCo=0;
-							
-							var newTriSColor = StatsTriceratopsMaterial.color;
-							newTriSColor.a = newTriStCo;
-							StatsTriceratopsMaterial.color = newTriSColor;
+							var statsColor = StatsTriceratopsMaterial.color;
+							statsColor.a = 0;
+							StatsTriceratopsMaterial.color = statsColor;
 							
 							StatsTriceratopsAnimation["TriceratopsIdle"].time=0.2f;
 							StatsTriceratopsOb.active=true;
@@ -947,10 +936,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 						
 						
 						
-						float newTrFaCo=TriceratopsFadeDead[iLoop];
-						var newTrFaColor = FadeTriceratopsMaterial[iLoop].color;
-						newTrFaColor.a = newTrFaCo;
-						FadeTriceratopsMaterial[iLoop].color = newTrFaColor;
+						var fadeColor = FadeTriceratopsMaterial[iLoop].color;
+						fadeColor.a = TriceratopsFadeDead[iLoop];
+						FadeTriceratopsMaterial[iLoop].color = fadeColor;
 						
 						
 						if(FadeTriceratopsMaterial[iLoop].color.a<=0)
@@ -1022,10 +1010,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 					if(TriceratopsFadeDead[iLoop]<1)
 					TriceratopsFadeDead[iLoop]+=0.05f;
 					
-					float newTFaCo=TriceratopsFadeDead[iLoop];
-					var newTFaCol = FadeTriceratopsMaterial[iLoop].color;
-					newTFaCol.a = newTFaCo;
-					FadeTriceratopsMaterial[iLoop].color = newTFaCol;
+					var fadeColor = FadeTriceratopsMaterial[iLoop].color;
+					fadeColor.a = TriceratopsFadeDead[iLoop];
+					FadeTriceratopsMaterial[iLoop].color = fadeColor;
 					
 					if(FadeTriceratopsMaterial[iLoop].color.a>=1)
 					TriceratopsRenderer[iLoop].material=TriceratopsMaterial;
@@ -1427,10 +1414,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							TRexDieSound.Play();
 							TRexColObj[iLoop].SetActive(false);
 							
-							float newTRexY=TRex[iLoop].position.y+0.1f;
-							var newTRexPos = TRex[iLoop].position;
-							newTRexPos.y = newTRexY;
-							TRex[iLoop].position = newTRexPos;
+							var animalPosition = TRex[iLoop].position;
+							animalPosition.y += 0.1f;
+							TRex[iLoop].position = animalPosition;
 						}
 						
 					}
@@ -1491,10 +1477,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							TRexFadeDead[iLoop]=1;
 							
 							
-							float TreFaCo=TRexFadeDead[iLoop];
-							var TreFaceColor = FadeTRexMaterial[iLoop].color;
-							TreFaceColor.a = TreFaCo;
-							FadeTRexMaterial[iLoop].color = TreFaceColor;
+							var fadeColor = FadeTRexMaterial[iLoop].color;
+							fadeColor.a = TRexFadeDead[iLoop];
+							FadeTRexMaterial[iLoop].color = fadeColor;
 							
 							if(MPIdidKill==false)
 			 					return;
@@ -1504,11 +1489,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							StatsAnimalNameText.text=AnimalNameTRex;
 							StatsSetUp();
 							
-							float TreStCo=0;
-							
-							var TreStColor = StatsTRexMaterial.color;
-							TreStColor.a = TreStCo;
-							StatsTRexMaterial.color = TreStColor;
+							var statsColor = StatsTRexMaterial.color;
+							statsColor.a = 0;
+							StatsTRexMaterial.color = statsColor;
 							
 							StatsTRexAnimation["TRexIdle"].time=0.2f;
 							StatsTRexOb.active=true;
@@ -1528,10 +1511,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 						
 						
 						
-						float TRFaCo=TRexFadeDead[iLoop];
-						var TRFaceColor = FadeTRexMaterial[iLoop].color;
-						TRFaceColor.a = TRFaCo;
-						FadeTRexMaterial[iLoop].color = TRFaceColor;
+						var fadeColor = FadeTRexMaterial[iLoop].color;
+						fadeColor.a = TRexFadeDead[iLoop];
+						FadeTRexMaterial[iLoop].color = fadeColor;
 						
 						
 						if(FadeTRexMaterial[iLoop].color.a<=0)
@@ -1601,10 +1583,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 					if(TRexFadeDead[iLoop]<1)
 					TRexFadeDead[iLoop]+=0.05f;
 					
-					float TreFCo=TRexFadeDead[iLoop];
-					var TreF = FadeTRexMaterial[iLoop].color;
-					TreF.a = TreFCo;
-					FadeTRexMaterial[iLoop].color = TreF;
+					var fadeColor = FadeTRexMaterial[iLoop].color;
+					fadeColor.a = TRexFadeDead[iLoop];
+					FadeTRexMaterial[iLoop].color = fadeColor;
 					if(FadeTRexMaterial[iLoop].color.a>=1)
 					TRexRenderer[iLoop].material=TRexMaterial;
 					
@@ -2080,10 +2061,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 						RaptorFadeDead[iLoop]=1;
 							
 							
-						float RapFaCo=RaptorFadeDead[iLoop];
-						var RapFaceColor = FadeRaptorMaterial[iLoop].color;
-						RapFaceColor.a = RapFaCo;
-						FadeRaptorMaterial[iLoop].color = RapFaceColor;
+						var fadeColor = FadeRaptorMaterial[iLoop].color;
+						fadeColor.a = RaptorFadeDead[iLoop];
+						FadeRaptorMaterial[iLoop].color = fadeColor;
 							
 						if(MPIdidKill==false)
 			 				return;
@@ -2093,11 +2073,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							StatsAnimalNameText.text=AnimalNameRaptor;
 							StatsSetUp();
 							
-						float RapStCo=0;
-							
-						var RapStColor = StatsRaptorMaterial.color;
-						RapStColor.a = RapStCo;
-						StatsRaptorMaterial.color = RapStColor;
+						var statsColor = StatsRaptorMaterial.color;
+						statsColor.a = 0;
+						StatsRaptorMaterial.color = statsColor;
 							
 						StatsRaptorAnimation["RaptorIdle"].time=0.2f;
 						StatsRaptorOb.active=true;
@@ -2117,10 +2095,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 						
 						
 						
-					float RapFCo=RaptorFadeDead[iLoop];
-					var RapFColor = FadeRaptorMaterial[iLoop].color;
-					RapFColor.a = RapFCo;
-					FadeRaptorMaterial[iLoop].color = RapFColor;
+					var fadeColor = FadeRaptorMaterial[iLoop].color;
+					fadeColor.a = RaptorFadeDead[iLoop];
+					FadeRaptorMaterial[iLoop].color = fadeColor;
 					
 					
 						
@@ -2148,10 +2125,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 				if(RaptorFadeDead[iLoop]<1)
 				RaptorFadeDead[iLoop]+=0.05f;
 					
-				float RapFadCo=RaptorFadeDead[iLoop];
-				var RapFad = FadeRaptorMaterial[iLoop].color;
-				RapFad.a = RapFadCo;
-				FadeRaptorMaterial[iLoop].color = RapFad;
+				var fadeColor = FadeRaptorMaterial[iLoop].color;
+				fadeColor.a = RaptorFadeDead[iLoop];
+				FadeRaptorMaterial[iLoop].color = fadeColor;
 										
 					
 				if(FadeRaptorMaterial[iLoop].color.a>=1)
@@ -2753,10 +2729,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 						
 						
 						
-					float DilFaCo=DilophosaurusFadeDead[iLoop];
-					var DilFaceColor = FadeDilophosaurusMaterial[iLoop].color;
-					DilFaceColor.a = DilFaCo;
-					FadeDilophosaurusMaterial[iLoop].color = DilFaceColor;
+					var fadeColor = FadeDilophosaurusMaterial[iLoop].color;
+					fadeColor.a = DilophosaurusFadeDead[iLoop];
+					FadeDilophosaurusMaterial[iLoop].color = fadeColor;
 					
 					
 					if(FadeDilophosaurusMaterial[iLoop].color.a<=0)
@@ -2785,10 +2760,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 				if(DilophosaurusFadeDead[iLoop]<1)
 				DilophosaurusFadeDead[iLoop]+=0.05f;
 					
-				float DilFadCo=DilophosaurusFadeDead[iLoop];
-				var DilFadColor = FadeDilophosaurusMaterial[iLoop].color;
-				DilFadColor.a = DilFadCo;
-				FadeDilophosaurusMaterial[iLoop].color = DilFadColor;
+				var fadeColor = FadeDilophosaurusMaterial[iLoop].color;
+				fadeColor.a = DilophosaurusFadeDead[iLoop];
+				FadeDilophosaurusMaterial[iLoop].color = fadeColor;
 					
 				if(FadeDilophosaurusMaterial[iLoop].color.a>=1)
 				DilophosaurusRenderer[iLoop].material=DilophosaurusMaterial;
@@ -3194,11 +3168,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							StatsAnimalNameText.text=AnimalNameParasaurolohus;
 							StatsSetUp();
 							
-							float ParStCo=0;
-							
-							var ParStColor = StatsParasaurolohusMaterial.color;
-							ParStColor.a = ParStCo;
-							StatsParasaurolohusMaterial.color = ParStColor;
+							var statsColor = StatsParasaurolohusMaterial.color;
+							statsColor.a = 0;
+							StatsParasaurolohusMaterial.color = statsColor;
 							
 							StatsParasaurolohusOb.active=true;
 							StatsParasaurolohusBodyOb.active=true;
@@ -3219,10 +3191,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 						
 						
 						
-					float ParrFaCo=ParasaurolohusFadeDead[ParLoop];
-					var ParrFaceColor = FadeParasaurolohusMaterial[ParLoop].color;
-					ParrFaceColor.a = ParrFaCo;
-					FadeParasaurolohusMaterial[ParLoop].color = ParrFaceColor;
+					var fadeColor = FadeParasaurolohusMaterial[ParLoop].color;
+					fadeColor.a = ParasaurolohusFadeDead[ParLoop];
+					FadeParasaurolohusMaterial[ParLoop].color = fadeColor;
 					
 					}
 					
@@ -3360,10 +3331,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		
 		
 			JeepGlassObj.active=true;
-			float newGlaCo=0;
-			var newGlaColor = JeepGlassMaterial.color;
-			newGlaColor.a = newGlaCo;
-			JeepGlassMaterial.color = newGlaColor;
+			var glassColor = JeepGlassMaterial.color;
+			glassColor.a = 0;
+			JeepGlassMaterial.color = glassColor;
 			
 			GlassSmashSound.pitch=1;
 			GlassSmashSound.Play();
