@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Security.Cryptography;
 
 
 public enum DinosaurPlayerAttributes : uint

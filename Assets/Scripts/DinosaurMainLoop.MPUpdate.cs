@@ -1824,8 +1824,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							RaptorRunLeap[iLoop]=true;
 							RaptorCallSound.Play();
 								
-							this.iLoop=0;
-					
 							for(this.iLoop=0;this.iLoop<3;this.iLoop++)
 							{
 								if((RaptorRun[this.iLoop]==false) && (RaptorDead[iLoop]==false)&&(RaptorDying[iLoop]==true))
@@ -1983,8 +1981,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							RaptorCallSound.Play();
 					
 					
-							this.iLoop=0;
-					
 							for(this.iLoop=0;this.iLoop<3;this.iLoop++)
 							{
 								if((RaptorRun[this.iLoop]==false) && (RaptorDying[this.iLoop]==false)
@@ -2014,8 +2010,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 					RaptorRunText[iLoop].text="0";
 					RaptorCallSound.Play();
 							
-					this.iLoop=0;
-					
 					for(this.iLoop=0;this.iLoop<3;this.iLoop++)
 					{
 						if((RaptorRun[this.iLoop]==false) && (RaptorDying[this.iLoop]==false)
@@ -2433,8 +2427,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 							DilophosaurusRunLeap[iLoop]=true;
 							DilophosaurusDieSound.Play();
 								
-							this.iLoop=0;
-					
 							for(this.iLoop=0;this.iLoop<3;this.iLoop++)
 							{
 								if((DilophosaurusRun[this.iLoop]==false) && (DilophosaurusDead[iLoop]==false)&&
