@@ -131,20 +131,20 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	{
 	}
 	
-	public void reportScoreFinished( string error )
+	public void reportScoreFinished( string category )
 	{
 	}
 
 	public void friendRequestControllerFinished () {
 	}
 	
-	public void  matchmakerFoundMatch (int Count) {
+	public void  matchmakerFoundMatch (int expectedPlayerCount) {
 		MPConnectionFind = true;
 		
 	}
 	public void  playerConnected (string playerId) {
 	}
-	public void  playerDisconnected (string playerDisId) {
+	public void  playerDisconnected (string playerId) {
 	}
 
 //Offline Access
@@ -307,16 +307,10 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	 public string GetScoreGun;
 	 public string GetScoreName;
 	
-//Offline Access
-	
 	//Animal Lady
 	 public bool AllLadyRunning;
 	
-	// RayCast 
-	
 	 public bool[] Area1Lioness = new bool[5];
-	
-	//Speed Limit
 	
 	//Tree 
 	 public bool LowTreeQual;
@@ -331,7 +325,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	
 	//JEEP
 	
-	//Jeep Headlights
 	 public bool[] JeepCrossRoadsLeft = new bool[10];
 	 public bool[] JeepCrossRoadsRight = new bool[10];
 	
