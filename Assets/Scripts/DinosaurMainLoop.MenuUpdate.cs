@@ -81,21 +81,18 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		else {
 			if (InTrophies) {
 				if (!(TrophyTopBlueTransform.localScale.z >= 0.0195f)) {
-					float topScaleZ = TrophyTopBlueTransform.localScale.z + 0.00125f;
 					Vector3 topScale = TrophyTopBlueTransform.localScale;
-					topScale.z = topScaleZ;
+					topScale.z += 0.00125f;
 					TrophyTopBlueTransform.localScale = topScale;
 				}
 				if (!(TrophyMidBlueTransform.localScale.z >= 0.0195f)) {
-					float midScaleZ = TrophyMidBlueTransform.localScale.z + 0.00125f;
 					Vector3 midScale = TrophyMidBlueTransform.localScale;
-					midScale.z = midScaleZ;
+					midScale.z += 0.00125f;
 					TrophyMidBlueTransform.localScale = midScale;
 				}
 				if (!(TrophyBotBlueTransform.localScale.z >= 0.0195f)) {
-					float botScaleZ = TrophyBotBlueTransform.localScale.z + 0.00125f;
 					Vector3 botScale = TrophyBotBlueTransform.localScale;
-					botScale.z = botScaleZ;
+					botScale.z += 0.00125f;
 					TrophyBotBlueTransform.localScale = botScale;
 				}
 			}
@@ -377,22 +374,19 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 				}
 			}
 			MenuTerrainUpdate();
-			if (!(BorderGiraffeImage.pixelInset.x <= (float)OurScreenWidth - BorderGiraffeImage.pixelInset.width)) {
-				float giraffeX = BorderGiraffeImage.pixelInset.x - 0.5f;
+			if (!(BorderGiraffeImage.pixelInset.x <= OurScreenWidth - BorderGiraffeImage.pixelInset.width)) {
 				Rect giraffeInset = BorderGiraffeImage.pixelInset;
-				giraffeInset.x = giraffeX;
+				giraffeInset.x -= 0.5f;
 				BorderGiraffeImage.pixelInset = giraffeInset;
 			}
 			if (!(BorderRhinoImage.pixelInset.x >= 0)) {
-				float rhinoX = BorderRhinoImage.pixelInset.x + 0.5f;
 				Rect rhinoInset = BorderRhinoImage.pixelInset;
-				rhinoInset.x = rhinoX;
+				rhinoInset.x += 0.5f;
 				BorderRhinoImage.pixelInset = rhinoInset;
 			}
-			if (!(BorderMonkeyImage.pixelInset.y <= (float)OurScreenHeight - BorderMonkeyImage.pixelInset.height)) {
-				float monkeyY = BorderMonkeyImage.pixelInset.y - 0.5f;
+			if (!(BorderMonkeyImage.pixelInset.y <= OurScreenHeight - BorderMonkeyImage.pixelInset.height)) {
 				Rect monkeyInset = BorderMonkeyImage.pixelInset;
-				monkeyInset.y = monkeyY;
+				monkeyInset.y -= 0.5f;
 				BorderMonkeyImage.pixelInset = monkeyInset;
 			}
 			FadeIn();
