@@ -229,11 +229,10 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 	}
 	
 	public virtual IEnumerator PostScore() {
-		int score = 0;
-		score = (int)CoinValue;
-		var highscore_url = NewaddScoreUrl + "&serial=" + SystemInfo.deviceUniqueIdentifier + "&name=" + WWW.EscapeURL(theName) + "&score=" + score + "&time=" + FinishTime;
-		var hs_post = new WWW(highscore_url);	
-		yield return hs_post;
+		int score = (int)CoinValue;
+		var scoreUrl = NewaddScoreUrl + "&serial=" + SystemInfo.deviceUniqueIdentifier + "&name=" + WWW.EscapeURL(theName) + "&score=" + score + "&time=" + FinishTime;
+		var scorePost = new WWW(scoreUrl);	
+		yield return scorePost;
 	}
 	
 	public virtual void TinyXmlReader(string aXmlString) {
@@ -274,9 +273,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		CantFindInternet = false;
 		if (Application.internetReachability == NetworkReachability.NotReachable)
 		CantFindInternet = true;
-		var hs_get = new WWW(CheckIfInternetUrl);
-		yield return hs_get; 
-		if (hs_get.error != null) {
+		var request = new WWW(CheckIfInternetUrl);
+		yield return request; 
+		if (request.error != null) {
 			CantFindInternet = true;
 		}
 		if (CantFindInternet) { 
@@ -290,9 +289,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 			TRexDieSound.Play();			
 		}
 		else {
-		hs_get = new WWW(highscoreUrl);	
-		yield return hs_get; 
-		xmlString = hs_get.text;
+		request = new WWW(highscoreUrl);	
+		yield return request; 
+		xmlString = request.text;
 		
 		RowLevel = 1; 
 		idx = 0;
@@ -318,7 +317,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 			break;
 			}	
 		}
-		xmlString = hs_get.text;
+		xmlString = request.text;
 		
 		RowLevel = 1; 
 		idx = 0;		
@@ -460,18 +459,16 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		GunElphantBullets = 0;
 		if (TrophyEmblemUnlocked[12] == true) {
 			GunUnlocked = true;
-			var a = 0;
-   			var colorGateFadeMaterial4 = GateFadeMaterial[4].color;
-    			colorGateFadeMaterial4.a = a;
-    			GateFadeMaterial[4].color = colorGateFadeMaterial4;
+			Color gateFadeColor = GateFadeMaterial[4].color;
+			gateFadeColor.a = 0;
+			GateFadeMaterial[4].color = gateFadeColor;
 			GunElphantBullets = PlayerPrefs.GetInt("GunElphantBullets");
 			GunElephantBulletsAm.text =  "x " + GunElphantBullets.ToString("f0");
 			ScopeBulletsNo.text = GunElphantBullets.ToString("f0");	
 		} else {					
-				var b = 1;
-				var colorGateFadeMaterial5 = GateFadeMaterial[5].color;
-    				colorGateFadeMaterial5.a = b;
-    				GateFadeMaterial[5].color = colorGateFadeMaterial5;
+				Color gateFadeColor = GateFadeMaterial[5].color;
+				gateFadeColor.a = 1;
+				GateFadeMaterial[5].color = gateFadeColor;
 		}
 	}
 	
@@ -491,10 +488,10 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 			FadingIn = true;
 			FadeSpeed = 0.025f;
 			Alpha = 1;
-			FadeDir = -1;
-			Color Temp = FadeOutImage.color;
-			Temp.a = Alpha;
-			FadeOutImage.color = Temp;
+			FadeDir = ScreenFade.Mode.In;
+			Color fadeColor = FadeOutImage.color;
+			fadeColor.a = Alpha;
+			FadeOutImage.color = fadeColor;
 			FadeOutImage.enabled = true;
 			StartCoroutine(PostScore());
 			MenuScreen = true;
@@ -586,8 +583,6 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		JeepAnimation[JeepAnimation.clip.name].speed = 0;
 		AnimalSpeed = 0;
 		PauseAnimalAnimations();
-		AnimalSpeed = 0;
-		PauseAnimalAnimations();
 		for(iLoop=2;iLoop<5;iLoop++){
 			ParasaurolohusAniState[iLoop].speed = 0; 
 		}
@@ -601,10 +596,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		CameraGUI.enabled = true;
 		StatsJeepOb.active = false;
 		StatsCameraTransform.position = CameraTransform.position;
-		var newy = StatsCameraTransform.position.y + 1;	
-		var newPos = StatsCameraTransform.position;
-    		newPos.y = newy;
-    		StatsCameraTransform.position = newPos;
+		Vector3 statsCameraPos = StatsCameraTransform.position;
+		statsCameraPos.y += 1;
+		StatsCameraTransform.position = statsCameraPos;
 		StatsCameraTransform.rotation = CameraTransform.rotation;		
 		StatsScreenOb.active = true;		
 		for(iLoop=0;iLoop<8;iLoop++){
