@@ -1,9 +1,8 @@
 using UnityEngine;
-using System;
 
 public partial class DinosaurMainLoop : MonoBehaviour {
 	
-	#region Global Variables
+	#region Screen Updates
 	
 	public virtual void EmblemAchievementUpdate () {
 		
@@ -350,8 +349,8 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		
 		
 		if(MPReadyCheckCount==10 && PlayersConnected==0){
-			string[] getPlayers = GameCenterMultiplayerBinding.getAllConnectedPlayerIds();
-			PlayersConnected=getPlayers.Length;
+			string[] playerIds = GameCenterMultiplayerBinding.getAllConnectedPlayerIds();
+			PlayersConnected=playerIds.Length;
 			AHowManyConnectedText.text=PlayersConnected.ToString();
 			if(PlayersConnected==0){
 				MPReadyCheckCount=0;
@@ -395,9 +394,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 			} 
 			
 			
-			int CDarr = int.Parse(AnimalSetupOverText.text);
-			int Passarr = int.Parse(AnimalPassSetupOverText.text);
-			if(CDarr>0 && Passarr>0){
+			int coDriverSetupOver = int.Parse(AnimalSetupOverText.text);
+			int passengerSetupOver = int.Parse(AnimalPassSetupOverText.text);
+			if(coDriverSetupOver>0 && passengerSetupOver>0){
 			ParLoop=2; //Paras start at 2 but prob won't have 1 anyway
 			for(ParLoop=2;ParLoop<6;ParLoop+=1){
 				if(!ParasaurolohusDead[ParLoop]){
