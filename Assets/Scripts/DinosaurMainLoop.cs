@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using UnityEngine;
 
 [Serializable]
@@ -59,10 +58,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public bool ParachuteAir;
 	public bool ParachuteGround;
 	
-	// bullet layermask
-	
-	// dinosaur animal layermask
-	
 	// box for glass smash on tunnel
 	public Transform BoxOnTunnelTransform;
 	
@@ -78,12 +73,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// wait for raptor 'idle' sound
 	public int MenuRaptorSFXWait;
 
-	// our spawn locations - if we have a busy spawn area hax.
-	
 	// which area we're in
 	public bool InSuvannah;
-	
-	// length of ray test for terrain
 	
 	// Multiplayer
 	
@@ -100,7 +91,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	
 	// onreset - when animal has been set up
 	public GUIText AnimalSetupOverText;
-	// we've successfully found connection
+	// passenger - when animals have been set up
 	public GUIText AnimalPassSetupOverText;
 	// passenger - ready to recieve for when we get a message
 	public GUIText PassReadyToRecieveText;
@@ -129,7 +120,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// player press fire button - driver
 	public GUIText PlayerFireText;
 	
-	// our random number to see who is connected to us
+	// connect screen counts, and how many players are connected
 	public int MPPassConnectCount;
 	public int MPReadyCheckCount;
 	public int PlayersConnected;
@@ -144,30 +135,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// remove connect screen once we do this
 	public bool MoveOn;
 	
-	// Main animal stuff
-	// raptor - run/leap
-	// where along path we are
-	// rest of animals
-
-	// pterdactyl
-	
-	// triceratops
-	
-	// trex
-	
-	// raptor
-	// run/leap
-	
-	// Dilophosaurus
-	// run/leap
-	
-	// hold if parasaurolohus is near jeep
-	// where parasaurolohus is at junction, left/right
-	// parasaurolohus state has changed - slow/fast/current_speed
-	
-	// rest of animals
-	
-		
 	// mp - sets message direction from driver once recieved by codriver - shooter.eulerAngles.y = MPNewXAngle;
 	
 	public float MPShooterNewXAngle;
@@ -182,13 +149,13 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public float MPXLerp;
 	public float MPYLerp;
 	
-	// variables to use for mp interpolation
+	// the co-driver's camera follow
 	public DinosaurSmoothFollow SmoothTarget;
 	
 	// set to true on copledriver when mp kill takes place
 	public bool MPIdidKill;
 	
-	// object we must add audiolistener too for codriver/driver
+	// the object that connects the multiplayer game
 	public GameObject MPConnectObj;
 	
 	// object for co-driver smooth follow
@@ -210,7 +177,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public int MPConnectPassgr;
 	// select co-driver in multiplayer
 	public int MPConnectCoDriver;
-	// tap to fire - display
+	// flashes the please wait sign on the connect screen
 	public int TapCount;
 	// display multiplayer connection status
 	public bool MPConnectScreen;
@@ -270,8 +237,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// to save state of junction - so we can respawn to same place
 	public bool CheckPointSave;
 	
-	// for zooming with 'w' or down arrow
-	
 	// for editor - shows how much coin were allocated in editor
 	public float CollectCoinValue;
 	// how much coins change
@@ -287,11 +252,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// to display the coins
 	public GUITexture CollectUseCoins;
 	
-	// our mark on slider
-	// are we resting or can we start counting down for gyro option
+	// the device has a gyro, so the controls offer it
 	public bool ControlsCanHaveGyro;
-	
-	// our control sensitivity
 	
 	// basic movement while tilting phone left and right
 	public GUIText GyroX;
@@ -346,10 +308,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// our brake for safety and general use
 	public GUITexture ControlsBrake;
 	
-	// our animal weight names
-	
-	// our animal weights
-	
 	// our camera vars
 	public float Menudistance = 15;
 	public float Menuheight = 8;
@@ -366,14 +324,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	
 	public int iTouchCount;
 	
-	// test url for checking internect
-	
-	// add score url
-	
 	// recieve high scores url
 	public string highscoreUrl;
-	
-	// for submit score down here in code
 	
 	// counts screens on stats and heights
 	public int StatsScreenCount;
@@ -384,7 +336,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// tree light source
 	public Light TreeLight;
 
-	// used by xml stuff later in code
+	// the trails menu camera
 	public Transform TrailsCameraTransform;
 	
 	public int JustUnlockedEmblem;
@@ -395,13 +347,11 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		
 	// gameobject for lowgrade lightsource
 	public Light GameLight;
-	// the light source
+	// the camera for the gui
 	public Camera CameraGUI;
-	// the light source for skybox
+	// the camera for the skybox
 	public Camera CameraSkyBox;
 	
-	// Low Grade Materials
-
 	// the script to animate water
 	public MonoBehaviour WaterMoveScript;
 	// skybox camera
@@ -415,15 +365,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public Renderer WaterLowRenderer;
 	// our skybox low grade renderer
 	public Renderer SkyBoxLowRenderer;
-	// the main area object renderer
-	// suvanah area renderer
 
-	// trees
-	
-	// billboards
-	
-	// gate
-	
 	// --> MATERIALS
 
 	// our low grade water material
@@ -456,26 +398,12 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// camera for iPhone Low Grade
 	public Camera LowGradeCam;
 	
-	// MULTIPLAYER GRASS ONLY - MULTIPLAYER ONLY IDLE ANIMATION SWITCH ON/OFF
-
-	// for greatshot achievements
-	
-	// for greatshot achievements
-	
-	// demolition monkeys	
+	// showing the gate achievement
 	public bool InGateAchievement;
 	// our gate
 	public Animation GateAchieveAnimation;
 
-	// our gate fade materials - lion image
-
-	// the blue box on our gate
-	
-	// the gate objects for emblem
-
 	public Animation GateAnimation;
-	
-	// gate emblem obj
 	
 	// how far the slider ball moves left and right
 	public float SliderBallY;
@@ -505,8 +433,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// to enter name in the box
 	public iPhoneKeyboard EnterNameKeyb;
 	
-	// the actual name once we've typed it in
-
 	public bool InSubmitScores;
 	public bool InEnterName;
 	
@@ -566,8 +492,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public GUIText TrailsRankedNo;
 	public GUITexture TrailsRankedGUI;
 	
-	// our trails gun & name and timer - 5 entries
-	
 	// keep track of start of row in trails xml file
 	public int TrailStNo;
 	
@@ -575,10 +499,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public int TrailDataRank;
 	public int ScoreDataRank;
 	
-	// our gun and names and time for trails
-	
-	// igore score for now
-
 	// our please wait stuff to sent a connection
 	public GUIText TrailsPleaseWait;
 	public GUIText TrailsRefreshingScores;
@@ -600,13 +520,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// rest of border
 	public GameObject TrophyBorder;
 	public GameObject TrophyOverlay;
-	
-	// our emblems
-	// emblem obj
-
-	// our emblem count
-	
-	// our gate cross for trophies page
 	
 	public int GetTrophyDataAdd;
 	
@@ -639,10 +552,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public int TmpNo;
 	// hold time - increament
 	public int TmpTime;
-	// holds the tag name
 	// opening/closing tag
 	public bool isOpeningTag;
-	// holds the text from inside the tags
 	
 	public int idx;
 	
@@ -655,10 +566,10 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// set to true once we pass walker
 	public bool GunUnlocked;
 	
-	// set to true when we do greatshot
+	// set to true when the gun screen shows
 	public bool GunScreen;
 	
-	// how many bullets we have with elephant gun
+	// which gun we use: 1 rifle, 2 elephant gun
 	public int GunType;
 	
 	// how many elephant gun bullets left
@@ -672,7 +583,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public GUITexture ScopeGunImage;
 	public GUITexture ScopeElephantGunImage;
 	
-	// 'walker dust' area
+	// tap area to open the gun screen
 	public GUITexture ScopeGunAreaImage;
 	
 	// gun screens
@@ -710,8 +621,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// stopped when the gun fires from the keyboard
 	public float JeepSpeedVelocity;
 	public float GetJeepSpin;
-	
-	// MULTIPLAYER LION ONLY - MULTIPLAYER ONLY IDLE ANIMATION SWITCH ON/OFF
 	
 	// for bullet sophistication y.angle going up and down save highest no
 	public float BulletMaxHeight;
@@ -838,7 +747,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public GameObject StatsDilophosaurusOb;
 	public GameObject StatsDilophosaurusBodyOb;
 	
-	// have we pressed start on main menu
+	// are we on the stats screen
 	public bool StatsScreen;
 	public int InStatsSoundWait;
 	
@@ -1036,8 +945,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public float JeepTime;
 	public float JeepSpeed;
 	
-	// how far along the jeepstage we are
-
 	// used for path 0 to 9
 	public bool[] JeepPathStage = new bool[10];
 	
@@ -1085,13 +992,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public Mesh MimTreeLeavesLod400;
 	public Mesh MimTreeLod800;
 	
-	// counts no of billboard broms
-	
-	// our large fern trees
-
 	public GameObject[] BushObj = new GameObject[18];
 	
-	// our fonts for the game	
+	// frames per second text
 	public GUIText FPSImage;
 	
 	// our gui images
@@ -1290,12 +1193,12 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public int DilLoop;
 	public int ParLoop;
 	
-	// pterdactyl loops
+	// pterdactyl speeds
 	public float PterdactylFlySpeed;
 	public float PterdactylSwoopSpeed;
 	public float PterdactylGlideSpeed;
 	
-	// triceratops loops
+	// triceratops speeds
 	public float TriceratopsWalkSpeed;
 	public float TriceratopsRunSpeed;
 	
@@ -1310,7 +1213,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	// dilophosaurus
 	public float DilophosaurusWalkSpeed;
 	public float DilophosaurusRunSpeed;
-	// for posion
 
 	// parasaurolohus
 	
