@@ -365,62 +365,50 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		for(iLoop=1;iLoop<13;iLoop++){ //no need trophyemblemdata[0]=0;
 			TrophyEmblemUnlocked[iLoop] = false;
 		}
-		GetTrophyData[1] = 0;
 		GetTrophyData[1] = PlayerPrefs.GetInt("TrophyEmblemDataAmount1");
 		if (GetTrophyData[1] >= 50) {
 			TrophyEmblemUnlocked[1] = true;
 		}	
-		GetTrophyData[2] = 0;
 		GetTrophyData[2] = PlayerPrefs.GetInt("TrophyEmblemDataAmount2");			
 		if (GetTrophyData[2] >= 25) {
 			TrophyEmblemUnlocked[2] = true;
 		}	
-		GetTrophyData[3] = 0;
 		GetTrophyData[3] = PlayerPrefs.GetInt("TrophyEmblemDataAmount3");			
 		if (GetTrophyData[3] >= 25) {
 			TrophyEmblemUnlocked[3] = true;
 		}	
-		GetTrophyData[4] = 0;
 		GetTrophyData[4] = PlayerPrefs.GetInt("TrophyEmblemDataAmount4");			
 		if (GetTrophyData[4] >= 50) {
 			TrophyEmblemUnlocked[4] = true;
 		}	
-		GetTrophyData[5] = 0;
 		GetTrophyData[5] = PlayerPrefs.GetInt("TrophyEmblemDataAmount5");			
 		if (GetTrophyData[5] >= 25) {
 			TrophyEmblemUnlocked[5] = true;
 		}	
-		GetTrophyData[6] = 0;
 		GetTrophyData[6] = PlayerPrefs.GetInt("TrophyEmblemDataAmount6");			
 		if (GetTrophyData[6] >= 25) {
 			TrophyEmblemUnlocked[6] = true;
 		}	
-		GetTrophyData[7] = 0;
 		GetTrophyData[7] = PlayerPrefs.GetInt("TrophyEmblemDataAmount7");			
 		if (GetTrophyData[7] >= 20) {
 			TrophyEmblemUnlocked[7] = true;
 		}	
-		GetTrophyData[8] = 0;
 		GetTrophyData[8] = PlayerPrefs.GetInt("TrophyEmblemDataAmount8");			
 		if (GetTrophyData[8] >= 1) {
 			TrophyEmblemUnlocked[8] = true;
 		}	
-		GetTrophyData[9] = 0;
 		GetTrophyData[9] = PlayerPrefs.GetInt("TrophyEmblemDataAmount9");			
 		if (GetTrophyData[9] >= 1) {
 			TrophyEmblemUnlocked[9] = true;
 		}	
-		GetTrophyData[10] = 0;
 		GetTrophyData[10] = PlayerPrefs.GetInt("TrophyEmblemDataAmount10");			
 		if (GetTrophyData[10] >= 1) {
 			TrophyEmblemUnlocked[10] = true;
 		}	
-		GetTrophyData[11] = 0;
 		GetTrophyData[11] = PlayerPrefs.GetInt("TrophyEmblemDataAmount11");			
 		if (GetTrophyData[11] >= 1) {
 			TrophyEmblemUnlocked[11] = true;
 		}	
-		GetTrophyData[12] = 0;
 		GetTrophyData[12] = PlayerPrefs.GetInt("TrophyEmblemDataAmount12");			
 		if (GetTrophyData[12] >= 1) {
 			TrophyEmblemUnlocked[12] = true;
