@@ -1,9 +1,7 @@
 using System;
 using UnityEngine;
 using System.Collections;
-using System.Collections.Generic;
 using Boo.Lang.Runtime;
-using UnityScript.Lang;
 public partial class DinosaurMainLoop : MonoBehaviour
 {
 	public virtual void  Update()
@@ -151,7 +149,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			yield break;
 		}
 		if(!BulletFiring){
-			if(RuntimeServices.ToBool(RuntimeServices.Invoke(SkillShotsTransform.GetComponent("SkillShots"),"HitTest",new object[]{IphoneTouchPos}))){
+			if(((SkillShots)SkillShotsTransform.GetComponent("SkillShots")).HitTest(IphoneTouchPos)){
 				yield break;
 			}
 		}
