@@ -32,18 +32,18 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		CheckCurveOn();
 		if(Input.touchCount>0){
 			for(int i = 0; i<Input.touchCount; ++i){
-				Touch iTestTouch = Input.GetTouch(i);
-				IphoneTouchPos = iTestTouch.position;
-				FingerId = iTestTouch.fingerId;
-				IphoneTapCount = iTestTouch.tapCount;
-				if(iTestTouch.phase == TouchPhase.Began){
+				Touch touch = Input.GetTouch(i);
+				IphoneTouchPos = touch.position;
+				FingerId = touch.fingerId;
+				IphoneTapCount = touch.tapCount;
+				if(touch.phase == TouchPhase.Began){
 					StartCoroutine(IphoneTouched());
 					StartCoroutine(new GameIphoneTouched(this).GetEnumerator());
 				}
-				if(iTestTouch.phase == TouchPhase.Ended){
+				if(touch.phase == TouchPhase.Ended){
 					IphoneTouchEnd();
 				}
-				if(iTestTouch.phase == TouchPhase.Moved){
+				if(touch.phase == TouchPhase.Moved){
 					IphoneTouchSwipe();
 				}
 			}
@@ -131,11 +131,11 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 	}
 	public virtual IEnumerator IphoneTouched (){
-		Vector2 tIphoneTouchPos = IphoneTouchPos;
-		object tFingerId = FingerId;
+		Vector2 touchPos = IphoneTouchPos;
+		object touchFingerId = FingerId;
 		yield return new WaitForEndOfFrame();
-		IphoneTouchPos = tIphoneTouchPos;
-		FingerId = tFingerId;
+		IphoneTouchPos = touchPos;
+		FingerId = touchFingerId;
 		if(InEnterName || InSubmitScores || TrailEnded || InGateAchievement){
 			yield break;
 		}
@@ -175,7 +175,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 					GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject","JeepSpeed","1",true);
 				}
 			}
-			if(((GUIElement)JoystickImage).HitTest(IphoneTouchPos)){
+			if(JoystickImage.HitTest(IphoneTouchPos)){
 				JoystickMoveTouch = true;
 				JoyFingerId = FingerId;
 				float pixelInsetX = Mathf.Clamp(IphoneTouchPos.x - 64 * TScreenX,-(64 * TScreenX),32 * TScreenX);
@@ -201,7 +201,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		if(RuntimeServices.EqualityOperator(JoyFingerId, FingerId)){
 			JoyReset();
 		}
-		if(((GUIElement)BrakeButtonImage).HitTest(IphoneTouchPos)){
+		if(BrakeButtonImage.HitTest(IphoneTouchPos)){
 			if(VarControlsTaptoMove == 0){
 				JeepSpeeding = false;
 			}
@@ -209,7 +209,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 				GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject","JeepSpeed","0",true);
 			}
 		}
-		if(((GUIElement)ScopeZoomImage).HitTest(IphoneTouchPos)){
+		if(ScopeZoomImage.HitTest(IphoneTouchPos)){
 			ZoomTouch = false;
 		}
 	}
@@ -242,7 +242,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			JoyReset();
 			return;
 		}
-		if(((GUIElement)JoystickImage).HitTest(IphoneTouchPos)){
+		if(JoystickImage.HitTest(IphoneTouchPos)){
 			JoystickMoveTouch = true;
 			JoyFingerId = FingerId;
 			float pixelInsetX = Mathf.Clamp(IphoneTouchPos.x - 64 * TScreenX,-(64 * TScreenX),32 * TScreenX);
@@ -255,8 +255,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			JoystickImage.pixelInset = pixelInset_2;
 			JoyViewCalc();
 		}
-		if(((Behaviour)ScopeImage).enabled){
-			if(((GUIElement)ScopeButtonImage).HitTest(IphoneTouchPos)){
+		if(ScopeImage.enabled){
+			if(ScopeButtonImage.HitTest(IphoneTouchPos)){
 				ZoomTouch = false;
 				float pixelInsetY = Mathf.Clamp(IphoneTouchPos.y - 32 * TScreenY,50 * TScreenY,188 * TScreenY);
 				Rect pixelInset_1 = ScopeButtonImage.pixelInset;
@@ -337,14 +337,14 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			return;
 		}
 		ArrowsOn = true;
-		((Behaviour)ArrowLeftImage).enabled = true;
-		((Behaviour)ArrowRightImage).enabled = true;
+		ArrowLeftImage.enabled = true;
+		ArrowRightImage.enabled = true;
 	}
 	public virtual void  ArrowsTurnOff (){
 		ArrowsOn = false;
 		JeepCrossRoads = false;
-		((Behaviour)ArrowLeftImage).enabled = false;
-		((Behaviour)ArrowRightImage).enabled = false;
+		ArrowLeftImage.enabled = false;
+		ArrowRightImage.enabled = false;
 	}
 	public virtual void  ParachuteUpdate (){
 		RaycastHit hit;
@@ -356,7 +356,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 				ParachuteTransform.position = position;
 				hit = default(RaycastHit);
 				if(Physics.Raycast(ParachuteTransform.position,-Vector3.up,out hit,0.35f,DinosaurLayerMask)){
-					if(hit.transform != ((Component)BoxOnTunnelTransform).transform){
+					if(hit.transform != BoxOnTunnelTransform){
 						ParachuteAir = false;
 						ParachuteTopObj.active = false;
 						ParachuteGround = true;
@@ -430,13 +430,13 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	}
 	public virtual void  CheckpointSaveUpdate (){
 		if(CheckPointSave){
-			((Behaviour)CheckpointSaveImage).enabled = true;
+			CheckpointSaveImage.enabled = true;
 			float a = CheckpointSaveImage.color.a - 0.005f;
 			Color color = CheckpointSaveImage.color;
 			color.a = a;
 			CheckpointSaveImage.color = color;
 			if(!(CheckpointSaveImage.color.a > 0)){
-				((Behaviour)CheckpointSaveImage).enabled = false;
+				CheckpointSaveImage.enabled = false;
 				CheckPointSave = false;
 				double a_1 = 0.5;
 				Color color_1 = CheckpointSaveImage.color;
@@ -831,15 +831,15 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		position.x = position.x - position.x - position.x;
 	}
 	public virtual void  CameraUpdate (){
-		float hs;
+		float zoomScale;
 		if(DisplayScope){
-			hs = (46 - ZoomLength) / (3 * ControlsSense);
-			if(!(hs >= 1)){
-				hs = 1;
+			zoomScale = (46 - ZoomLength) / (3 * ControlsSense);
+			if(!(zoomScale >= 1)){
+				zoomScale = 1;
 			}
 		}
 		else{
-			hs = 1;
+			zoomScale = 1;
 		}
 		if(VarControlsGyro == 1){
 			Vector3 gyro;
@@ -848,30 +848,30 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			position.y = gyro.y;
 			position.y = position.y - position.y - position.y;
 		}
-		Vector2 cRotate = position;
-		cRotate.x *= RotationSpeed.x / hs;
-		cRotate.y *= RotationSpeed.y / hs;
-		cRotate *= Time.deltaTime;
-		Vector3 ct = CameraTransform.eulerAngles;
-		float x = ct.y;
-		float y = ct.x;
-		x += cRotate.y;
-		y += cRotate.x;
-		if(!(y >= 280)){
-			if(!(y <= 150)){
-				y = 280;
+		Vector2 turn = position;
+		turn.x *= RotationSpeed.x / zoomScale;
+		turn.y *= RotationSpeed.y / zoomScale;
+		turn *= Time.deltaTime;
+		Vector3 cameraAngles = CameraTransform.eulerAngles;
+		float yaw = cameraAngles.y;
+		float pitch = cameraAngles.x;
+		yaw += turn.y;
+		pitch += turn.x;
+		if(!(pitch >= 280)){
+			if(!(pitch <= 150)){
+				pitch = 280;
 			}
 		}
-		if(!(y <= 360)){
-			y -= 360;
+		if(!(pitch <= 360)){
+			pitch -= 360;
 		}
-		if(!(y <= 28)){
-			if(!(y >= 150)){
-				y = 28;
+		if(!(pitch <= 28)){
+			if(!(pitch >= 150)){
+				pitch = 28;
 			}
 		}
-		Quaternion xqr = Quaternion.Euler(y,x,0);
-		CameraTransform.rotation = xqr;
+		Quaternion cameraRotation = Quaternion.Euler(pitch,yaw,0);
+		CameraTransform.rotation = cameraRotation;
 		if(MultiplayerGame){
 			if(MPTypePassenger){
 				CameraTransform.position = CamPivotLeftTransform.position;
@@ -885,11 +885,11 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 		if(MultiplayerGame){
 			if(MPFrameDelay == 3){
-				MessageContent = x.ToString("f4");
+				MessageContent = yaw.ToString("f4");
 				GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject","ShooterXAngle",MessageContent,false);
 			}
 			if(MPFrameDelay == 6){
-				MessageContent = y.ToString("f4");
+				MessageContent = pitch.ToString("f4");
 				GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject","ShooterYAngle",MessageContent,false);
 			}
 		}
