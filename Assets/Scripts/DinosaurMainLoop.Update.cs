@@ -161,10 +161,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
 				ControlsMarkX = (int)IphoneTouchPos.x;
 				ControlsMarkX = (int)Mathf.Clamp(ControlsMarkX,208 * TScreenX,317 * TScreenX);
 				ControlsSense = (-185 * TScreenX + ControlsMarkX) * 0.01333333f;
-				int tControlsMarkX = ControlsMarkX;
-				Rect pixelInset = ControlsMark.pixelInset;
-				pixelInset.x = (float)tControlsMarkX;
-				ControlsMark.pixelInset = pixelInset;
+				Rect markInset = ControlsMark.pixelInset;
+				markInset.x = ControlsMarkX;
+				ControlsMark.pixelInset = markInset;
 			}
 			yield break;
 		}
@@ -178,14 +177,10 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if(JoystickImage.HitTest(IphoneTouchPos)){
 				JoystickMoveTouch = true;
 				JoyFingerId = FingerId;
-				float pixelInsetX = Mathf.Clamp(IphoneTouchPos.x - 64 * TScreenX,-(64 * TScreenX),32 * TScreenX);
-				Rect pixelInset_1 = JoystickImage.pixelInset;
-				pixelInset_1.x = pixelInsetX;
-				JoystickImage.pixelInset = pixelInset_1;
-				float pixelInsetY = Mathf.Clamp(IphoneTouchPos.y - 64 * TScreenY,-(64 * TScreenY),32 * TScreenY);
-				Rect pixelInset_2 = JoystickImage.pixelInset;
-				pixelInset_2.y = pixelInsetY;
-				JoystickImage.pixelInset = pixelInset_2;
+				Rect joyInset = JoystickImage.pixelInset;
+				joyInset.x = Mathf.Clamp(IphoneTouchPos.x - 64 * TScreenX,-(64 * TScreenX),32 * TScreenX);
+				joyInset.y = Mathf.Clamp(IphoneTouchPos.y - 64 * TScreenY,-(64 * TScreenY),32 * TScreenY);
+				JoystickImage.pixelInset = joyInset;
 				JoyViewCalc();
 			}
 		}
@@ -225,10 +220,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
 				ControlsMarkX = (int)IphoneTouchPos.x;
 				ControlsMarkX = (int)Mathf.Clamp(ControlsMarkX,208 * TScreenX,317 * TScreenX);
 				ControlsSense = (-185 * TScreenX + ControlsMarkX) * 0.01333333f;
-				int tControlsMarkX = ControlsMarkX;
-				Rect pixelInset = ControlsMark.pixelInset;
-				pixelInset.x = (float)tControlsMarkX;
-				ControlsMark.pixelInset = pixelInset;
+				Rect markInset = ControlsMark.pixelInset;
+				markInset.x = ControlsMarkX;
+				ControlsMark.pixelInset = markInset;
 			}
 			return;
 		}
@@ -245,23 +239,18 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		if(JoystickImage.HitTest(IphoneTouchPos)){
 			JoystickMoveTouch = true;
 			JoyFingerId = FingerId;
-			float pixelInsetX = Mathf.Clamp(IphoneTouchPos.x - 64 * TScreenX,-(64 * TScreenX),32 * TScreenX);
-			Rect pixelInset_1 = JoystickImage.pixelInset;
-			pixelInset_1.x = pixelInsetX;
-			JoystickImage.pixelInset = pixelInset_1;
-			float pixelInsetY = Mathf.Clamp(IphoneTouchPos.y - 64 * TScreenY,-(64 * TScreenY),32 * TScreenY);
-			Rect pixelInset_2 = JoystickImage.pixelInset;
-			pixelInset_2.y = pixelInsetY;
-			JoystickImage.pixelInset = pixelInset_2;
+			Rect joyInset = JoystickImage.pixelInset;
+			joyInset.x = Mathf.Clamp(IphoneTouchPos.x - 64 * TScreenX,-(64 * TScreenX),32 * TScreenX);
+			joyInset.y = Mathf.Clamp(IphoneTouchPos.y - 64 * TScreenY,-(64 * TScreenY),32 * TScreenY);
+			JoystickImage.pixelInset = joyInset;
 			JoyViewCalc();
 		}
 		if(ScopeImage.enabled){
 			if(ScopeButtonImage.HitTest(IphoneTouchPos)){
 				ZoomTouch = false;
-				float pixelInsetY = Mathf.Clamp(IphoneTouchPos.y - 32 * TScreenY,50 * TScreenY,188 * TScreenY);
-				Rect pixelInset_1 = ScopeButtonImage.pixelInset;
-				pixelInset_1.y = pixelInsetY;
-				ScopeButtonImage.pixelInset = pixelInset_1;
+				Rect scopeInset = ScopeButtonImage.pixelInset;
+				scopeInset.y = Mathf.Clamp(IphoneTouchPos.y - 32 * TScreenY,50 * TScreenY,188 * TScreenY);
+				ScopeButtonImage.pixelInset = scopeInset;
 				OldZoom = ZoomLength;
 				ZoomLength = 45 - (ScopeButtonImage.pixelInset.y - 50 * TScreenY) / 3.155f;
 				if(!(ZoomLength >= 4)){
@@ -291,21 +280,18 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	}
 	public virtual void  ZoomTouchMotion (){
 		if(!(ScopeButtonImage.pixelInset.y >= ZoomTouchPo - 32 * TScreenY)){
-			float pixelInsetY = ScopeButtonImage.pixelInset.y + 1;
-			Rect pixelInset_1 = ScopeButtonImage.pixelInset;
-			pixelInset_1.y = pixelInsetY;
-			ScopeButtonImage.pixelInset = pixelInset_1;
+			Rect raisedInset = ScopeButtonImage.pixelInset;
+			raisedInset.y += 1;
+			ScopeButtonImage.pixelInset = raisedInset;
 		}
 		if(!(ScopeButtonImage.pixelInset.y <= ZoomTouchPo - 32 * TScreenY)){
-			float pixelInsetY = ScopeButtonImage.pixelInset.y - 1;
-			Rect pixelInset_1 = ScopeButtonImage.pixelInset;
-			pixelInset_1.y = pixelInsetY;
-			ScopeButtonImage.pixelInset = pixelInset_1;
+			Rect loweredInset = ScopeButtonImage.pixelInset;
+			loweredInset.y -= 1;
+			ScopeButtonImage.pixelInset = loweredInset;
 		}
-		float pixelInset_Y = Mathf.Clamp(ScopeButtonImage.pixelInset.y,50 * TScreenY,188 * TScreenY);
-		Rect pixelInset_2 = ScopeButtonImage.pixelInset;
-		pixelInset_2.y = pixelInset_Y;
-		ScopeButtonImage.pixelInset = pixelInset_2;
+		Rect scopeInset = ScopeButtonImage.pixelInset;
+		scopeInset.y = Mathf.Clamp(scopeInset.y,50 * TScreenY,188 * TScreenY);
+		ScopeButtonImage.pixelInset = scopeInset;
 		OldZoom = ZoomLength;
 		ZoomLength = 45 - (ScopeButtonImage.pixelInset.y - 50 * TScreenY) / 3.155f;
 		if(!(ZoomLength >= 4)){
@@ -350,11 +336,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		RaycastHit hit;
 		if(ParachuteAlive){
 			if(ParachuteAir){
-				float y = ParachuteTransform.position.y - 0.1f;
-				Vector3 position = ParachuteTransform.position;
-				position.y = y;
-				ParachuteTransform.position = position;
-				hit = default(RaycastHit);
+				Vector3 parachutePos = ParachuteTransform.position;
+				parachutePos.y -= 0.1f;
+				ParachuteTransform.position = parachutePos;
 				if(Physics.Raycast(ParachuteTransform.position,-Vector3.up,out hit,0.35f,DinosaurLayerMask)){
 					if(hit.transform != BoxOnTunnelTransform){
 						ParachuteAir = false;
@@ -388,18 +372,11 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			--ParachuteAppearWait;
 			if(ParachuteAppearWait <= 0){
 				ParachuteAlive = true;
-				int y = 90;
-				Vector3 position = ParachuteTransform.position;
-				position.y = (float)y;
-				ParachuteTransform.position = position;
-				float z = UnityEngine.Random.Range(-25f,45f);
-				Vector3 position_1 = ParachuteTransform.position;
-				position_1.z = z;
-				ParachuteTransform.position = position_1;
-				float x = UnityEngine.Random.Range(-140f,110f);
-				Vector3 position_2 = ParachuteTransform.position;
-				position_2.x = x;
-				ParachuteTransform.position = position_2;
+				Vector3 parachutePos = ParachuteTransform.position;
+				parachutePos.y = 90;
+				parachutePos.z = UnityEngine.Random.Range(-25f,45f);
+				parachutePos.x = UnityEngine.Random.Range(-140f,110f);
+				ParachuteTransform.position = parachutePos;
 				ParachuteAir = true;
 				ParachuteGround = false;
 				ParachuteTopObj.active = true;
@@ -431,17 +408,15 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	public virtual void  CheckpointSaveUpdate (){
 		if(CheckPointSave){
 			CheckpointSaveImage.enabled = true;
-			float a = CheckpointSaveImage.color.a - 0.005f;
-			Color color = CheckpointSaveImage.color;
-			color.a = a;
-			CheckpointSaveImage.color = color;
+			Color saveColor = CheckpointSaveImage.color;
+			saveColor.a -= 0.005f;
+			CheckpointSaveImage.color = saveColor;
 			if(!(CheckpointSaveImage.color.a > 0)){
 				CheckpointSaveImage.enabled = false;
 				CheckPointSave = false;
-				double a_1 = 0.5;
-				Color color_1 = CheckpointSaveImage.color;
-				color_1.a = (float)a_1;
-				CheckpointSaveImage.color = color_1;
+				saveColor = CheckpointSaveImage.color;
+				saveColor.a = 0.5f;
+				CheckpointSaveImage.color = saveColor;
 			}
 		}
 	}
