@@ -11,12 +11,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 				ControlsMarkX = checked((int) IphoneTouchPos.x);
 				ControlsMarkX = checked((int) Mathf.Clamp (ControlsMarkX, 208 * TScreenX, 317 * TScreenX));
 				ControlsSense = (ControlsMarkX - 185 * TScreenX) * 0.01333333f;
-                int markX = ControlsMarkX;
                 Rect markInset = ControlsMark.pixelInset;
-                float insetX = markX;
-                markInset.x = insetX;
-                Rect newMarkInset = markInset;
-                ControlsMark.pixelInset = newMarkInset;
+                markInset.x = ControlsMarkX;
+                ControlsMark.pixelInset = markInset;
 				PlayerPrefs.SetInt ("ControlsMarkX", ControlsMarkX);
 			}
 		} else {
@@ -30,12 +27,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 					HighScoreSliderY = OldHighScoreSliderY - (IphoneTouchY - IphoneTouchPos.y);
                 }
 				HighScoreSliderY = Mathf.Clamp (HighScoreSliderY, 65 * TScreenY, 245 * TScreenY);
-                float ballY = 65 * TScreenY + (245 * TScreenY - HighScoreSliderY);
                 Rect ballInset = TrailSliderBallGUI.pixelInset;
-                float insetY = ballY;
-                ballInset.y = insetY;
-                Rect newBallInset = ballInset;
-                TrailSliderBallGUI.pixelInset = newBallInset;
+                ballInset.y = 65 * TScreenY + (245 * TScreenY - HighScoreSliderY);
+                TrailSliderBallGUI.pixelInset = ballInset;
 				TrailStNo = checked((int) ((HighScoreSliderY - 65 * TScreenY) / 1.8947369f));
                 LeaderBoardsUpdate();
 			}
