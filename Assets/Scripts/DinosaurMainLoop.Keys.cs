@@ -5,28 +5,27 @@ public partial class DinosaurMainLoop : MonoBehaviour {
       //###################### LOOK/SCOPE AROUND #########################
 		
 		
-		float ZoomAm = 1;
-   	 	ZoomAm =  (46 - ZoomLength) / 3;
-   	 	if (ZoomAm < 1){
-   	 		ZoomAm = 1;
+		float zoomScale = (46 - ZoomLength) / 3;
+   	 	if (zoomScale < 1){
+   	 		zoomScale = 1;
    	 		}
    
-   	float MoveX = 1.5f / ZoomAm;
-   	float MoveY = 1.5f / ZoomAm;
+   	float MoveX = 1.5f / zoomScale;
+   	float MoveY = 1.5f / zoomScale;
       position.y = MoveX * Input.GetAxis("Mouse X");
       position.x = MoveY * Input.GetAxis("Mouse Y");
 		
 		Vector2 scaledPosition = position;
-		scaledPosition.x =	scaledPosition.x * (RotationSpeed.x/ZoomAm);
-		scaledPosition.y =	scaledPosition.y * (RotationSpeed.y/ZoomAm);
+		scaledPosition.x =	scaledPosition.x * (RotationSpeed.x/zoomScale);
+		scaledPosition.y =	scaledPosition.y * (RotationSpeed.y/zoomScale);
 		
   		scaledPosition *= Time.deltaTime;
 		
 	
-		Vector3 Noa = CameraTransform.eulerAngles;
+		Vector3 cameraAngles = CameraTransform.eulerAngles;
 		
-		float CamYRot = Noa.y;
-		float CamXRot = Noa.x;
+		float CamYRot = cameraAngles.y;
+		float CamXRot = cameraAngles.x;
 		
   	CamYRot += scaledPosition.y; 	
   	CamXRot += scaledPosition.x;
@@ -198,10 +197,8 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		MenuOverlayImage.enabled = false;
 		
 		Rect curveInset = ReturnCurveImage.pixelInset;
-		curveInset.x = 16;
-		curveInset.x = curveInset.x * TScreenX;
-		curveInset.y = 130;
-		curveInset.y = curveInset.y * TScreenY;
+		curveInset.x = 16 * TScreenX;
+		curveInset.y = 130 * TScreenY;
 		ReturnCurveImage.pixelInset = curveInset;
 		
 		ReturnCurveImage.enabled = true;
@@ -327,10 +324,8 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		
 		
 		Rect curveInset = ReturnCurveImage.pixelInset;
-		curveInset.x = 410;
-		curveInset.y = -5;
-		curveInset.x = curveInset.x *TScreenX;
-		curveInset.y = curveInset.y * TScreenY;
+		curveInset.x = 410 * TScreenX;
+		curveInset.y = -5 * TScreenY;
 		ReturnCurveImage.pixelInset = curveInset;
 		
 		
@@ -851,9 +846,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 					// BULLET COLLIDER
 			DetectionObj.active = true;
 			DetectionWaterObj.active = true;
-				RaycastHit RaycastHitGun;
-			if (Physics.Raycast(BulletTransform.position, BulletTransform.forward, out RaycastHitGun, 300, BulletLayerMask)){
-				if (RaycastHitGun.distance > 12){
+				RaycastHit bulletHit;
+			if (Physics.Raycast(BulletTransform.position, BulletTransform.forward, out bulletHit, 300, BulletLayerMask)){
+				if (bulletHit.distance > 12){
 				BulletCameraObj.active = true;
 				CameraObj.active = false;
 				CameraGUI.enabled = false;
