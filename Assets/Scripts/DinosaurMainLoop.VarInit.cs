@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public partial class DinosaurMainLoop : MonoBehaviour {
@@ -15,9 +14,9 @@ public virtual void VarInit (){
 		PleaseWaitImage.enabled = false;
 		JeepCrossRoads = false;
 		CheckpointSaveImage.enabled = false;
-		Color cpColor = CheckpointSaveImage.color;
-		cpColor.a = 0.5f;
-		CheckpointSaveImage.color = cpColor;
+		Color checkpointColor = CheckpointSaveImage.color;
+		checkpointColor.a = 0.5f;
+		CheckpointSaveImage.color = checkpointColor;
 		CheckPointSave = false;
 		
 		MPPassengerImage.enabled = false;
@@ -39,14 +38,12 @@ public virtual void VarInit (){
 		MenuSingleHeaderImage.enabled = false;
 		MenuMultiplayerHdImage.enabled = false;
 		TitleScopeImage.enabled = false;
-		int trailOffZ = 0;
-		Vector3 tspoints = TrailsBoxTransform.localScale;
-		tspoints.z = trailOffZ;
-		TrailsBoxTransform.localScale = tspoints;
-		float subOffZ = (750 * (0.005f / 680 * TScreenY));
-		Vector3 bspoints = SubmitBoxTransform.localScale;
-		bspoints.z = subOffZ;
-		SubmitBoxTransform.localScale = bspoints;
+		Vector3 trailsBoxScale = TrailsBoxTransform.localScale;
+		trailsBoxScale.z = 0;
+		TrailsBoxTransform.localScale = trailsBoxScale;
+		Vector3 submitBoxScale = SubmitBoxTransform.localScale;
+		submitBoxScale.z = 750 * (0.005f / 680 * TScreenY);
+		SubmitBoxTransform.localScale = submitBoxScale;
 		GotToTrialEnd = false;
 		ParasaurolohusBridgeWait = 0;
 		ParasaurolohusBridgeWaitMax = 0;
@@ -84,8 +81,7 @@ public virtual void VarInit (){
 		JoyReset();
 		
 		Rect scopeInset = ScopeButtonImage.pixelInset;
-		scopeInset.y = (50 * (0.05f / 46));
-		scopeInset.y = scopeInset.y * TScreenY;
+		scopeInset.y = 50 * (0.05f / 46) * TScreenY;
 		ScopeButtonImage.pixelInset = scopeInset;
 		
 		MinTimeBetweenPlays = 1;
@@ -184,16 +180,16 @@ public virtual void VarInit (){
 		ZoomTouchPo = 0;
 		ZoomTouch = false;
 		
-		Color tempColor87 = JeepGlassMaterial.color;
-		tempColor87.a = 0.21f;
-		JeepGlassMaterial.color = tempColor87;
+		Color glassColor = JeepGlassMaterial.color;
+		glassColor.a = 0.21f;
+		JeepGlassMaterial.color = glassColor;
 		
 		if (!MultiplayerGame)
 			AnimalsSetUp();
 		
-		Color tempColor = CoinImage.color;
-		tempColor.a = 0.6f;
-		CoinImage.color = tempColor;
+		Color coinColor = CoinImage.color;
+		coinColor.a = 0.6f;
+		CoinImage.color = coinColor;
 		
 		SubmitLeaderBoardSetUp();
 		
