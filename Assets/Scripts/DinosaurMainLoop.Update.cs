@@ -517,8 +517,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if(JeepPathStage[1]){
 				if(!(JeepTime < 73)){
 					if(JeepAnimation[JeepAnimation.clip.name].speed != 0){
-						JeepAnimation[JeepAnimation.clip.name].speed = (float)0;
-						JeepAnimation[JeepAnimation.clip.name].time = (float)73;
+						JeepAnimation[JeepAnimation.clip.name].speed = 0;
+						JeepAnimation[JeepAnimation.clip.name].time = 73;
 						JeepTime = 73;
 					}
 				}
@@ -526,8 +526,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if(JeepPathStage[2]){
 				if(!(JeepTime < 150)){
 					if(JeepAnimation[JeepAnimation.clip.name].speed != 0){
-						JeepAnimation[JeepAnimation.clip.name].speed = (float)0;
-						JeepAnimation[JeepAnimation.clip.name].time = (float)150;
+						JeepAnimation[JeepAnimation.clip.name].speed = 0;
+						JeepAnimation[JeepAnimation.clip.name].time = 150;
 						JeepTime = 150;
 					}
 				}
@@ -535,8 +535,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if(JeepPathStage[3]){
 				if(!(JeepTime < 370)){
 					if(JeepAnimation[JeepAnimation.clip.name].speed != 0){
-						JeepAnimation[JeepAnimation.clip.name].speed = (float)0;
-						JeepAnimation[JeepAnimation.clip.name].time = (float)370;
+						JeepAnimation[JeepAnimation.clip.name].speed = 0;
+						JeepAnimation[JeepAnimation.clip.name].time = 370;
 						JeepTime = 370;
 					}
 				}
@@ -544,8 +544,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if(JeepPathStage[4]){
 				if(!(JeepTime < 671)){
 					if(JeepAnimation[JeepAnimation.clip.name].speed != 0){
-						JeepAnimation[JeepAnimation.clip.name].speed = (float)0;
-						JeepAnimation[JeepAnimation.clip.name].time = (float)671;
+						JeepAnimation[JeepAnimation.clip.name].speed = 0;
+						JeepAnimation[JeepAnimation.clip.name].time = 671;
 						JeepTime = 671;
 					}
 				}
@@ -553,8 +553,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if(JeepPathStage[5]){
 				if(!(JeepTime < 393)){
 					if(JeepAnimation[JeepAnimation.clip.name].speed != 0){
-						JeepAnimation[JeepAnimation.clip.name].speed = (float)0;
-						JeepAnimation[JeepAnimation.clip.name].time = (float)393;
+						JeepAnimation[JeepAnimation.clip.name].speed = 0;
+						JeepAnimation[JeepAnimation.clip.name].time = 393;
 						JeepTime = 393;
 					}
 				}
@@ -562,8 +562,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if(JeepPathStage[6]){
 				if(!(JeepTime < 150)){
 					if(JeepAnimation[JeepAnimation.clip.name].speed != 0){
-						JeepAnimation[JeepAnimation.clip.name].speed = (float)0;
-						JeepAnimation[JeepAnimation.clip.name].time = (float)150;
+						JeepAnimation[JeepAnimation.clip.name].speed = 0;
+						JeepAnimation[JeepAnimation.clip.name].time = 150;
 						JeepTime = 150;
 					}
 				}
@@ -571,8 +571,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if(JeepPathStage[7]){
 				if(!(JeepTime < 644)){
 					if(JeepAnimation[JeepAnimation.clip.name].speed != 0){
-						JeepAnimation[JeepAnimation.clip.name].speed = (float)0;
-						JeepAnimation[JeepAnimation.clip.name].time = (float)644;
+						JeepAnimation[JeepAnimation.clip.name].speed = 0;
+						JeepAnimation[JeepAnimation.clip.name].time = 644;
 						JeepTime = 644;
 					}
 				}
@@ -580,8 +580,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if(JeepPathStage[8]){
 				if(!(JeepTime < 755)){
 					if(JeepAnimation[JeepAnimation.clip.name].speed != 0){
-						JeepAnimation[JeepAnimation.clip.name].speed = (float)0;
-						JeepAnimation[JeepAnimation.clip.name].time = (float)755;
+						JeepAnimation[JeepAnimation.clip.name].speed = 0;
+						JeepAnimation[JeepAnimation.clip.name].time = 755;
 						JeepTime = 755;
 					}
 				}
@@ -589,7 +589,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 		if(JeepCrossRoadsLeft[1]){
 			if(!(JeepTime < 73)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)334;
+				JeepAnimation[JeepAnimation.clip.name].time = 334;
 				JeepCrossRoadsLeft[1] = false;
 				JeepSpeedUp();
 			}
@@ -608,7 +608,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 		if(JeepCrossRoadsRight[2]){
 			if(!(JeepTime < 150)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)713;
+				JeepAnimation[JeepAnimation.clip.name].time = 713;
 				JeepCrossRoadsRight[2] = false;
 				JeepSpeedUp();
 			}
@@ -621,14 +621,14 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 		if(JeepCrossRoadsRight[3]){
 			if(!(JeepTime < 370)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)657;
+				JeepAnimation[JeepAnimation.clip.name].time = 657;
 				JeepCrossRoadsRight[3] = false;
 				JeepSpeedUp();
 			}
 		}
 		if(JeepCrossRoadsLeft[4]){
 			if(!(JeepTime < 671)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)705;
+				JeepAnimation[JeepAnimation.clip.name].time = 705;
 				JeepCrossRoadsLeft[4] = false;
 				JeepSpeedUp();
 			}
@@ -647,7 +647,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 		if(JeepCrossRoadsRight[5]){
 			if(!(JeepTime < 393)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)422;
+				JeepAnimation[JeepAnimation.clip.name].time = 422;
 				JeepCrossRoadsRight[5] = false;
 				JeepSpeedUp();
 			}
@@ -660,14 +660,14 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 		if(JeepCrossRoadsRight[6]){
 			if(!(JeepTime < 150)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)713;
+				JeepAnimation[JeepAnimation.clip.name].time = 713;
 				JeepCrossRoadsRight[6] = false;
 				JeepSpeedUp();
 			}
 		}
 		if(JeepCrossRoadsLeft[7]){
 			if(!(JeepTime < 644)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)777;
+				JeepAnimation[JeepAnimation.clip.name].time = 777;
 				JeepCrossRoadsLeft[7] = false;
 				JeepSpeedUp();
 			}
@@ -680,7 +680,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 		if(JeepCrossRoadsLeft[8]){
 			if(!(JeepTime < 755)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)883;
+				JeepAnimation[JeepAnimation.clip.name].time = 883;
 				JeepCrossRoadsLeft[8] = false;
 				JeepSpeedUp();
 			}
@@ -693,37 +693,37 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		}
 		if(!(JeepTime < 421)){
 			if(!(JeepTime >= 422)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)214;
+				JeepAnimation[JeepAnimation.clip.name].time = 214;
 			}
 		}
 		if(!(JeepTime < 521)){
 			if(!(JeepTime >= 522)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)177;
+				JeepAnimation[JeepAnimation.clip.name].time = 177;
 			}
 		}
 		if(!(JeepTime < 704)){
 			if(!(JeepTime >= 705)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)337;
+				JeepAnimation[JeepAnimation.clip.name].time = 337;
 			}
 		}
 		if(!(JeepTime < 880)){
 			if(!(JeepTime >= 881)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)681;
+				JeepAnimation[JeepAnimation.clip.name].time = 681;
 			}
 		}
 		if(!(JeepTime < 774)){
 			if(!(JeepTime >= 775)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)82;
+				JeepAnimation[JeepAnimation.clip.name].time = 82;
 			}
 		}
 		if(!(JeepTime < 712)){
 			if(!(JeepTime >= 713)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)137;
+				JeepAnimation[JeepAnimation.clip.name].time = 137;
 			}
 		}
 		if(!(JeepTime < 889)){
 			if(!(JeepTime >= 890)){
-				JeepAnimation[JeepAnimation.clip.name].time = (float)662;
+				JeepAnimation[JeepAnimation.clip.name].time = 662;
 			}
 		}
 		CheckpointSaveUpdate();
