@@ -209,25 +209,15 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		MenuTypeExploreImage.enabled = false;
 		
 		Rect inset = MenuTypeHuntImage.pixelInset;
-		inset.height = 65;
+		inset.height = 65 * TScreenY;
 		MenuTypeHuntImage.pixelInset = inset;
 		
 		inset = MenuTypeDriveImage.pixelInset;
-		inset.height = 65;
+		inset.height = 65 * TScreenY;
 		MenuTypeDriveImage.pixelInset = inset;
 		
 		inset = MenuTypeExploreImage.pixelInset;
-		inset.height = 65;
-		MenuTypeExploreImage.pixelInset = inset;
-		
-		inset = MenuTypeHuntImage.pixelInset;
-		inset.height *= TScreenY;
-		MenuTypeHuntImage.pixelInset = inset;
-		inset = MenuTypeDriveImage.pixelInset;
-		inset.height *= TScreenY;
-		MenuTypeDriveImage.pixelInset = inset;
-		inset = MenuTypeExploreImage.pixelInset;
-		inset.height *= TScreenY;
+		inset.height = 65 * TScreenY;
 		MenuTypeExploreImage.pixelInset = inset;
 		
 		Color fadeColor = MenuTypeHuntImage.color;
@@ -453,17 +443,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		ShowReturnCurve = false;
 
 		inset = ReturnCurveImage.pixelInset;
-		inset.x = 410;
-		ReturnCurveImage.pixelInset = inset;
-		inset = ReturnCurveImage.pixelInset;
-		inset.y = 255;
-		ReturnCurveImage.pixelInset = inset;
-
-		inset = ReturnCurveImage.pixelInset;
-		inset.x *= TScreenX;
-		ReturnCurveImage.pixelInset = inset;
-		inset = ReturnCurveImage.pixelInset;
-		inset.y *= TScreenY;
+		inset.x = 410 * TScreenX;
+		inset.y = 255 * TScreenY;
 		ReturnCurveImage.pixelInset = inset;
 		
 		StatsScreen = false;
