@@ -817,8 +817,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			zoomScale = 1;
 		}
 		if(VarControlsGyro == 1){
-			Vector3 gyro;
-			gyro = DeviceMotionBinding.getRawGyroData();
+			Vector3 gyro = DeviceMotionBinding.getRawGyroData();
 			position.x = gyro.x;
 			position.y = gyro.y;
 			position.y = position.y - position.y - position.y;
