@@ -77,7 +77,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 			FadingIn = true;
 			FadeSpeed = 0.025f;
 			Alpha = 0.5f;
-			FadeDir = -1;
+			FadeDir = ScreenFade.Mode.In;
 			Color fadeColor = FadeOutImage.color;
 			fadeColor.a = Alpha;
 			FadeOutImage.color = fadeColor;
