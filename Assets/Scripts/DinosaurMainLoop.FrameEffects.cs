@@ -24,9 +24,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		if (Alpha >= 1) FadingIn = false;
 	}
 
-	/* One step of a fade: the direction (a ScreenFade.Mode or -1, 1) times the speed, kept between 0 and 1 */
-	float Faded (GUITexture image, float alpha, object direction, float speed) {
-		alpha = Mathf.Clamp01(alpha + System.Convert.ToSingle(direction) * speed);
+	/* One step of a fade: the direction (In -1, Out 1) times the speed, kept between 0 and 1 */
+	float Faded (GUITexture image, float alpha, ScreenFade.Mode direction, float speed) {
+		alpha = Mathf.Clamp01(alpha + (int)direction * speed);
 		Color fadeColor = image.color;
 		fadeColor.a = alpha;
 		image.color = fadeColor;

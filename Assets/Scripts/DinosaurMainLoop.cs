@@ -787,17 +787,17 @@ public partial class DinosaurMainLoop : MonoBehaviour
 	//only used if autoload on, set in inspector
 	public string TitleScene;
 	
-	//alpha should be 0 initially - fade from black usingMode.Fade
+	//alpha should be 0 initially - fade from black using ScreenFade.Mode.In
 	public GUITexture FadeOutImage;
 	public bool FadingIn;	
 	public float FadeSpeed;
 	public float Alpha;
-	public object FadeDir = ScreenFade.Mode.In;
+	public ScreenFade.Mode FadeDir = ScreenFade.Mode.In;
 
 	public bool GreatShot;
 	public float GreatShotFadeSpeed;
 	public float GreatShotAlpha;
-	public object GreatShotFadeDir = ScreenFade.Mode.In;
+	public ScreenFade.Mode GreatShotFadeDir = ScreenFade.Mode.In;
 
 	// the screen flash when we get a Great Shot
 	public bool GreatShotOne;
