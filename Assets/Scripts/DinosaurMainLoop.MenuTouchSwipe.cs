@@ -8,8 +8,8 @@ public partial class DinosaurMainLoop : MonoBehaviour {
     public virtual void MenuIphoneTouchSwipe(){
 		if (InControls) {
 			if (IphoneTouchPos.y > 250 * TScreenY) {
-				ControlsMarkX = checked((int) IphoneTouchPos.x);
-				ControlsMarkX = checked((int) Mathf.Clamp (ControlsMarkX, 208 * TScreenX, 317 * TScreenX));
+				ControlsMarkX = (int) IphoneTouchPos.x;
+				ControlsMarkX = (int) Mathf.Clamp (ControlsMarkX, 208 * TScreenX, 317 * TScreenX);
 				ControlsSense = (ControlsMarkX - 185 * TScreenX) * 0.01333333f;
                 Rect markInset = ControlsMark.pixelInset;
                 markInset.x = ControlsMarkX;
@@ -30,7 +30,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
                 Rect ballInset = TrailSliderBallGUI.pixelInset;
                 ballInset.y = 65 * TScreenY + (245 * TScreenY - HighScoreSliderY);
                 TrailSliderBallGUI.pixelInset = ballInset;
-				TrailStNo = checked((int) ((HighScoreSliderY - 65 * TScreenY) / 1.8947369f));
+				TrailStNo = (int) ((HighScoreSliderY - 65 * TScreenY) / 1.8947369f);
                 LeaderBoardsUpdate();
 			}
 		}
