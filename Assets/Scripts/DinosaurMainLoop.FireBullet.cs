@@ -44,9 +44,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
         if (BulletCameraObj.active && !HitSomething) CameraSkyBox.fieldOfView = BulletCamera.fieldOfView;
         if (BulletSlowMo) return;
 
-        int x;
-        int y;
-        int z;
+        int pterdactylIndex;
+        int raptorIndex;
+        int dilophosaurusIndex;
         int tRexIndex;
         int triceratopsIndex;
         int parasaurolohusIndex;
@@ -60,7 +60,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
             }
             if (ReferenceEquals(hit.transform, ParachuteColTransform.transform))
             {
-                #region
                 if (GunElphantBullets < 250)
                 {
                     GunElphantBullets += 10;
@@ -78,25 +77,24 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 BoxSmashSound.Play();
                 EndBulletCam();
                 return;
-                #endregion
             }
-            for (x = 0; x < 2; x++)
-                if (!PterdactylDead[x] && !PterdactylDying[x] && !(PterdactylFadeDead[x] < 1) && ReferenceEquals(hit.transform, PterdactylColTrans[x].transform))
+            for (pterdactylIndex = 0; pterdactylIndex < 2; pterdactylIndex++)
+                if (!PterdactylDead[pterdactylIndex] && !PterdactylDying[pterdactylIndex] && !(PterdactylFadeDead[pterdactylIndex] < 1) && ReferenceEquals(hit.transform, PterdactylColTrans[pterdactylIndex].transform))
                 {
                     if (MultiplayerGame)
                     {
                         // Send Dino ID and the action it took to all peers on GameCenter
-                        GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "PterdactylDying" + x.ToString(), "1", true);
+                        GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "PterdactylDying" + pterdactylIndex.ToString(), "1", true);
                     }
                     GetTrophyData[3] = GetTrophyData[3] + 1;
                     PlayerPrefs.SetInt("TrophyEmblemDataAmount3", GetTrophyData[3]);
                     GameCenterBinding.reportAchievement("Dinosau_Safari_Pteradactyl", (GetTrophyData[3] * 4));
                     StatsWeightText.text = AnimalPterdactylKillWeight;
                     CoinsEarned = 80;
-                    PterdactylAnimation[x].CrossFade("PteradactylDie");
-                    PterdactylDying[x] = true;
+                    PterdactylAnimation[pterdactylIndex].CrossFade("PteradactylDie");
+                    PterdactylDying[pterdactylIndex] = true;
                     ShotSomething();
-                    PterdactylColObj[x].active = false;
+                    PterdactylColObj[pterdactylIndex].active = false;
                     PterdactylScreamSound.Play();
                     GameCenterBinding.reportScore((long) (BulletDistance * 100), "Dinosaur_Safari_Pteradactyl_Distance");
                     if (!(BulletDistance <= 200))
@@ -107,32 +105,32 @@ public partial class DinosaurMainLoop : MonoBehaviour
                     }
                     StatsPterdactylAnimation.CrossFade("PteradactylFlap");
                 }
-            for (y = 0; y < 3; y++)
-                if (!RaptorDead[y] && !RaptorDying[y])
-                    if (ReferenceEquals(hit.transform, RaptorColTrans[y].transform))
+            for (raptorIndex = 0; raptorIndex < 3; raptorIndex++)
+                if (!RaptorDead[raptorIndex] && !RaptorDying[raptorIndex])
+                    if (ReferenceEquals(hit.transform, RaptorColTrans[raptorIndex].transform))
                     {
                         if (MultiplayerGame)
                         {
                             // Send Dino ID and the action it took to all peers on GameCenter
-                            GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "RaptorDying" + y.ToString(), "1", true);
+                            GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "RaptorDying" + raptorIndex.ToString(), "1", true);
                         }
                         GetTrophyData[1] = GetTrophyData[1] + 1;
                         PlayerPrefs.SetInt("TrophyEmblemDataAmount1", GetTrophyData[1]);
                         GameCenterBinding.reportAchievement("Dinosaur_Safari_Raptor", (GetTrophyData[1] * 2));
                         StatsWeightText.text = AnimalRaptorKillWeight;
                         CoinsEarned = 80;
-                        if (RaptorRun[y])
+                        if (RaptorRun[raptorIndex])
                         {
-                            RaptorAnimation[y].CrossFade("RaptorRollDie");
+                            RaptorAnimation[raptorIndex].CrossFade("RaptorRollDie");
                         }
                         else
                         {
-                            RaptorAnimation[y].CrossFade("RaptorDie");
+                            RaptorAnimation[raptorIndex].CrossFade("RaptorDie");
                         }
-                        RaptorDying[y] = true;
+                        RaptorDying[raptorIndex] = true;
                         ShotSomething();
                         RaptorDieSound.Play();
-                        RaptorColObj[y].active = false;
+                        RaptorColObj[raptorIndex].active = false;
                         GameCenterBinding.reportScore((long) (BulletDistance * 100), "Dinosaur_Safari_Raptor_Distance");
                         if (!(BulletDistance <= 200))
                         {
@@ -161,12 +159,12 @@ public partial class DinosaurMainLoop : MonoBehaviour
                     }
                     else
                     {
-                        if (!(Vector3.Distance(Raptor[y].position, BulletTransform.position) >= 15))
+                        if (!(Vector3.Distance(Raptor[raptorIndex].position, BulletTransform.position) >= 15))
                         {
                             if (MultiplayerGame)
                             {
                                 // Send Dino ID and the action it took to all peers on GameCenter
-                                GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "RaptorRun" + y.ToString(), "1", true);
+                                GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "RaptorRun" + raptorIndex.ToString(), "1", true);
                             }
                             RaptorCallSound.Play();
                             iLoop = 0;
@@ -187,35 +185,35 @@ public partial class DinosaurMainLoop : MonoBehaviour
                             }
                         }
                     }
-            for (z = 0; z < 2; z++)
-                if (!DilophosaurusDead[z] && !DilophosaurusDying[z])
-                    if (ReferenceEquals(hit.transform, DilophosaurusColTrans[z].transform))
+            for (dilophosaurusIndex = 0; dilophosaurusIndex < 2; dilophosaurusIndex++)
+                if (!DilophosaurusDead[dilophosaurusIndex] && !DilophosaurusDying[dilophosaurusIndex])
+                    if (ReferenceEquals(hit.transform, DilophosaurusColTrans[dilophosaurusIndex].transform))
                     {
-                        if (DilophosaurusHitCount[z] >= 1 || GunType == 2)
+                        if (DilophosaurusHitCount[dilophosaurusIndex] >= 1 || GunType == 2)
                         {
                             if (MultiplayerGame)
                             {
                                 // Send Dino ID and the action it took to all peers on GameCenter
-                                GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "DilophosaurusDying" + z.ToString(), "1", true);
+                                GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "DilophosaurusDying" + dilophosaurusIndex.ToString(), "1", true);
                             }
                             GetTrophyData[4] = GetTrophyData[4] + 1;
                             PlayerPrefs.SetInt("TrophyEmblemDataAmount4", GetTrophyData[4]);
                             GameCenterBinding.reportAchievement("Dinosaur_Safari_Dilophosaurus", (GetTrophyData[4] * 2));
                             StatsWeightText.text = AnimalDilophosaurusKillWeight;
                             CoinsEarned = 80;
-                            if (DilophosaurusRun[z])
+                            if (DilophosaurusRun[dilophosaurusIndex])
                             {
-                                DilophosaurusAnimation[z].CrossFade("DilophosaurusRollDie");
+                                DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRollDie");
                             }
                             else
                             {
-                                DilophosaurusAnimation[z].CrossFade("DilophosaurusDie");
+                                DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusDie");
                             }
-                            DilophosaurusDying[z] = true;
+                            DilophosaurusDying[dilophosaurusIndex] = true;
                             ShotSomething();
                             DilophosaurusDieSound.Play();
-                            DilophosaurusPosionObj[z].active = false;
-                            DilophosaurusColObj[z].active = false;
+                            DilophosaurusPosionObj[dilophosaurusIndex].active = false;
+                            DilophosaurusColObj[dilophosaurusIndex].active = false;
                             GameCenterBinding.reportScore((long) (BulletDistance * 100), "Dinosaur_Safari_Dilophosaurus_Distance");
                             if (!(BulletDistance <= 200))
                             {
@@ -227,51 +225,51 @@ public partial class DinosaurMainLoop : MonoBehaviour
                         }
                         else
                         {
-                            DilophosaurusHitCount[z] = DilophosaurusHitCount[z] + 1;
+                            DilophosaurusHitCount[dilophosaurusIndex] = DilophosaurusHitCount[dilophosaurusIndex] + 1;
                             if (MultiplayerGame)
                             {
                                 // Send Dino ID and the action it took to all peers on GameCenter
-                                GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "DilophosaurusDying" + z.ToString(), "2", true);
+                                GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "DilophosaurusDying" + dilophosaurusIndex.ToString(), "2", true);
                             }
                             DilophosaurusDieSound.Play();
-                            if (!DilophosaurusDying[z] && !DilophosaurusDead[z])
-                                if (DilophosaurusRun[z])
+                            if (!DilophosaurusDying[dilophosaurusIndex] && !DilophosaurusDead[dilophosaurusIndex])
+                                if (DilophosaurusRun[dilophosaurusIndex])
                                 {
-                                    DilophosaurusAnimation[z].CrossFade("DilophosaurusRunAttack");
+                                    DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRunAttack");
                                 }
-                                else if (!DilophosaurusRun[z])
+                                else if (!DilophosaurusRun[dilophosaurusIndex])
                                 {
-                                    DilophosaurusAnimation[z].CrossFade("DilophosaurusRun");
-                                    DilophosaurusRun[z] = true;
+                                    DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRun");
+                                    DilophosaurusRun[dilophosaurusIndex] = true;
                                     RayLengthTimes = 4;
-                                    DilophosaurusIdle[z] = false;
-                                    DilophosaurusWalkLook[z] = false;
-                                    DilophosaurusWalk[z] = false;
-                                    DilophosaurusRunLeap[z] = false;
-                                    DilophosaurusFaceJeep[z].position = DilophosaurusLookAt[z].position;
+                                    DilophosaurusIdle[dilophosaurusIndex] = false;
+                                    DilophosaurusWalkLook[dilophosaurusIndex] = false;
+                                    DilophosaurusWalk[dilophosaurusIndex] = false;
+                                    DilophosaurusRunLeap[dilophosaurusIndex] = false;
+                                    DilophosaurusFaceJeep[dilophosaurusIndex].position = DilophosaurusLookAt[dilophosaurusIndex].position;
                                 }
                         }
                     }
                     else
                     {
-                        if (!(Vector3.Distance(Dilophosaurus[z].position, BulletTransform.position) >= 15))
+                        if (!(Vector3.Distance(Dilophosaurus[dilophosaurusIndex].position, BulletTransform.position) >= 15))
                         {
                             if (MultiplayerGame)
                             {
                                 // Send Dino ID and the action it took to all peers on GameCenter
-                                GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "DilophosaurusRun" + z.ToString(), "1", true);
+                                GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "DilophosaurusRun" + dilophosaurusIndex.ToString(), "1", true);
                             }
-                            if (!DilophosaurusRun[z] && !DilophosaurusDying[z] && !DilophosaurusDead[z])
+                            if (!DilophosaurusRun[dilophosaurusIndex] && !DilophosaurusDying[dilophosaurusIndex] && !DilophosaurusDead[dilophosaurusIndex])
                             {
-                                DilophosaurusAnimation[z].CrossFade("DilophosaurusRun");
+                                DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRun");
                                 DilophosaurusDieSound.Play();
-                                DilophosaurusRun[z] = true;
+                                DilophosaurusRun[dilophosaurusIndex] = true;
                                 RayLengthTimes = 4;
-                                DilophosaurusIdle[z] = false;
-                                DilophosaurusWalkLook[z] = false;
-                                DilophosaurusWalk[z] = false;
-                                DilophosaurusRunLeap[z] = false;
-                                DilophosaurusFaceJeep[z].position = DilophosaurusLookAt[z].position;
+                                DilophosaurusIdle[dilophosaurusIndex] = false;
+                                DilophosaurusWalkLook[dilophosaurusIndex] = false;
+                                DilophosaurusWalk[dilophosaurusIndex] = false;
+                                DilophosaurusRunLeap[dilophosaurusIndex] = false;
+                                DilophosaurusFaceJeep[dilophosaurusIndex].position = DilophosaurusLookAt[dilophosaurusIndex].position;
                             }
                         }
                     }
@@ -295,10 +293,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
                         ShotSomething();
                         TRexDieSound.Play();
                         TRexColObj[tRexIndex].active = false;
-                        float tRexDyingHeadHeight = TRex[tRexIndex].position.y + 0.1f;
-                        var NewTRexHeadPosition = TRex[tRexIndex].position;
-                        NewTRexHeadPosition.y = tRexDyingHeadHeight;
-                        TRex[tRexIndex].position = NewTRexHeadPosition;
+                        var tRexPosition = TRex[tRexIndex].position;
+                        tRexPosition.y += 0.1f;
+                        TRex[tRexIndex].position = tRexPosition;
                         GameCenterBinding.reportScore((long) (BulletDistance * 100), "Dinosaur_Safari_TRex_Distance");
                         if (!(BulletDistance <= 200))
                         {
@@ -366,10 +363,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
                         ShotSomething();
                         TriceratopsDieSound.Play();
                         TriceratopsColObj[triceratopsIndex].active = false;
-                        float tRiceratopsDyingHeadHeight = Triceratops[triceratopsIndex].position.y + 0.1f;
-                        var NewTRiceratopsHeadPosition = Triceratops[triceratopsIndex].position;
-                        NewTRiceratopsHeadPosition.y = tRiceratopsDyingHeadHeight;
-                        Triceratops[triceratopsIndex].position = NewTRiceratopsHeadPosition;
+                        var triceratopsPosition = Triceratops[triceratopsIndex].position;
+                        triceratopsPosition.y += 0.1f;
+                        Triceratops[triceratopsIndex].position = triceratopsPosition;
                         GameCenterBinding.reportScore((long) (BulletDistance * 100), "Dinosaur_Safari_Triceratops_Distance");
                         if (!(BulletDistance <= 200))
                         {
@@ -549,14 +545,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 BloodSplash = true;
                 var bloodInset = BloodSplashImage.pixelInset;
                 bloodInset.x = 240;
-                BloodSplashImage.pixelInset = bloodInset;
-                bloodInset = BloodSplashImage.pixelInset;
                 bloodInset.y = 160;
-                BloodSplashImage.pixelInset = bloodInset;
-                bloodInset = BloodSplashImage.pixelInset;
                 bloodInset.width = 64;
-                BloodSplashImage.pixelInset = bloodInset;
-                bloodInset = BloodSplashImage.pixelInset;
                 bloodInset.height = 64;
                 BloodSplashImage.pixelInset = bloodInset;
                 BloodWait = 0;
@@ -569,9 +559,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
         if (!BulletSlowMo)
         {
             BulletTransform.position = BulletTransform.position + BulletTransform.TransformDirection(Vector3.forward * BulletSpeed);
-            float droppedHeight = BulletTransform.position.y - BulletHeight;
             var bulletPosition = BulletTransform.position;
-            bulletPosition.y = droppedHeight;
+            bulletPosition.y -= BulletHeight;
             BulletTransform.position = bulletPosition;
             BulletHeight += 1.1e-06f;
             BulletDistance += BulletSpeed * 3.5f;
