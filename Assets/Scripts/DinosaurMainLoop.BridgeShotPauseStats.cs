@@ -149,9 +149,9 @@ public partial class DinosaurMainLoop : MonoBehaviour {
                         JoystickOuterImage.enabled = true;
                         JoystickImage.enabled = true;
                     }
-                    var tempRectX1 = ScopeButtonImage.pixelInset;
-                    tempRectX1.y = OldScopeButtonY;
-                    ScopeButtonImage.pixelInset = tempRectX1;
+                    var scopeButtonInset = ScopeButtonImage.pixelInset;
+                    scopeButtonInset.y = OldScopeButtonY;
+                    ScopeButtonImage.pixelInset = scopeButtonInset;
                     ScopeButtonImage.enabled = true;
                     ScopeZoomImage.enabled = false;
                     TouchZoomImage.enabled = true;
@@ -195,12 +195,10 @@ public partial class DinosaurMainLoop : MonoBehaviour {
                     CoinImage.enabled = false;
                     CoinText.enabled = false;
                     ControlsBorderImage.enabled = true;
-                    var tempRectX2 = ControlsGyro.pixelInset;
-                    tempRectX2.x = 118;
-                   ControlsGyro.pixelInset = tempRectX2;
-                   var tempRectY1 = ControlsGyro.pixelInset;
-                   tempRectY1.y = 150;
-                   ControlsGyro.pixelInset = tempRectY1;
+                    var gyroInset = ControlsGyro.pixelInset;
+                    gyroInset.x = 118;
+                    gyroInset.y = 150;
+                    ControlsGyro.pixelInset = gyroInset;
                     ControlsTaptoMoveArea.enabled = true;
                     if (VarControlsTaptoMove == 0) {
                         ControlsTaptoMove.enabled = false;
@@ -252,18 +250,10 @@ public partial class DinosaurMainLoop : MonoBehaviour {
                     if (MusicOn) MusicOffButtonImage.enabled = false;
                     else MusicOffButtonImage.enabled = true;
                     ControlsBrake.enabled = true;
-                    var tempRectX3 = ReturnCurveImage.pixelInset;
-                    tempRectX3.x = 410;
-                   ReturnCurveImage.pixelInset = tempRectX3;
-                   var tempRectY2 = ReturnCurveImage.pixelInset;
-                   tempRectY2.y = 255;
-                   ReturnCurveImage.pixelInset = tempRectY2;
-                    var tempRectX4 = ReturnCurveImage.pixelInset;
-                    tempRectX4.x = ReturnCurveImage.pixelInset.x * TScreenX;
-                   ReturnCurveImage.pixelInset = tempRectX4;
-                   var tempRectY3 = ReturnCurveImage.pixelInset;
-                   tempRectY3.y = ReturnCurveImage.pixelInset.y * TScreenY;
-                   ReturnCurveImage.pixelInset = tempRectY3;
+                    var returnCurveInset = ReturnCurveImage.pixelInset;
+                    returnCurveInset.x = 410 * TScreenX;
+                    returnCurveInset.y = 255 * TScreenY;
+                    ReturnCurveImage.pixelInset = returnCurveInset;
                     ReturnCurveImage.enabled = true;
                     ShowReturnCurve = true;
                     GoingControls = false;
@@ -323,11 +313,11 @@ public partial class DinosaurMainLoop : MonoBehaviour {
             TouchZoomImage.enabled = false;
             ScopeImage.enabled = false;
             ScopeZoomImage.enabled = false;
-            for (var v=0;v<2;v++) PterdactylRenderer[v].enabled = false;
-            for (var w=0;w<1;w++) TRexRenderer[w].enabled = false;
-            for (var x=0;x<3;x++) RaptorRenderer[x].enabled = false;
-            for (var y=0;y<2;y++) DilophosaurusRenderer[y].enabled = false;
-            for (var z=0;z<2;z++) TriceratopsRenderer[z].enabled = false;
+            for (var i=0;i<2;i++) PterdactylRenderer[i].enabled = false;
+            for (var i=0;i<1;i++) TRexRenderer[i].enabled = false;
+            for (var i=0;i<3;i++) RaptorRenderer[i].enabled = false;
+            for (var i=0;i<2;i++) DilophosaurusRenderer[i].enabled = false;
+            for (var i=0;i<2;i++) TriceratopsRenderer[i].enabled = false;
             PauseJeepSpeed = JeepSpeedVal;
             if (!MultiplayerGame) {
                 JeepAnimation[JeepAnimation.clip.name].speed = 0f;
@@ -400,15 +390,15 @@ public partial class DinosaurMainLoop : MonoBehaviour {
                 }
             }
             if (HuntTypeHunt) {
-                GameCenterBinding.reportScore( (long)FinishTime, "Dinosaur_Safari_Hunt_Time" );
+                GameCenterBinding.reportScore( FinishTime, "Dinosaur_Safari_Hunt_Time" );
                 GameCenterBinding.reportScore( (long)CoinValue, "Dinosaur_Safari_Hunt_Score" );
             }
             if (HuntTypeDrive) {
-                GameCenterBinding.reportScore( (long)FinishTime, "Dinosaur_Safari_Drive_Time" );
+                GameCenterBinding.reportScore( FinishTime, "Dinosaur_Safari_Drive_Time" );
                 GameCenterBinding.reportScore( (long)CoinValue, "Dinosaur_Safari_Drive_Score" );
             }
             if (HuntTypeExplore) {
-                GameCenterBinding.reportScore( (long)FinishTime, "Dinosaur_Safari_Explore_Time" );
+                GameCenterBinding.reportScore( FinishTime, "Dinosaur_Safari_Explore_Time" );
                 GameCenterBinding.reportScore( (long)CoinValue, "Dinosaur_Safari_Explore_Score" );
             }
             InStatsSoundWait = 0;
@@ -443,11 +433,11 @@ public partial class DinosaurMainLoop : MonoBehaviour {
             GreatShotImage.enabled = false;
             GreatOneMoreImage.enabled = false;
             GreatTwoMoreImage.enabled = false;
-            for (var v=0;v<2;v++) PterdactylRenderer[v].enabled = false;
-            for (var w=0;w<1;w++) TRexRenderer[w].enabled = false;
-            for (var x=0;x<3;x++) RaptorRenderer[x].enabled = false;
-            for (var y=0;y<2;y++) DilophosaurusRenderer[y].enabled = false;
-            for (var z=0;z<2;z++) TriceratopsRenderer[z].enabled = false;
+            for (var i=0;i<2;i++) PterdactylRenderer[i].enabled = false;
+            for (var i=0;i<1;i++) TRexRenderer[i].enabled = false;
+            for (var i=0;i<3;i++) RaptorRenderer[i].enabled = false;
+            for (var i=0;i<2;i++) DilophosaurusRenderer[i].enabled = false;
+            for (var i=0;i<2;i++) TriceratopsRenderer[i].enabled = false;
             PauseJeepSpeed = JeepSpeedVal;
             JeepAnimation[JeepAnimation.clip.name].speed = 0f;
             AnimalSpeed = 0;
