@@ -15,94 +15,94 @@ public partial class DinosaurMainLoop : MonoBehaviour
 
         RaycastHit hit;
 
-        for (int loopIndex = 0; loopIndex < 2; loopIndex++)
+        for (int pterdactylIndex = 0; pterdactylIndex < 2; pterdactylIndex++)
         {
-            if (!PterdactylDead[loopIndex] && !PterdactylDying[loopIndex] && PterdactylFadeDead[loopIndex] >= 1)
+            if (!PterdactylDead[pterdactylIndex] && !PterdactylDying[pterdactylIndex] && PterdactylFadeDead[pterdactylIndex] >= 1)
             {
-                if (PterdactylFlap[loopIndex] || PterdactylGlide[loopIndex] || PterdactylSwoop[loopIndex] || PterdactylAttack[loopIndex])
+                if (PterdactylFlap[pterdactylIndex] || PterdactylGlide[pterdactylIndex] || PterdactylSwoop[pterdactylIndex] || PterdactylAttack[pterdactylIndex])
                 {
-                    Pterdactyl[loopIndex].position += Pterdactyl[loopIndex].TransformDirection(Vector3.forward * PterdactylSpeed[loopIndex]);
+                    Pterdactyl[pterdactylIndex].position += Pterdactyl[pterdactylIndex].TransformDirection(Vector3.forward * PterdactylSpeed[pterdactylIndex]);
 
-                    if (Pterdactyl[loopIndex].position.z < -80 || Pterdactyl[loopIndex].position.z > 60 ||
-                        Pterdactyl[loopIndex].position.x < -200 || Pterdactyl[loopIndex].position.x > 50)
+                    if (Pterdactyl[pterdactylIndex].position.z < -80 || Pterdactyl[pterdactylIndex].position.z > 60 ||
+                        Pterdactyl[pterdactylIndex].position.x < -200 || Pterdactyl[pterdactylIndex].position.x > 50)
                     {
-                        Vector3 rotation = Pterdactyl[loopIndex].eulerAngles;
+                        Vector3 rotation = Pterdactyl[pterdactylIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Pterdactyl[loopIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Pterdactyl[pterdactylIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
 
                     rndNo = Random.Range(0, 500);
 
-                    if (rndNo == 75 && !PterdactylSwoop[loopIndex])
+                    if (rndNo == 75 && !PterdactylSwoop[pterdactylIndex])
                     {
-                        if (PterdactylFlap[loopIndex])
+                        if (PterdactylFlap[pterdactylIndex])
                         {
                             if (MultiplayerGame)
                             {
-                                MessageContent = "PterdactylFlap" + loopIndex;
+                                MessageContent = "PterdactylFlap" + pterdactylIndex;
                                 GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, "1", true);
                             }
 
-                            PterdactylAnimation[loopIndex].CrossFade("PteradactylGlide");
-                            PterdactylSpeed[loopIndex] = PterdactylGlideSpeed;
-                            PterdactylFlap[loopIndex] = false;
-                            PterdactylGlide[loopIndex] = true;
+                            PterdactylAnimation[pterdactylIndex].CrossFade("PteradactylGlide");
+                            PterdactylSpeed[pterdactylIndex] = PterdactylGlideSpeed;
+                            PterdactylFlap[pterdactylIndex] = false;
+                            PterdactylGlide[pterdactylIndex] = true;
                         }
                         else
                         {
                             if (MultiplayerGame)
                             {
-                                MessageContent = "PterdactylGlide" + loopIndex;
+                                MessageContent = "PterdactylGlide" + pterdactylIndex;
                                 GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, "1", true);
                             }
 
-                            PterdactylAnimation[loopIndex].CrossFade("PteradactylFlap");
-                            PterdactylSpeed[loopIndex] = PterdactylFlySpeed;
-                            PterdactylFlap[loopIndex] = true;
-                            PterdactylGlide[loopIndex] = false;
+                            PterdactylAnimation[pterdactylIndex].CrossFade("PteradactylFlap");
+                            PterdactylSpeed[pterdactylIndex] = PterdactylFlySpeed;
+                            PterdactylFlap[pterdactylIndex] = true;
+                            PterdactylGlide[pterdactylIndex] = false;
                         }
                     }
 
-                    if (Vector3.Distance(Pterdactyl[loopIndex].position, CameraTransform.position) < 30 &&
-                        !PterdactylSwoop[loopIndex] && !PterdactylAttack[loopIndex] && !BloodSlash)
+                    if (Vector3.Distance(Pterdactyl[pterdactylIndex].position, CameraTransform.position) < 30 &&
+                        !PterdactylSwoop[pterdactylIndex] && !PterdactylAttack[pterdactylIndex] && !BloodSlash)
                     {
-                        PterdactylAnimation[loopIndex].CrossFade("PteradactylFlap");
-                        PterdactylSwoop[loopIndex] = true;
-                        PterdactylSpeed[loopIndex] = PterdactylSwoopSpeed;
-                        PterdactylFlap[loopIndex] = false;
-                        PterdactylFaceJeep[loopIndex].position = PterdactylLookAt[loopIndex].position;
+                        PterdactylAnimation[pterdactylIndex].CrossFade("PteradactylFlap");
+                        PterdactylSwoop[pterdactylIndex] = true;
+                        PterdactylSpeed[pterdactylIndex] = PterdactylSwoopSpeed;
+                        PterdactylFlap[pterdactylIndex] = false;
+                        PterdactylFaceJeep[pterdactylIndex].position = PterdactylLookAt[pterdactylIndex].position;
                         PterdactylScreamSound.Play();
                     }
                 }
 
-                if (PterdactylSwoop[loopIndex])
+                if (PterdactylSwoop[pterdactylIndex])
                 {
-                    if (Vector3.Distance(Pterdactyl[loopIndex].position, CameraTransform.position) < 2 && !BloodSlash && !PterdactylAttack[loopIndex])
+                    if (Vector3.Distance(Pterdactyl[pterdactylIndex].position, CameraTransform.position) < 2 && !BloodSlash && !PterdactylAttack[pterdactylIndex])
                     {
-                        PterdactylAttack[loopIndex] = true;
-                        PterdactylAnimation[loopIndex].CrossFade("PteradactylAttack");
+                        PterdactylAttack[pterdactylIndex] = true;
+                        PterdactylAnimation[pterdactylIndex].CrossFade("PteradactylAttack");
                         PterdactylScreamSound.Play();
-                        PterdactylSpeed[loopIndex] = Random.Range(0.03f, 0.07f);
+                        PterdactylSpeed[pterdactylIndex] = Random.Range(0.03f, 0.07f);
                     }
 
-                    if (PterdactylAttack[loopIndex])
+                    if (PterdactylAttack[pterdactylIndex])
                     {
                         rndNo = Random.Range(0, 125);
-                        if (rndNo == 75) PterdactylSpeed[loopIndex] = Random.Range(0.038f, 0.1f);
+                        if (rndNo == 75) PterdactylSpeed[pterdactylIndex] = Random.Range(0.038f, 0.1f);
 
                         rndNo = Random.Range(0, 600);
                         if (rndNo == 75 && !PterdactylScreamSound.isPlaying)
                             PterdactylScreamSound.Play();
 
-                        if (Vector3.Distance(Pterdactyl[loopIndex].position, CameraTransform.position) < 0.25f && !BloodSlash)
+                        if (Vector3.Distance(Pterdactyl[pterdactylIndex].position, CameraTransform.position) < 0.25f && !BloodSlash)
                         {
-                            PterdactylSpeed[loopIndex] = 0;
+                            PterdactylSpeed[pterdactylIndex] = 0;
                             BloodAlpha = 0;
                             Color transparent = BloodSlashImage.color;
                             transparent.a = 0;
                             BloodSlashImage.color = transparent;
                             BloodSlash = true;
-                            BloodSlashImage.pixelInset = new Rect((float)240, (float)160, (float)64, (float)64);
+                            BloodSlashImage.pixelInset = new Rect(240, 160, 64, 64);
                             BloodWait = 0;
                             DriverDieSound.Play();
                             EndBulletCam();
@@ -110,53 +110,53 @@ public partial class DinosaurMainLoop : MonoBehaviour
                     }
                     else
                     {
-                        Vector3 position = Pterdactyl[loopIndex].position;
+                        Vector3 position = Pterdactyl[pterdactylIndex].position;
                         position.y -= 0.01f;
-                        Pterdactyl[loopIndex].position = position;
+                        Pterdactyl[pterdactylIndex].position = position;
                     }
 
-                    PterdactylFaceJeep[loopIndex].position = Vector3.Lerp(PterdactylFaceJeep[loopIndex].position, CameraTransform.position, 0.025f);
-                    Pterdactyl[loopIndex].LookAt(PterdactylFaceJeep[loopIndex]);
-                    Vector3 faceRotation = Pterdactyl[loopIndex].eulerAngles;
-                    Pterdactyl[loopIndex].rotation = Quaternion.Euler(faceRotation.x, faceRotation.y, 0);
+                    PterdactylFaceJeep[pterdactylIndex].position = Vector3.Lerp(PterdactylFaceJeep[pterdactylIndex].position, CameraTransform.position, 0.025f);
+                    Pterdactyl[pterdactylIndex].LookAt(PterdactylFaceJeep[pterdactylIndex]);
+                    Vector3 faceRotation = Pterdactyl[pterdactylIndex].eulerAngles;
+                    Pterdactyl[pterdactylIndex].rotation = Quaternion.Euler(faceRotation.x, faceRotation.y, 0);
                 }
 
-                if (Physics.Raycast(Pterdactyl[loopIndex].position, -Vector3.up, out hit, 0.71f, DinosaurLayerMask))
+                if (Physics.Raycast(Pterdactyl[pterdactylIndex].position, -Vector3.up, out hit, 0.71f, DinosaurLayerMask))
                 {
                     distanceToGround = hit.distance - 0.7f;
-                    Pterdactyl[loopIndex].Translate(-Vector3.up * distanceToGround, Space.World);
+                    Pterdactyl[pterdactylIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                 }
             }
 
-            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(PterdactylDyingText[loopIndex].text);
+            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(PterdactylDyingText[pterdactylIndex].text);
             if (MPRecieveNo == 1)
             {
-                PterdactylDyingText[loopIndex].text = "0";
+                PterdactylDyingText[pterdactylIndex].text = "0";
                 StatsWeightText.text = AnimalPterdactylKillWeight;
                 CoinsEarned = 80;
-                PterdactylAnimation[loopIndex].CrossFade("PteradactylDie");
-                PterdactylDying[loopIndex] = true;
-                PterdactylColObj[loopIndex].active = false;
+                PterdactylAnimation[pterdactylIndex].CrossFade("PteradactylDie");
+                PterdactylDying[pterdactylIndex] = true;
+                PterdactylColObj[pterdactylIndex].active = false;
                 PterdactylScreamSound.Play();
             }
 
-            if (!PterdactylDead[loopIndex] && PterdactylDying[loopIndex])
+            if (!PterdactylDead[pterdactylIndex] && PterdactylDying[pterdactylIndex])
             {
-                Vector3 position = Pterdactyl[loopIndex].position;
+                Vector3 position = Pterdactyl[pterdactylIndex].position;
                 position.y -= 0.008f;
-                Pterdactyl[loopIndex].position = position;
+                Pterdactyl[pterdactylIndex].position = position;
 
-                if (!PterdactylAnimation[loopIndex].isPlaying)
+                if (!PterdactylAnimation[pterdactylIndex].isPlaying)
                 {
-                    PterdactylDead[loopIndex] = true;
-                    PterdactylDying[loopIndex] = false;
-                    PterdactylShadowObj[loopIndex].active = false;
-                    PterdactylRenderer[loopIndex].material = FadePterdactylMaterial[loopIndex];
-                    PterdactylFadeDead[loopIndex] = 1;
+                    PterdactylDead[pterdactylIndex] = true;
+                    PterdactylDying[pterdactylIndex] = false;
+                    PterdactylShadowObj[pterdactylIndex].active = false;
+                    PterdactylRenderer[pterdactylIndex].material = FadePterdactylMaterial[pterdactylIndex];
+                    PterdactylFadeDead[pterdactylIndex] = 1;
 
-                    Color fade = FadePterdactylMaterial[loopIndex].color;
-                    fade.a = PterdactylFadeDead[loopIndex];
-                    FadePterdactylMaterial[loopIndex].color = fade;
+                    Color fade = FadePterdactylMaterial[pterdactylIndex].color;
+                    fade.a = PterdactylFadeDead[pterdactylIndex];
+                    FadePterdactylMaterial[pterdactylIndex].color = fade;
 
                     if (!MPIdidKill)
                         return;
@@ -175,238 +175,238 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
 
-            if (PterdactylDead[loopIndex] && PterdactylRenderer[loopIndex].enabled && !StatsPterdactylOb.active)
+            if (PterdactylDead[pterdactylIndex] && PterdactylRenderer[pterdactylIndex].enabled && !StatsPterdactylOb.active)
             {
-                if (PterdactylFadeDead[loopIndex] > 0)
-                    PterdactylFadeDead[loopIndex] -= 0.01f;
+                if (PterdactylFadeDead[pterdactylIndex] > 0)
+                    PterdactylFadeDead[pterdactylIndex] -= 0.01f;
 
-                Color fade = FadePterdactylMaterial[loopIndex].color;
-                fade.a = PterdactylFadeDead[loopIndex];
-                FadePterdactylMaterial[loopIndex].color = fade;
+                Color fade = FadePterdactylMaterial[pterdactylIndex].color;
+                fade.a = PterdactylFadeDead[pterdactylIndex];
+                FadePterdactylMaterial[pterdactylIndex].color = fade;
 
-                if (FadePterdactylMaterial[loopIndex].color.a <= 0)
+                if (FadePterdactylMaterial[pterdactylIndex].color.a <= 0)
                 {
-                    PterdactylHitCount[loopIndex] = 0;
-                    PterdactylFlap[loopIndex] = false;
-                    PterdactylGlide[loopIndex] = false;
-                    PterdactylAttack[loopIndex] = false;
-                    PterdactylSwoop[loopIndex] = false;
-                    PterdactylFlyLeft[loopIndex] = false;
-                    PterdactylFlyRight[loopIndex] = false;
-                    PterdactylTurnAm[loopIndex] = 0;
-                    PterdactylFlUp[loopIndex] = false;
-                    PterdactylFlyDown[loopIndex] = false;
-                    PterdactylHeightAm[loopIndex] = 0;
-                    PterdactylDying[loopIndex] = false;
-                    PterdactylDead[loopIndex] = false;
-                    PterdactylColObj[loopIndex].active = true;
-                    PterdactylRenderer[loopIndex].enabled = true;
-                    PterdactylShadowObj[loopIndex].active = true;
-                    PterdactylSpeed[loopIndex] = PterdactylFlySpeed;
-                    PterdactylAnimation[loopIndex].Play("PteradactylFlap");
-                    PterdactylFlap[loopIndex] = true;
+                    PterdactylHitCount[pterdactylIndex] = 0;
+                    PterdactylFlap[pterdactylIndex] = false;
+                    PterdactylGlide[pterdactylIndex] = false;
+                    PterdactylAttack[pterdactylIndex] = false;
+                    PterdactylSwoop[pterdactylIndex] = false;
+                    PterdactylFlyLeft[pterdactylIndex] = false;
+                    PterdactylFlyRight[pterdactylIndex] = false;
+                    PterdactylTurnAm[pterdactylIndex] = 0;
+                    PterdactylFlUp[pterdactylIndex] = false;
+                    PterdactylFlyDown[pterdactylIndex] = false;
+                    PterdactylHeightAm[pterdactylIndex] = 0;
+                    PterdactylDying[pterdactylIndex] = false;
+                    PterdactylDead[pterdactylIndex] = false;
+                    PterdactylColObj[pterdactylIndex].active = true;
+                    PterdactylRenderer[pterdactylIndex].enabled = true;
+                    PterdactylShadowObj[pterdactylIndex].active = true;
+                    PterdactylSpeed[pterdactylIndex] = PterdactylFlySpeed;
+                    PterdactylAnimation[pterdactylIndex].Play("PteradactylFlap");
+                    PterdactylFlap[pterdactylIndex] = true;
 
                     if (InSuvannah)
                         rndNo = Random.Range(16, 27);
                     else
                         rndNo = Random.Range(0, 16);
 
-                    Pterdactyl[loopIndex].position = SpawnTransform[(int)rndNo].position;
-                    while (Vector3.Distance(Pterdactyl[loopIndex].position, CameraTransform.position) < 50)
+                    Pterdactyl[pterdactylIndex].position = SpawnTransform[(int)rndNo].position;
+                    while (Vector3.Distance(Pterdactyl[pterdactylIndex].position, CameraTransform.position) < 50)
                     {
                         if (InSuvannah)
                             rndNo = Random.Range(16, 27);
                         else
                             rndNo = Random.Range(0, 16);
-                        Pterdactyl[loopIndex].position = SpawnTransform[(int)rndNo].position;
+                        Pterdactyl[pterdactylIndex].position = SpawnTransform[(int)rndNo].position;
                     }
 
                     if (MultiplayerGame)
                     {
-                        MessageContent = "PterdactylSpawnNo" + loopIndex;
+                        MessageContent = "PterdactylSpawnNo" + pterdactylIndex;
                         GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, rndNo.ToString(), true);
                     }
 
-                    Pterdactyl[loopIndex].position = SpawnTransform[(int)rndNo].position;
-                    Vector3 position = Pterdactyl[loopIndex].position;
+                    Pterdactyl[pterdactylIndex].position = SpawnTransform[(int)rndNo].position;
+                    Vector3 position = Pterdactyl[pterdactylIndex].position;
                     position.y = 14;
-                    Pterdactyl[loopIndex].position = position;
+                    Pterdactyl[pterdactylIndex].position = position;
 
-                    Vector3 rotation = Pterdactyl[loopIndex].eulerAngles;
+                    Vector3 rotation = Pterdactyl[pterdactylIndex].eulerAngles;
                     rotation.y += Random.Range(0f, 360f);
 
                     if (MultiplayerGame)
                     {
-                        MessageContent = "PterdactylRotation" + loopIndex;
+                        MessageContent = "PterdactylRotation" + pterdactylIndex;
                         GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, rotation.y.ToString(), true);
                     }
 
-                    Pterdactyl[loopIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                    Pterdactyl[pterdactylIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                 }
             }
 
-            if (!PterdactylDead[loopIndex] && !PterdactylDying[loopIndex] && PterdactylFadeDead[loopIndex] < 1)
+            if (!PterdactylDead[pterdactylIndex] && !PterdactylDying[pterdactylIndex] && PterdactylFadeDead[pterdactylIndex] < 1)
             {
-                Pterdactyl[loopIndex].position += Pterdactyl[loopIndex].TransformDirection(Vector3.forward * PterdactylSpeed[loopIndex]);
+                Pterdactyl[pterdactylIndex].position += Pterdactyl[pterdactylIndex].TransformDirection(Vector3.forward * PterdactylSpeed[pterdactylIndex]);
 
-                if (PterdactylFadeDead[loopIndex] < 1)
-                    PterdactylFadeDead[loopIndex] += 0.05f;
+                if (PterdactylFadeDead[pterdactylIndex] < 1)
+                    PterdactylFadeDead[pterdactylIndex] += 0.05f;
 
-                Color fade = FadePterdactylMaterial[loopIndex].color;
-                fade.a = PterdactylFadeDead[loopIndex];
-                FadePterdactylMaterial[loopIndex].color = fade;
+                Color fade = FadePterdactylMaterial[pterdactylIndex].color;
+                fade.a = PterdactylFadeDead[pterdactylIndex];
+                FadePterdactylMaterial[pterdactylIndex].color = fade;
 
-                if (FadePterdactylMaterial[loopIndex].color.a >= 1)
-                    PterdactylRenderer[loopIndex].material = PterdactylMaterial;
+                if (FadePterdactylMaterial[pterdactylIndex].color.a >= 1)
+                    PterdactylRenderer[pterdactylIndex].material = PterdactylMaterial;
             }
         }
 
-        for (int loopIndex = 0; loopIndex < 2; loopIndex++)
+        for (int triceratopsIndex = 0; triceratopsIndex < 2; triceratopsIndex++)
         {
-            if (!TriceratopsDead[loopIndex] && !TriceratopsDying[loopIndex] && TriceratopsFadeDead[loopIndex] >= 1)
+            if (!TriceratopsDead[triceratopsIndex] && !TriceratopsDying[triceratopsIndex] && TriceratopsFadeDead[triceratopsIndex] >= 1)
             {
-                if (TriceratopsWalk[loopIndex] || TriceratopsRun[loopIndex])
+                if (TriceratopsWalk[triceratopsIndex] || TriceratopsRun[triceratopsIndex])
                 {
-                    Triceratops[loopIndex].position += Triceratops[loopIndex].TransformDirection(Vector3.forward * TriceratopsSpeed[loopIndex]);
+                    Triceratops[triceratopsIndex].position += Triceratops[triceratopsIndex].TransformDirection(Vector3.forward * TriceratopsSpeed[triceratopsIndex]);
 
-                    if (Physics.Raycast(Triceratops[loopIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
+                    if (Physics.Raycast(Triceratops[triceratopsIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
                     {
                         distanceToGround = hit.distance - 0.7f;
-                        Triceratops[loopIndex].Translate(-Vector3.up * distanceToGround, Space.World);
+                        Triceratops[triceratopsIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                     }
 
                     DinosaurFaceJeep = true;
 
                     // Check for collisions and adjust rotation based on forward, left, and right rays
-                    if (Physics.Raycast(TriceratopsDirTrans[loopIndex].position, TriceratopsDirTrans[loopIndex].forward, out hit, 5, DinosaurLayerMask))
+                    if (Physics.Raycast(TriceratopsDirTrans[triceratopsIndex].position, TriceratopsDirTrans[triceratopsIndex].forward, out hit, 5, DinosaurLayerMask))
                     {
-                        Vector3 rotation = Triceratops[loopIndex].eulerAngles;
+                        Vector3 rotation = Triceratops[triceratopsIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Triceratops[loopIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Triceratops[triceratopsIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (TriceratopsWalk[loopIndex])
-                            TriceratopsSpeed[loopIndex] = TriceratopsWalkSpeed / 2;
+                        if (TriceratopsWalk[triceratopsIndex])
+                            TriceratopsSpeed[triceratopsIndex] = TriceratopsWalkSpeed / 2;
                     }
-                    else if (TriceratopsWalk[loopIndex])
+                    else if (TriceratopsWalk[triceratopsIndex])
                     {
-                        TriceratopsSpeed[loopIndex] = TriceratopsWalkSpeed;
+                        TriceratopsSpeed[triceratopsIndex] = TriceratopsWalkSpeed;
                     }
 
                     // Similar collision handling for left and right directions
-                    if (Physics.Raycast(TriceratopsDirLftTrans[loopIndex].position, TriceratopsDirLftTrans[loopIndex].forward, out hit, 2, DinosaurLayerMask))
+                    if (Physics.Raycast(TriceratopsDirLftTrans[triceratopsIndex].position, TriceratopsDirLftTrans[triceratopsIndex].forward, out hit, 2, DinosaurLayerMask))
                     {
-                        Vector3 rotation = Triceratops[loopIndex].eulerAngles;
+                        Vector3 rotation = Triceratops[triceratopsIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Triceratops[loopIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Triceratops[triceratopsIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (TriceratopsWalk[loopIndex])
-                            TriceratopsSpeed[loopIndex] = TriceratopsWalkSpeed / 2;
+                        if (TriceratopsWalk[triceratopsIndex])
+                            TriceratopsSpeed[triceratopsIndex] = TriceratopsWalkSpeed / 2;
                     }
-                    else if (TriceratopsWalk[loopIndex])
+                    else if (TriceratopsWalk[triceratopsIndex])
                     {
-                        TriceratopsSpeed[loopIndex] = TriceratopsWalkSpeed;
+                        TriceratopsSpeed[triceratopsIndex] = TriceratopsWalkSpeed;
                     }
 
-                    if (Physics.Raycast(TriceratopsDirRhtTrans[loopIndex].position, TriceratopsDirRhtTrans[loopIndex].forward, out hit, 2, DinosaurLayerMask))
+                    if (Physics.Raycast(TriceratopsDirRhtTrans[triceratopsIndex].position, TriceratopsDirRhtTrans[triceratopsIndex].forward, out hit, 2, DinosaurLayerMask))
                     {
-                        Vector3 rotation = Triceratops[loopIndex].eulerAngles;
+                        Vector3 rotation = Triceratops[triceratopsIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Triceratops[loopIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Triceratops[triceratopsIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (TriceratopsWalk[loopIndex])
-                            TriceratopsSpeed[loopIndex] = TriceratopsWalkSpeed / 2;
+                        if (TriceratopsWalk[triceratopsIndex])
+                            TriceratopsSpeed[triceratopsIndex] = TriceratopsWalkSpeed / 2;
                     }
-                    else if (TriceratopsWalk[loopIndex])
+                    else if (TriceratopsWalk[triceratopsIndex])
                     {
-                        TriceratopsSpeed[loopIndex] = TriceratopsWalkSpeed;
+                        TriceratopsSpeed[triceratopsIndex] = TriceratopsWalkSpeed;
                     }
 
-                    if (Vector3.Distance(Triceratops[loopIndex].position, CameraTransform.position) < 25 &&
-                        !TriceratopsRun[loopIndex] && !BloodSlash)
+                    if (Vector3.Distance(Triceratops[triceratopsIndex].position, CameraTransform.position) < 25 &&
+                        !TriceratopsRun[triceratopsIndex] && !BloodSlash)
                     {
-                        TriceratopsAnimation[loopIndex].CrossFade("TriceratopsRun");
-                        TriceratopsRun[loopIndex] = true;
-                        TriceratopsAnimation[loopIndex]["TriceratopsRun"].speed = 0.25f;
-                        TriceratopsIdle[loopIndex] = false;
-                        TriceratopsWalkLook[loopIndex] = false;
-                        TriceratopsWalk[loopIndex] = false;
-                        TriceratopsFaceJeep[loopIndex].position = TriceratopsLookAt[loopIndex].position;
+                        TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsRun");
+                        TriceratopsRun[triceratopsIndex] = true;
+                        TriceratopsAnimation[triceratopsIndex]["TriceratopsRun"].speed = 0.25f;
+                        TriceratopsIdle[triceratopsIndex] = false;
+                        TriceratopsWalkLook[triceratopsIndex] = false;
+                        TriceratopsWalk[triceratopsIndex] = false;
+                        TriceratopsFaceJeep[triceratopsIndex].position = TriceratopsLookAt[triceratopsIndex].position;
                         TriceratopsDieSound.Play();
                     }
                 }
 
-                if (TriceratopsRun[loopIndex])
+                if (TriceratopsRun[triceratopsIndex])
                 {
-                    if (TriceratopsSpeed[loopIndex] < 0.08f && !TriceratopsHurt[loopIndex])
-                        TriceratopsSpeed[loopIndex] += 0.0025f;
+                    if (TriceratopsSpeed[triceratopsIndex] < 0.08f && !TriceratopsHurt[triceratopsIndex])
+                        TriceratopsSpeed[triceratopsIndex] += 0.0025f;
 
-                    if (TriceratopsAttack[loopIndex])
+                    if (TriceratopsAttack[triceratopsIndex])
                     {
-                        if (Vector3.Distance(Triceratops[loopIndex].position, CameraTransform.position) < 1.75f && !BloodSlash)
+                        if (Vector3.Distance(Triceratops[triceratopsIndex].position, CameraTransform.position) < 1.75f && !BloodSlash)
                         {
-                            TriceratopsAnimation[loopIndex].CrossFade("TriceratopsIdle");
-                            TriceratopsWalk[loopIndex] = false;
-                            TriceratopsRun[loopIndex] = false;
-                            TriceratopsIdle[loopIndex] = true;
-                            TriceratopsWalkLook[loopIndex] = false;
-                            TriceratopsRunRoar[loopIndex] = false;
-                            TriceratopsRoar[loopIndex] = false;
-                            TriceratopsAttack[loopIndex] = false;
-                            TriceratopsHurt[loopIndex] = false;
-                            TriceratopsSpeed[loopIndex] = 0;
+                            TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsIdle");
+                            TriceratopsWalk[triceratopsIndex] = false;
+                            TriceratopsRun[triceratopsIndex] = false;
+                            TriceratopsIdle[triceratopsIndex] = true;
+                            TriceratopsWalkLook[triceratopsIndex] = false;
+                            TriceratopsRunRoar[triceratopsIndex] = false;
+                            TriceratopsRoar[triceratopsIndex] = false;
+                            TriceratopsAttack[triceratopsIndex] = false;
+                            TriceratopsHurt[triceratopsIndex] = false;
+                            TriceratopsSpeed[triceratopsIndex] = 0;
                             BloodAlpha = 0;
 
                             Color transparent = BloodSlashImage.color;
                             transparent.a = 0;
                             BloodSlashImage.color = transparent;
                             BloodSlash = true;
-                            BloodSlashImage.pixelInset = new Rect((float)240, (float)160, (float)64, (float)64);
+                            BloodSlashImage.pixelInset = new Rect(240, 160, 64, 64);
                             BloodWait = 0;
                             DriverDieSound.Play();
                             EndBulletCam();
                         }
 
-                        if (!TriceratopsAnimation[loopIndex].isPlaying)
+                        if (!TriceratopsAnimation[triceratopsIndex].isPlaying)
                         {
-                            TriceratopsAnimation[loopIndex].CrossFade("TriceratopsWalk");
-                            TriceratopsWalk[loopIndex] = true;
-                            TriceratopsRun[loopIndex] = false;
-                            TriceratopsIdle[loopIndex] = true;
-                            TriceratopsWalkLook[loopIndex] = false;
-                            TriceratopsRunRoar[loopIndex] = false;
-                            TriceratopsRoar[loopIndex] = false;
-                            TriceratopsAttack[loopIndex] = false;
-                            TriceratopsHurt[loopIndex] = false;
-                            TriceratopsSpeed[loopIndex] = TriceratopsWalkSpeed;
+                            TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsWalk");
+                            TriceratopsWalk[triceratopsIndex] = true;
+                            TriceratopsRun[triceratopsIndex] = false;
+                            TriceratopsIdle[triceratopsIndex] = true;
+                            TriceratopsWalkLook[triceratopsIndex] = false;
+                            TriceratopsRunRoar[triceratopsIndex] = false;
+                            TriceratopsRoar[triceratopsIndex] = false;
+                            TriceratopsAttack[triceratopsIndex] = false;
+                            TriceratopsHurt[triceratopsIndex] = false;
+                            TriceratopsSpeed[triceratopsIndex] = TriceratopsWalkSpeed;
                         }
                     }
                     else
                     {
-                        if (TriceratopsAnimation[loopIndex]["TriceratopsRun"].speed < 1)
-                            TriceratopsAnimation[loopIndex]["TriceratopsRun"].speed += 0.01f;
+                        if (TriceratopsAnimation[triceratopsIndex]["TriceratopsRun"].speed < 1)
+                            TriceratopsAnimation[triceratopsIndex]["TriceratopsRun"].speed += 0.01f;
 
-                        if (Vector3.Distance(Triceratops[loopIndex].position, CameraTransform.position) < 1 && !BloodSlash)
+                        if (Vector3.Distance(Triceratops[triceratopsIndex].position, CameraTransform.position) < 1 && !BloodSlash)
                         {
-                            TriceratopsAnimation[loopIndex].CrossFade("TriceratopsStomp");
-                            Triceratops[loopIndex].LookAt(CameraTransform);
-                            TriceratopsSpeed[loopIndex] = 0.03f;
-                            TriceratopsAttack[loopIndex] = true;
+                            TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsStomp");
+                            Triceratops[triceratopsIndex].LookAt(CameraTransform);
+                            TriceratopsSpeed[triceratopsIndex] = 0.03f;
+                            TriceratopsAttack[triceratopsIndex] = true;
                             TriceratopsDieSound.Play();
                         }
                         else
                         {
-                            if (TriceratopsHurt[loopIndex])
+                            if (TriceratopsHurt[triceratopsIndex])
                             {
-                                if (TriceratopsSpeed[loopIndex] > 0)
-                                    TriceratopsSpeed[loopIndex] -= 0.0025f;
+                                if (TriceratopsSpeed[triceratopsIndex] > 0)
+                                    TriceratopsSpeed[triceratopsIndex] -= 0.0025f;
                                 else
-                                    TriceratopsSpeed[loopIndex] = 0;
+                                    TriceratopsSpeed[triceratopsIndex] = 0;
 
-                                if (TriceratopsAnimation[loopIndex]["TriceratopsIdle"].time > 14.2f)
+                                if (TriceratopsAnimation[triceratopsIndex]["TriceratopsIdle"].time > 14.2f)
                                 {
-                                    TriceratopsAnimation[loopIndex]["TriceratopsRun"].speed = 0.25f;
-                                    TriceratopsAnimation[loopIndex].CrossFade("TriceratopsRun");
-                                    TriceratopsHurt[loopIndex] = false;
+                                    TriceratopsAnimation[triceratopsIndex]["TriceratopsRun"].speed = 0.25f;
+                                    TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsRun");
+                                    TriceratopsHurt[triceratopsIndex] = false;
                                 }
                             }
                             
@@ -416,144 +416,144 @@ public partial class DinosaurMainLoop : MonoBehaviour
                         }
                     }
 
-                    if (!TriceratopsHurt[loopIndex])
+                    if (!TriceratopsHurt[triceratopsIndex])
                     {
-                        TriceratopsFaceJeep[loopIndex].position = Vector3.Lerp(TriceratopsFaceJeep[loopIndex].position, CameraTransform.position, 0.025f);
-                        Triceratops[loopIndex].LookAt(TriceratopsFaceJeep[loopIndex]);
-                        Vector3 rotation = Triceratops[loopIndex].eulerAngles;
+                        TriceratopsFaceJeep[triceratopsIndex].position = Vector3.Lerp(TriceratopsFaceJeep[triceratopsIndex].position, CameraTransform.position, 0.025f);
+                        Triceratops[triceratopsIndex].LookAt(TriceratopsFaceJeep[triceratopsIndex]);
+                        Vector3 rotation = Triceratops[triceratopsIndex].eulerAngles;
                         rotation.x = 0;
-                        Triceratops[loopIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Triceratops[triceratopsIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
                 }
                 
                 rndNo = Random.Range(0, 800);
                 
-                if (rndNo == 75 && !TriceratopsRun[loopIndex])
+                if (rndNo == 75 && !TriceratopsRun[triceratopsIndex])
                 {
-                    if (TriceratopsIdle[loopIndex])
+                    if (TriceratopsIdle[triceratopsIndex])
                     {
                         if (MultiplayerGame)
                         {
-                            MessageContent = "TriceratopsWalk" + loopIndex;
+                            MessageContent = "TriceratopsWalk" + triceratopsIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, "1", true);
                         }
 
-                        TriceratopsAnimation[loopIndex].CrossFade("TriceratopsWalk");
-                        TriceratopsIdle[loopIndex] = false;
-                        TriceratopsRun[loopIndex] = false;
-                        TriceratopsWalk[loopIndex] = true;
-                        TriceratopsSpeed[loopIndex] = TriceratopsWalkSpeed;
+                        TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsWalk");
+                        TriceratopsIdle[triceratopsIndex] = false;
+                        TriceratopsRun[triceratopsIndex] = false;
+                        TriceratopsWalk[triceratopsIndex] = true;
+                        TriceratopsSpeed[triceratopsIndex] = TriceratopsWalkSpeed;
                         RayLengthTimes = 1;
                     }
-                    else if (TriceratopsWalk[loopIndex])
+                    else if (TriceratopsWalk[triceratopsIndex])
                     {
                         if (MultiplayerGame)
                         {
-                            MessageContent = "TriceratopsIdle" + loopIndex;
+                            MessageContent = "TriceratopsIdle" + triceratopsIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, "1", true);
                         }
 
-                        TriceratopsAnimation[loopIndex].CrossFade("TriceratopsIdle");
-                        TriceratopsWalk[loopIndex] = false;
-                        TriceratopsWalkLook[loopIndex] = false;
-                        TriceratopsIdle[loopIndex] = true;
-                        TriceratopsSpeed[loopIndex] = 0;
-                        TriceratopsChooseLeft[loopIndex] = Random.Range(0, 3);
+                        TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsIdle");
+                        TriceratopsWalk[triceratopsIndex] = false;
+                        TriceratopsWalkLook[triceratopsIndex] = false;
+                        TriceratopsIdle[triceratopsIndex] = true;
+                        TriceratopsSpeed[triceratopsIndex] = 0;
+                        TriceratopsChooseLeft[triceratopsIndex] = Random.Range(0, 3);
 
                         if (MultiplayerGame)
                         {
-                            MessageContent = "TriceratopsLeft" + loopIndex;
-                            GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, TriceratopsChooseLeft[loopIndex].ToString(), true);
+                            MessageContent = "TriceratopsLeft" + triceratopsIndex;
+                            GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, TriceratopsChooseLeft[triceratopsIndex].ToString(), true);
                         }
                     }
                 }
 
-                if (TriceratopsIdle[loopIndex])
+                if (TriceratopsIdle[triceratopsIndex])
                 {
-                    if (TriceratopsChooseLeft[loopIndex] == 1)
+                    if (TriceratopsChooseLeft[triceratopsIndex] == 1)
                     {
-                        Vector3 rotation = Triceratops[loopIndex].eulerAngles;
+                        Vector3 rotation = Triceratops[triceratopsIndex].eulerAngles;
                         rotation.y -= 0.05f;
-                        Triceratops[loopIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Triceratops[triceratopsIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
-                    else if (TriceratopsChooseLeft[loopIndex] == 2)
+                    else if (TriceratopsChooseLeft[triceratopsIndex] == 2)
                     {
-                        Vector3 rotation = Triceratops[loopIndex].eulerAngles;
+                        Vector3 rotation = Triceratops[triceratopsIndex].eulerAngles;
                         rotation.y += 0.05f;
-                        Triceratops[loopIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Triceratops[triceratopsIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
                 }
             }
 
-            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(TriceratopsDyingText[loopIndex].text);
+            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(TriceratopsDyingText[triceratopsIndex].text);
             if (MPRecieveNo > 0)
             {
                 if (MPRecieveNo == 1)
                 {
-                    TriceratopsDyingText[loopIndex].text = "0";
+                    TriceratopsDyingText[triceratopsIndex].text = "0";
 
-                    if (TriceratopsHitCount[loopIndex] >= 2)
+                    if (TriceratopsHitCount[triceratopsIndex] >= 2)
                     {
                         StatsWeightText.text = AnimalTriceratopsKillWeight;
                         CoinsEarned = 100;
-                        TriceratopsAnimation[loopIndex].CrossFade("TriceratopsDie");
-                        TriceratopsDying[loopIndex] = true;
+                        TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsDie");
+                        TriceratopsDying[triceratopsIndex] = true;
                         TriceratopsDieSound.Play();
-                        TriceratopsColObj[loopIndex].active = false;
+                        TriceratopsColObj[triceratopsIndex].active = false;
 
-                        Vector3 position = Triceratops[loopIndex].position;
+                        Vector3 position = Triceratops[triceratopsIndex].position;
                         position.y += 0.1f;
-                        Triceratops[loopIndex].position = position;
+                        Triceratops[triceratopsIndex].position = position;
                     }
                 }
 
                 if (MPRecieveNo > 1)
                 {
-                    TriceratopsDyingText[loopIndex].text = "0";
+                    TriceratopsDyingText[triceratopsIndex].text = "0";
 
                     if (MPRecieveNo == 2)
-                        TriceratopsHitCount[loopIndex] += 3;
+                        TriceratopsHitCount[triceratopsIndex] += 3;
                     else
-                        TriceratopsHitCount[loopIndex] += 1;
+                        TriceratopsHitCount[triceratopsIndex] += 1;
 
                     TriceratopsDieSound.Play();
                     
-                    if (!TriceratopsRun[loopIndex])
+                    if (!TriceratopsRun[triceratopsIndex])
                     {
-                        TriceratopsAnimation[loopIndex]["TriceratopsRun"].speed = 0.25f;
-                        TriceratopsAnimation[loopIndex].CrossFade("TriceratopsRun");
-                        TriceratopsRun[loopIndex] = true;
-                        TriceratopsWalk[loopIndex] = false;
-                        TriceratopsIdle[loopIndex] = false;
+                        TriceratopsAnimation[triceratopsIndex]["TriceratopsRun"].speed = 0.25f;
+                        TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsRun");
+                        TriceratopsRun[triceratopsIndex] = true;
+                        TriceratopsWalk[triceratopsIndex] = false;
+                        TriceratopsIdle[triceratopsIndex] = false;
                     }
                     else
                     {
-                        TriceratopsAnimation[loopIndex]["TriceratopsIdle"].time = 11.1f;
-                        TriceratopsAnimation[loopIndex].CrossFade("TriceratopsIdle");
-                        TriceratopsHurt[loopIndex] = true;
+                        TriceratopsAnimation[triceratopsIndex]["TriceratopsIdle"].time = 11.1f;
+                        TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsIdle");
+                        TriceratopsHurt[triceratopsIndex] = true;
                     }
                 }
             }
 
-            if (!TriceratopsDead[loopIndex] && TriceratopsDying[loopIndex])
+            if (!TriceratopsDead[triceratopsIndex] && TriceratopsDying[triceratopsIndex])
             {
-                if (Physics.Raycast(Triceratops[loopIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
+                if (Physics.Raycast(Triceratops[triceratopsIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
                 {
                     distanceToGround = hit.distance - 0.7f;
-                    Triceratops[loopIndex].Translate(-Vector3.up * distanceToGround, Space.World);
+                    Triceratops[triceratopsIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                 }
                 
-                if (!TriceratopsAnimation[loopIndex].isPlaying)
+                if (!TriceratopsAnimation[triceratopsIndex].isPlaying)
                 {
-                    TriceratopsDead[loopIndex] = true;
-                    TriceratopsDying[loopIndex] = false;
-                    TriceratopsShadowObj[loopIndex].active = false;
-                    TriceratopsRenderer[loopIndex].material = FadeTriceratopsMaterial[loopIndex];
-                    TriceratopsFadeDead[loopIndex] = 1;
+                    TriceratopsDead[triceratopsIndex] = true;
+                    TriceratopsDying[triceratopsIndex] = false;
+                    TriceratopsShadowObj[triceratopsIndex].active = false;
+                    TriceratopsRenderer[triceratopsIndex].material = FadeTriceratopsMaterial[triceratopsIndex];
+                    TriceratopsFadeDead[triceratopsIndex] = 1;
 
-                    Color fade = FadeTriceratopsMaterial[loopIndex].color;
+                    Color fade = FadeTriceratopsMaterial[triceratopsIndex].color;
                     fade.a = 1;
-                    FadeTriceratopsMaterial[loopIndex].color = fade;
+                    FadeTriceratopsMaterial[triceratopsIndex].color = fade;
 
                     if (!MPIdidKill)
                         return;
@@ -572,34 +572,34 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
             
-            if (TriceratopsDead[loopIndex] && TriceratopsRenderer[loopIndex].enabled && !StatsTriceratopsOb.active)
+            if (TriceratopsDead[triceratopsIndex] && TriceratopsRenderer[triceratopsIndex].enabled && !StatsTriceratopsOb.active)
             {
-                if (TriceratopsFadeDead[loopIndex] > 0)
-                    TriceratopsFadeDead[loopIndex] -= 0.01f;
+                if (TriceratopsFadeDead[triceratopsIndex] > 0)
+                    TriceratopsFadeDead[triceratopsIndex] -= 0.01f;
 
-                Color fade = FadeTriceratopsMaterial[loopIndex].color;
-                fade.a = TriceratopsFadeDead[loopIndex];
-                FadeTriceratopsMaterial[loopIndex].color = fade;
+                Color fade = FadeTriceratopsMaterial[triceratopsIndex].color;
+                fade.a = TriceratopsFadeDead[triceratopsIndex];
+                FadeTriceratopsMaterial[triceratopsIndex].color = fade;
 
-                if (FadeTriceratopsMaterial[loopIndex].color.a <= 0)
+                if (FadeTriceratopsMaterial[triceratopsIndex].color.a <= 0)
                 {
-                    TriceratopsHitCount[loopIndex] = 0;
-                    TriceratopsWalk[loopIndex] = false;
-                    TriceratopsRun[loopIndex] = false;
-                    TriceratopsIdle[loopIndex] = false;
-                    TriceratopsWalkLook[loopIndex] = false;
-                    TriceratopsRunRoar[loopIndex] = false;
-                    TriceratopsRoar[loopIndex] = false;
-                    TriceratopsAttack[loopIndex] = false;
-                    TriceratopsHurt[loopIndex] = false;
-                    TriceratopsDying[loopIndex] = false;
-                    TriceratopsDead[loopIndex] = false;
-                    TriceratopsColObj[loopIndex].active = true;
-                    TriceratopsFrameSpeed[loopIndex] = 1;
-                    TriceratopsSpeed[loopIndex] = TriceratopsWalkSpeed;
-                    TriceratopsChooseLeft[loopIndex] = 0;
-                    TriceratopsAnimation[loopIndex].Play("TriceratopsWalk");
-                    TriceratopsWalk[loopIndex] = true;
+                    TriceratopsHitCount[triceratopsIndex] = 0;
+                    TriceratopsWalk[triceratopsIndex] = false;
+                    TriceratopsRun[triceratopsIndex] = false;
+                    TriceratopsIdle[triceratopsIndex] = false;
+                    TriceratopsWalkLook[triceratopsIndex] = false;
+                    TriceratopsRunRoar[triceratopsIndex] = false;
+                    TriceratopsRoar[triceratopsIndex] = false;
+                    TriceratopsAttack[triceratopsIndex] = false;
+                    TriceratopsHurt[triceratopsIndex] = false;
+                    TriceratopsDying[triceratopsIndex] = false;
+                    TriceratopsDead[triceratopsIndex] = false;
+                    TriceratopsColObj[triceratopsIndex].active = true;
+                    TriceratopsFrameSpeed[triceratopsIndex] = 1;
+                    TriceratopsSpeed[triceratopsIndex] = TriceratopsWalkSpeed;
+                    TriceratopsChooseLeft[triceratopsIndex] = 0;
+                    TriceratopsAnimation[triceratopsIndex].Play("TriceratopsWalk");
+                    TriceratopsWalk[triceratopsIndex] = true;
                     RayLengthTimes = 1;
 
                     if (InSuvannah)
@@ -607,122 +607,122 @@ public partial class DinosaurMainLoop : MonoBehaviour
                     else
                         rndNo = Random.Range(0, 16);
 
-                    Triceratops[loopIndex].position = SpawnTransform[(int)rndNo].position;
-                    while (Vector3.Distance(Triceratops[loopIndex].position, CameraTransform.position) < 50)
+                    Triceratops[triceratopsIndex].position = SpawnTransform[(int)rndNo].position;
+                    while (Vector3.Distance(Triceratops[triceratopsIndex].position, CameraTransform.position) < 50)
                     {
                         if (InSuvannah)
                             rndNo = Random.Range(16, 27);
                         else
                             rndNo = Random.Range(0, 16);
-                        Triceratops[loopIndex].position = SpawnTransform[(int)rndNo].position;
+                        Triceratops[triceratopsIndex].position = SpawnTransform[(int)rndNo].position;
                     }
-                    Triceratops[loopIndex].position = SpawnTransform[(int)rndNo].position;
+                    Triceratops[triceratopsIndex].position = SpawnTransform[(int)rndNo].position;
                     if (MultiplayerGame)
                     {
-                        MessageContent = $"TriceratopsSpawnNo{loopIndex}";
+                        MessageContent = $"TriceratopsSpawnNo{triceratopsIndex}";
                         GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, rndNo.ToString(), true);
                     }
-                    Vector3 rotation = Triceratops[loopIndex].eulerAngles;
+                    Vector3 rotation = Triceratops[triceratopsIndex].eulerAngles;
                     rotation.y += Random.Range(0f, 360f);
 
                     if (MultiplayerGame)
                     {
-                        MessageContent = $"TriceratopsRotation{loopIndex}";
+                        MessageContent = $"TriceratopsRotation{triceratopsIndex}";
                         GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, rotation.y.ToString(), true);
                     }
 
-                    Triceratops[loopIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                    Triceratops[triceratopsIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
                 }
             }
 
-            if (!TriceratopsDead[loopIndex] && !TriceratopsDying[loopIndex] && TriceratopsFadeDead[loopIndex] < 1)
+            if (!TriceratopsDead[triceratopsIndex] && !TriceratopsDying[triceratopsIndex] && TriceratopsFadeDead[triceratopsIndex] < 1)
             {
-                Triceratops[loopIndex].position += Triceratops[loopIndex].TransformDirection(Vector3.forward * TriceratopsSpeed[loopIndex]);
+                Triceratops[triceratopsIndex].position += Triceratops[triceratopsIndex].TransformDirection(Vector3.forward * TriceratopsSpeed[triceratopsIndex]);
 
-                if (Physics.Raycast(Triceratops[loopIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
+                if (Physics.Raycast(Triceratops[triceratopsIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
                 {
                     distanceToGround = hit.distance - 0.7f;
-                    Triceratops[loopIndex].Translate(-Vector3.up * distanceToGround, Space.World);
+                    Triceratops[triceratopsIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                 }
 
-                if (TriceratopsFadeDead[loopIndex] < 1)
-                    TriceratopsFadeDead[loopIndex] += 0.05f;
+                if (TriceratopsFadeDead[triceratopsIndex] < 1)
+                    TriceratopsFadeDead[triceratopsIndex] += 0.05f;
 
-                Color fade = FadeTriceratopsMaterial[loopIndex].color;
-                fade.a = TriceratopsFadeDead[loopIndex];
-                FadeTriceratopsMaterial[loopIndex].color = fade;
+                Color fade = FadeTriceratopsMaterial[triceratopsIndex].color;
+                fade.a = TriceratopsFadeDead[triceratopsIndex];
+                FadeTriceratopsMaterial[triceratopsIndex].color = fade;
 
-                if (FadeTriceratopsMaterial[loopIndex].color.a >= 1)
+                if (FadeTriceratopsMaterial[triceratopsIndex].color.a >= 1)
                 {
-                    TriceratopsRenderer[loopIndex].material = TriceratopsMaterial;
+                    TriceratopsRenderer[triceratopsIndex].material = TriceratopsMaterial;
                 }
             }
         }
         
-        for (int TrxLoop = 0; TrxLoop < 1; TrxLoop++)
+        for (int tRexIndex = 0; tRexIndex < 1; tRexIndex++)
         {
-            if (!TRexDead[TrxLoop] && !TRexDying[TrxLoop] && TRexFadeDead[TrxLoop] >= 1)
+            if (!TRexDead[tRexIndex] && !TRexDying[tRexIndex] && TRexFadeDead[tRexIndex] >= 1)
             {
-                if (TRexWalk[TrxLoop] || TRexRun[TrxLoop])
+                if (TRexWalk[tRexIndex] || TRexRun[tRexIndex])
                 {
-                    TRex[TrxLoop].position += TRex[TrxLoop].TransformDirection(Vector3.forward * TRexSpeed[TrxLoop]);
+                    TRex[tRexIndex].position += TRex[tRexIndex].TransformDirection(Vector3.forward * TRexSpeed[tRexIndex]);
 
-                    if (Physics.Raycast(TRex[TrxLoop].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
+                    if (Physics.Raycast(TRex[tRexIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
                     {
                         distanceToGround = hit.distance - 1.375f;
-                        TRex[TrxLoop].Translate(-Vector3.up * distanceToGround, Space.World);
+                        TRex[tRexIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                     }
 
                     DinosaurFaceJeep = true;
 
                     // Checking for collisions via Raycasts for movement adjustments
-                    if (Physics.Raycast(TRexDirTrans[TrxLoop].position, TRexDirTrans[TrxLoop].forward, out hit, 5, DinosaurLayerMask))
+                    if (Physics.Raycast(TRexDirTrans[tRexIndex].position, TRexDirTrans[tRexIndex].forward, out hit, 5, DinosaurLayerMask))
                     {
-                        Vector3 rotation = TRex[TrxLoop].eulerAngles;
+                        Vector3 rotation = TRex[tRexIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        TRex[TrxLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        TRex[tRexIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (TRexWalk[TrxLoop])
-                            TRexSpeed[TrxLoop] = TRexWalkSpeed / 2;
+                        if (TRexWalk[tRexIndex])
+                            TRexSpeed[tRexIndex] = TRexWalkSpeed / 2;
                     }
-                    else if (TRexWalk[TrxLoop])
+                    else if (TRexWalk[tRexIndex])
                     {
-                        TRexSpeed[TrxLoop] = TRexWalkSpeed;
+                        TRexSpeed[tRexIndex] = TRexWalkSpeed;
                     }
 
                     // Further directional ray checks for collision adjustments
-                    if (Physics.Raycast(TRexDirLftTrans[TrxLoop].position, TRexDirLftTrans[TrxLoop].forward, out hit, 2, DinosaurLayerMask))
+                    if (Physics.Raycast(TRexDirLftTrans[tRexIndex].position, TRexDirLftTrans[tRexIndex].forward, out hit, 2, DinosaurLayerMask))
                     {
-                        Vector3 rotation = TRex[TrxLoop].eulerAngles;
+                        Vector3 rotation = TRex[tRexIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        TRex[TrxLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        TRex[tRexIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (TRexWalk[TrxLoop])
-                            TRexSpeed[TrxLoop] = TRexWalkSpeed / 2;
+                        if (TRexWalk[tRexIndex])
+                            TRexSpeed[tRexIndex] = TRexWalkSpeed / 2;
                     }
-                    else if (TRexWalk[TrxLoop])
+                    else if (TRexWalk[tRexIndex])
                     {
-                        TRexSpeed[TrxLoop] = TRexWalkSpeed;
+                        TRexSpeed[tRexIndex] = TRexWalkSpeed;
                     }
 
-                    if (Physics.Raycast(TRexDirRhtTrans[TrxLoop].position, TRexDirRhtTrans[TrxLoop].forward, out hit, 2, DinosaurLayerMask))
+                    if (Physics.Raycast(TRexDirRhtTrans[tRexIndex].position, TRexDirRhtTrans[tRexIndex].forward, out hit, 2, DinosaurLayerMask))
                     {
-                        Vector3 rotation = TRex[TrxLoop].eulerAngles;
+                        Vector3 rotation = TRex[tRexIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        TRex[TrxLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        TRex[tRexIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (TRexWalk[TrxLoop])
-                            TRexSpeed[TrxLoop] = TRexWalkSpeed / 2;
+                        if (TRexWalk[tRexIndex])
+                            TRexSpeed[tRexIndex] = TRexWalkSpeed / 2;
                     }
-                    else if (TRexWalk[TrxLoop])
+                    else if (TRexWalk[tRexIndex])
                     {
-                        TRexSpeed[TrxLoop] = TRexWalkSpeed;
+                        TRexSpeed[tRexIndex] = TRexWalkSpeed;
                     }
                     
                     if (!BloodSlash)
                     {
-                        distanceTRex = Vector3.Distance(TRex[TrxLoop].position, CameraTransform.position);
+                        distanceTRex = Vector3.Distance(TRex[tRexIndex].position, CameraTransform.position);
 
                         if (!TRexWalkSound.isPlaying)
                             TRexWalkSound.Play();
@@ -731,57 +731,57 @@ public partial class DinosaurMainLoop : MonoBehaviour
                             distanceTRex = 200;
 
                         TRexWalkSound.volume = 1 - (distanceTRex * 0.005f);
-                        if (TRexWalk[TrxLoop])
+                        if (TRexWalk[tRexIndex])
                             TRexWalkSound.pitch = 0.5f + (distanceTRex * 0.0025f);
                         else
                             TRexWalkSound.pitch = 1.2f;
                     }
                     
-                    if (Vector3.Distance(TRex[TrxLoop].position, CameraTransform.position) < 25 &&
-                        !TRexRun[TrxLoop] && !BloodSlash)
+                    if (Vector3.Distance(TRex[tRexIndex].position, CameraTransform.position) < 25 &&
+                        !TRexRun[tRexIndex] && !BloodSlash)
                     {
                         if (!TRexWalkSound.isPlaying)
                             TRexWalkSound.Play();
                             
-                        TRexAnimation[TrxLoop].CrossFade("TRexRun");
-                        TRexRun[TrxLoop] = true;
-                        TRexAnimation[TrxLoop]["TRexRun"].speed = 0.25f;
-                        TRexSpeed[TrxLoop] = TRexRunSpeed;
-                        TRexIdle[TrxLoop] = false;
-                        TRexWalkLook[TrxLoop] = false;
-                        TRexWalk[TrxLoop] = false;
-                        TRexFaceJeep[TrxLoop].position = TRexLookAt[TrxLoop].position;
+                        TRexAnimation[tRexIndex].CrossFade("TRexRun");
+                        TRexRun[tRexIndex] = true;
+                        TRexAnimation[tRexIndex]["TRexRun"].speed = 0.25f;
+                        TRexSpeed[tRexIndex] = TRexRunSpeed;
+                        TRexIdle[tRexIndex] = false;
+                        TRexWalkLook[tRexIndex] = false;
+                        TRexWalk[tRexIndex] = false;
+                        TRexFaceJeep[tRexIndex].position = TRexLookAt[tRexIndex].position;
                         TRexDieSound.Play();
                     }
                 }
                     
-                if (TRexRun[TrxLoop])
+                if (TRexRun[tRexIndex])
                 {
-                    if (TRexSpeed[TrxLoop] < 0.1f && !TRexHurt[TrxLoop])
-                        TRexSpeed[TrxLoop] += 0.0025f;
+                    if (TRexSpeed[tRexIndex] < 0.1f && !TRexHurt[tRexIndex])
+                        TRexSpeed[tRexIndex] += 0.0025f;
 
-                    if (TRexAttack[TrxLoop])
+                    if (TRexAttack[tRexIndex])
                     {
-                        if (Vector3.Distance(TRex[TrxLoop].position, CameraTransform.position) < 2 && !BloodSlash)
+                        if (Vector3.Distance(TRex[tRexIndex].position, CameraTransform.position) < 2 && !BloodSlash)
                         {
                             TRexWalkSound.Stop();
-                            TRexAnimation[TrxLoop].CrossFade("TRexIdle");
-                            TRexWalk[TrxLoop] = false;
-                            TRexRun[TrxLoop] = false;
-                            TRexIdle[TrxLoop] = true;
-                            TRexWalkLook[TrxLoop] = false;
-                            TRexRunRoar[TrxLoop] = false;
-                            TRexRoar[TrxLoop] = false;
-                            TRexAttack[TrxLoop] = false;
-                            TRexHurt[TrxLoop] = false;
-                            TRexSpeed[TrxLoop] = 0;
+                            TRexAnimation[tRexIndex].CrossFade("TRexIdle");
+                            TRexWalk[tRexIndex] = false;
+                            TRexRun[tRexIndex] = false;
+                            TRexIdle[tRexIndex] = true;
+                            TRexWalkLook[tRexIndex] = false;
+                            TRexRunRoar[tRexIndex] = false;
+                            TRexRoar[tRexIndex] = false;
+                            TRexAttack[tRexIndex] = false;
+                            TRexHurt[tRexIndex] = false;
+                            TRexSpeed[tRexIndex] = 0;
                             BloodAlpha = 0;
 
                             Color transparent = BloodSlashImage.color;
                             transparent.a = 0;
                             BloodSlashImage.color = transparent;
                             BloodSlash = true;
-                            BloodSlashImage.pixelInset = new Rect((float)240, (float)160, (float)64, (float)64);
+                            BloodSlashImage.pixelInset = new Rect(240, 160, 64, 64);
                             BloodWait = 0;
                             DriverDieSound.Play();
                             EndBulletCam();
@@ -789,39 +789,39 @@ public partial class DinosaurMainLoop : MonoBehaviour
                     }
                     else
                     {
-                        if (TRexAnimation[TrxLoop]["TRexRun"].speed < 1)
-                            TRexAnimation[TrxLoop]["TRexRun"].speed += 0.01f;
+                        if (TRexAnimation[tRexIndex]["TRexRun"].speed < 1)
+                            TRexAnimation[tRexIndex]["TRexRun"].speed += 0.01f;
 
-                        if (Vector3.Distance(TRex[TrxLoop].position, CameraTransform.position) < 2.1f && !BloodSlash)
+                        if (Vector3.Distance(TRex[tRexIndex].position, CameraTransform.position) < 2.1f && !BloodSlash)
                         {
-                            TRexAnimation[TrxLoop].CrossFade("TRexAttack");
-                            TRex[TrxLoop].LookAt(CameraTransform);
-                            TRexSpeed[TrxLoop] = 0.03f;
-                            TRexAttack[TrxLoop] = true;
+                            TRexAnimation[tRexIndex].CrossFade("TRexAttack");
+                            TRex[tRexIndex].LookAt(CameraTransform);
+                            TRexSpeed[tRexIndex] = 0.03f;
+                            TRexAttack[tRexIndex] = true;
                             TRexRunRoarSound.Play();
                         }
                         else
                         {
-                            if (TRexHurt[TrxLoop])
+                            if (TRexHurt[tRexIndex])
                             {
-                                if (TRexSpeed[TrxLoop] > 0)
-                                    TRexSpeed[TrxLoop] -= 0.0025f;
+                                if (TRexSpeed[tRexIndex] > 0)
+                                    TRexSpeed[tRexIndex] -= 0.0025f;
                                 else
-                                    TRexSpeed[TrxLoop] = 0;
+                                    TRexSpeed[tRexIndex] = 0;
 
-                                if (TRexAnimation[TrxLoop]["TRexRunHurt"].time > 2.7f)
+                                if (TRexAnimation[tRexIndex]["TRexRunHurt"].time > 2.7f)
                                 {
-                                    TRexAnimation[TrxLoop]["TRexRun"].speed = 0.25f;
-                                    TRexAnimation[TrxLoop].CrossFade("TRexRun");
-                                    TRexHurt[TrxLoop] = false;
+                                    TRexAnimation[tRexIndex]["TRexRun"].speed = 0.25f;
+                                    TRexAnimation[tRexIndex].CrossFade("TRexRun");
+                                    TRexHurt[tRexIndex] = false;
                                 }
                             }
-                            else if (TRexRunRoar[TrxLoop])
+                            else if (TRexRunRoar[tRexIndex])
                             {
                                 if (!TRexRunRoarSound.isPlaying)
                                 {
-                                    TRexAnimation[TrxLoop].CrossFade("TRexRun");
-                                    TRexRunRoar[TrxLoop] = false;
+                                    TRexAnimation[tRexIndex].CrossFade("TRexRun");
+                                    TRexRunRoar[tRexIndex] = false;
                                 }
                             }
                             else
@@ -829,164 +829,164 @@ public partial class DinosaurMainLoop : MonoBehaviour
                                 rndNo = Random.Range(0, 175);
                                 if (rndNo == 100 && !TRexRunRoarSound.isPlaying)
                                 {
-                                    TRexAnimation[TrxLoop].CrossFade("TRexRunRoar");
-                                    TRexRunRoar[TrxLoop] = true;
+                                    TRexAnimation[tRexIndex].CrossFade("TRexRunRoar");
+                                    TRexRunRoar[tRexIndex] = true;
                                     TRexRunRoarSound.Play();
                                 }
                             }
                         }
                     }
 
-                    TRexFaceJeep[TrxLoop].position = Vector3.Lerp(TRexFaceJeep[TrxLoop].position, CameraTransform.position, 0.025f);
-                    TRex[TrxLoop].LookAt(TRexFaceJeep[TrxLoop]);
-                    Vector3 rotation = TRex[TrxLoop].eulerAngles;
+                    TRexFaceJeep[tRexIndex].position = Vector3.Lerp(TRexFaceJeep[tRexIndex].position, CameraTransform.position, 0.025f);
+                    TRex[tRexIndex].LookAt(TRexFaceJeep[tRexIndex]);
+                    Vector3 rotation = TRex[tRexIndex].eulerAngles;
                     rotation.x = 0;
-                    TRex[TrxLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                    TRex[tRexIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                 }
                     
                 rndNo = Random.Range(0, 175);
-                if (TRexWalk[TrxLoop] && rndNo == 100)
+                if (TRexWalk[tRexIndex] && rndNo == 100)
                 {
-                    if (!TRexWalkLook[TrxLoop])
+                    if (!TRexWalkLook[tRexIndex])
                     {
-                        TRexAnimation[TrxLoop].CrossFade("TRexLookWalk");
-                        TRexWalkLook[TrxLoop] = true;
+                        TRexAnimation[tRexIndex].CrossFade("TRexLookWalk");
+                        TRexWalkLook[tRexIndex] = true;
                     }
                     else
                     {
-                        TRexAnimation[TrxLoop].CrossFade("TRexWalk");
-                        TRexWalkLook[TrxLoop] = false;
+                        TRexAnimation[tRexIndex].CrossFade("TRexWalk");
+                        TRexWalkLook[tRexIndex] = false;
                     }
                 }
 
                 rndNo = Random.Range(0, 800);
-                if (rndNo == 75 && !TRexRun[TrxLoop])
+                if (rndNo == 75 && !TRexRun[tRexIndex])
                 {
-                    if (TRexIdle[TrxLoop])
+                    if (TRexIdle[tRexIndex])
                     {
                         if (MultiplayerGame)
                         {
-                            MessageContent = "TRexWalk" + TrxLoop;
+                            MessageContent = "TRexWalk" + tRexIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, "1", true);
                         }
 
-                        TRexAnimation[TrxLoop].CrossFade("TRexWalk");
-                        TRexIdle[TrxLoop] = false;
-                        TRexRun[TrxLoop] = false;
-                        TRexWalk[TrxLoop] = true;
-                        TRexSpeed[TrxLoop] = TRexWalkSpeed;
+                        TRexAnimation[tRexIndex].CrossFade("TRexWalk");
+                        TRexIdle[tRexIndex] = false;
+                        TRexRun[tRexIndex] = false;
+                        TRexWalk[tRexIndex] = true;
+                        TRexSpeed[tRexIndex] = TRexWalkSpeed;
                         RayLengthTimes = 1;
                     }
-                    else if (TRexWalk[TrxLoop])
+                    else if (TRexWalk[tRexIndex])
                     {
                         if (MultiplayerGame)
                         {
-                            MessageContent = "TRexIdle" + TrxLoop;
+                            MessageContent = "TRexIdle" + tRexIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, "1", true);
                         }
 
-                        TRexAnimation[TrxLoop].CrossFade("TRexIdle");
-                        TRexWalk[TrxLoop] = false;
-                        TRexWalkLook[TrxLoop] = false;
-                        TRexIdle[TrxLoop] = true;
-                        TRexSpeed[TrxLoop] = 0;
-                        TRexChooseLeft[TrxLoop] = Random.Range(0, 3);
+                        TRexAnimation[tRexIndex].CrossFade("TRexIdle");
+                        TRexWalk[tRexIndex] = false;
+                        TRexWalkLook[tRexIndex] = false;
+                        TRexIdle[tRexIndex] = true;
+                        TRexSpeed[tRexIndex] = 0;
+                        TRexChooseLeft[tRexIndex] = Random.Range(0, 3);
 
                         if (MultiplayerGame)
                         {
-                            MessageContent = "TRexLeft" + TrxLoop;
-                            GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, TRexChooseLeft[TrxLoop].ToString(), true);
+                            MessageContent = "TRexLeft" + tRexIndex;
+                            GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, TRexChooseLeft[tRexIndex].ToString(), true);
                         }
 
                         TRexWalkSound.Stop();
                     }
                 }
 
-                if (TRexIdle[TrxLoop])
+                if (TRexIdle[tRexIndex])
                 {
-                    if (TRexChooseLeft[TrxLoop] == 1)
+                    if (TRexChooseLeft[tRexIndex] == 1)
                     {
-                        Vector3 rotation = TRex[TrxLoop].eulerAngles;
+                        Vector3 rotation = TRex[tRexIndex].eulerAngles;
                         rotation.y -= 0.05f;
-                        TRex[TrxLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        TRex[tRexIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
-                    else if (TRexChooseLeft[TrxLoop] == 2)
+                    else if (TRexChooseLeft[tRexIndex] == 2)
                     {
-                        Vector3 rotation = TRex[TrxLoop].eulerAngles;
+                        Vector3 rotation = TRex[tRexIndex].eulerAngles;
                         rotation.y += 0.05f;
-                        TRex[TrxLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        TRex[tRexIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
                 }
             }
 
-            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(TRexDyingText[TrxLoop].text);
+            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(TRexDyingText[tRexIndex].text);
             if (MPRecieveNo > 0)
             {
                 if (MPRecieveNo == 1)
                 {
-                    TRexDyingText[TrxLoop].text = "0";
+                    TRexDyingText[tRexIndex].text = "0";
 
-                    if (TRexHitCount[TrxLoop] >= 4)
+                    if (TRexHitCount[tRexIndex] >= 4)
                     {
                         StatsWeightText.text = AnimalTRexKillWeight;
                         CoinsEarned = 150;
-                        TRexAnimation[TrxLoop].CrossFade("TRexDie");
+                        TRexAnimation[tRexIndex].CrossFade("TRexDie");
                         TRexWalkSound.Stop();
-                        TRexDying[TrxLoop] = true;
+                        TRexDying[tRexIndex] = true;
                         TRexDieSound.Play();
-                        TRexColObj[TrxLoop].active = false;
+                        TRexColObj[tRexIndex].active = false;
 
-                        Vector3 position = TRex[TrxLoop].position;
+                        Vector3 position = TRex[tRexIndex].position;
                         position.y += 0.1f;
-                        TRex[TrxLoop].position = position;
+                        TRex[tRexIndex].position = position;
                     }
                 }
 
                 if (MPRecieveNo > 1)
                 {
-                    TRexDyingText[TrxLoop].text = "0";
+                    TRexDyingText[tRexIndex].text = "0";
 
                     if (MPRecieveNo == 2)
-                        TRexHitCount[TrxLoop] += 3;
+                        TRexHitCount[tRexIndex] += 3;
                     else
-                        TRexHitCount[TrxLoop] += 1;
+                        TRexHitCount[tRexIndex] += 1;
 
                     TRexRunRoarSound.Play();
-                    if (!TRexRun[TrxLoop])
+                    if (!TRexRun[tRexIndex])
                     {
-                        TRexAnimation[TrxLoop]["TRexRun"].speed = 0.25f;
-                        TRexAnimation[TrxLoop].CrossFade("TRexRun");
-                        TRexRun[TrxLoop] = true;
-                        TRexWalk[TrxLoop] = false;
-                        TRexIdle[TrxLoop] = false;
+                        TRexAnimation[tRexIndex]["TRexRun"].speed = 0.25f;
+                        TRexAnimation[tRexIndex].CrossFade("TRexRun");
+                        TRexRun[tRexIndex] = true;
+                        TRexWalk[tRexIndex] = false;
+                        TRexIdle[tRexIndex] = false;
                     }
                     else
                     {
-                        TRexAnimation[TrxLoop].CrossFade("TRexRunHurt");
-                        TRexHurt[TrxLoop] = true;
+                        TRexAnimation[tRexIndex].CrossFade("TRexRunHurt");
+                        TRexHurt[tRexIndex] = true;
                     }
                 }
             }
 
-            if (!TRexDead[TrxLoop] && TRexDying[TrxLoop])
+            if (!TRexDead[tRexIndex] && TRexDying[tRexIndex])
             {
-                if (Physics.Raycast(TRex[TrxLoop].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
+                if (Physics.Raycast(TRex[tRexIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
                 {
                     distanceToGround = hit.distance - 1.375f;
-                    TRex[TrxLoop].Translate(-Vector3.up * distanceToGround, Space.World);
+                    TRex[tRexIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                 }
 
-                if (!TRexAnimation[TrxLoop].isPlaying)
+                if (!TRexAnimation[tRexIndex].isPlaying)
                 {
-                    TRexDead[TrxLoop] = true;
-                    TRexDying[TrxLoop] = false;
-                    TRexShadowObj[TrxLoop].active = false;
-                    TRexRenderer[TrxLoop].material = FadeTRexMaterial[TrxLoop];
-                    TRexFadeDead[TrxLoop] = 1;
+                    TRexDead[tRexIndex] = true;
+                    TRexDying[tRexIndex] = false;
+                    TRexShadowObj[tRexIndex].active = false;
+                    TRexRenderer[tRexIndex].material = FadeTRexMaterial[tRexIndex];
+                    TRexFadeDead[tRexIndex] = 1;
 
-                    Color fade = FadeTRexMaterial[TrxLoop].color;
-                    fade.a = TRexFadeDead[TrxLoop];
-                    FadeTRexMaterial[TrxLoop].color = fade;
+                    Color fade = FadeTRexMaterial[tRexIndex].color;
+                    fade.a = TRexFadeDead[tRexIndex];
+                    FadeTRexMaterial[tRexIndex].color = fade;
 
                     if (!MPIdidKill)
                         return;
@@ -1005,34 +1005,34 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
 
-            if (TRexDead[TrxLoop] && TRexRenderer[TrxLoop].enabled && !StatsTRexOb.active)
+            if (TRexDead[tRexIndex] && TRexRenderer[tRexIndex].enabled && !StatsTRexOb.active)
             {
-                if (TRexFadeDead[TrxLoop] > 0)
-                    TRexFadeDead[TrxLoop] -= 0.01f;
+                if (TRexFadeDead[tRexIndex] > 0)
+                    TRexFadeDead[tRexIndex] -= 0.01f;
 
-                Color fade = FadeTRexMaterial[TrxLoop].color;
-                fade.a = TRexFadeDead[TrxLoop];
-                FadeTRexMaterial[TrxLoop].color = fade;
+                Color fade = FadeTRexMaterial[tRexIndex].color;
+                fade.a = TRexFadeDead[tRexIndex];
+                FadeTRexMaterial[tRexIndex].color = fade;
 
-                if (FadeTRexMaterial[TrxLoop].color.a <= 0)
+                if (FadeTRexMaterial[tRexIndex].color.a <= 0)
                 {
-                    TRexHitCount[TrxLoop] = 0;
-                    TRexWalk[TrxLoop] = false;
-                    TRexRun[TrxLoop] = false;
-                    TRexIdle[TrxLoop] = false;
-                    TRexWalkLook[TrxLoop] = false;
-                    TRexRunRoar[TrxLoop] = false;
-                    TRexRoar[TrxLoop] = false;
-                    TRexAttack[TrxLoop] = false;
-                    TRexHurt[TrxLoop] = false;
-                    TRexDying[TrxLoop] = false;
-                    TRexDead[TrxLoop] = false;
-                    TRexColObj[TrxLoop].active = true;
-                    TRexFrameSpeed[TrxLoop] = 1;
-                    TRexSpeed[TrxLoop] = TRexWalkSpeed;
-                    TRexChooseLeft[TrxLoop] = 0;
-                    TRexAnimation[TrxLoop].Play("TRexWalk");
-                    TRexWalk[TrxLoop] = true;
+                    TRexHitCount[tRexIndex] = 0;
+                    TRexWalk[tRexIndex] = false;
+                    TRexRun[tRexIndex] = false;
+                    TRexIdle[tRexIndex] = false;
+                    TRexWalkLook[tRexIndex] = false;
+                    TRexRunRoar[tRexIndex] = false;
+                    TRexRoar[tRexIndex] = false;
+                    TRexAttack[tRexIndex] = false;
+                    TRexHurt[tRexIndex] = false;
+                    TRexDying[tRexIndex] = false;
+                    TRexDead[tRexIndex] = false;
+                    TRexColObj[tRexIndex].active = true;
+                    TRexFrameSpeed[tRexIndex] = 1;
+                    TRexSpeed[tRexIndex] = TRexWalkSpeed;
+                    TRexChooseLeft[tRexIndex] = 0;
+                    TRexAnimation[tRexIndex].Play("TRexWalk");
+                    TRexWalk[tRexIndex] = true;
                     RayLengthTimes = 1;
 
                     if (InSuvannah)
@@ -1040,210 +1040,210 @@ public partial class DinosaurMainLoop : MonoBehaviour
                     else
                         rndNo = Random.Range(0, 16);
 
-                    TRex[TrxLoop].position = SpawnTransform[(int)rndNo].position;
-                    while (Vector3.Distance(TRex[TrxLoop].position, CameraTransform.position) < 50)
+                    TRex[tRexIndex].position = SpawnTransform[(int)rndNo].position;
+                    while (Vector3.Distance(TRex[tRexIndex].position, CameraTransform.position) < 50)
                     {
                         if (InSuvannah)
                             rndNo = Random.Range(16, 27);
                         else
                             rndNo = Random.Range(0, 16);
-                        TRex[TrxLoop].position = SpawnTransform[(int)rndNo].position;
+                        TRex[tRexIndex].position = SpawnTransform[(int)rndNo].position;
                     }
-                    TRex[TrxLoop].position = SpawnTransform[(int)rndNo].position;
+                    TRex[tRexIndex].position = SpawnTransform[(int)rndNo].position;
 
                     if (MultiplayerGame)
                     {
-                        MessageContent = $"TRexSpawnNo{TrxLoop}";
+                        MessageContent = $"TRexSpawnNo{tRexIndex}";
                         GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, rndNo.ToString(), true);
                     }
 
-                    Vector3 rotation = TRex[TrxLoop].eulerAngles;
+                    Vector3 rotation = TRex[tRexIndex].eulerAngles;
                     rotation.y += Random.Range(0f, 360f);
 
                     if (MultiplayerGame)
                     {
-                        MessageContent = $"TRexRotation{TrxLoop}";
+                        MessageContent = $"TRexRotation{tRexIndex}";
                         GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, rotation.y.ToString(), true);
                     }
 
-                    TRex[TrxLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                    TRex[tRexIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                 }
             }
             
-            if (!TRexDead[TrxLoop] && !TRexDying[TrxLoop] && TRexFadeDead[TrxLoop] < 1)
+            if (!TRexDead[tRexIndex] && !TRexDying[tRexIndex] && TRexFadeDead[tRexIndex] < 1)
             {
-                TRex[TrxLoop].position += TRex[TrxLoop].TransformDirection(Vector3.forward * TRexSpeed[TrxLoop]);
+                TRex[tRexIndex].position += TRex[tRexIndex].TransformDirection(Vector3.forward * TRexSpeed[tRexIndex]);
 
-                if (Physics.Raycast(TRex[TrxLoop].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
+                if (Physics.Raycast(TRex[tRexIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
                 {
                     distanceToGround = hit.distance - 1.375f;
-                    TRex[TrxLoop].Translate(-Vector3.up * distanceToGround, Space.World);
+                    TRex[tRexIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                 }
 
-                if (TRexFadeDead[TrxLoop] < 1)
-                    TRexFadeDead[TrxLoop] += 0.05f;
+                if (TRexFadeDead[tRexIndex] < 1)
+                    TRexFadeDead[tRexIndex] += 0.05f;
 
-                Color fade = FadeTRexMaterial[TrxLoop].color;
-                fade.a = TRexFadeDead[TrxLoop];
-                FadeTRexMaterial[TrxLoop].color = fade;
+                Color fade = FadeTRexMaterial[tRexIndex].color;
+                fade.a = TRexFadeDead[tRexIndex];
+                FadeTRexMaterial[tRexIndex].color = fade;
 
-                if (FadeTRexMaterial[TrxLoop].color.a >= 1)
+                if (FadeTRexMaterial[tRexIndex].color.a >= 1)
                 {
-                    TRexRenderer[TrxLoop].material = TRexMaterial;
+                    TRexRenderer[tRexIndex].material = TRexMaterial;
                 }
             }
         }
         
-        for (int cnLoop = 0; cnLoop < 3; cnLoop++)
+        for (int raptorIndex = 0; raptorIndex < 3; raptorIndex++)
         {
-            if (!RaptorDead[cnLoop] && !RaptorDying[cnLoop] && RaptorFadeDead[cnLoop] >= 1)
+            if (!RaptorDead[raptorIndex] && !RaptorDying[raptorIndex] && RaptorFadeDead[raptorIndex] >= 1)
             {
-                if ((RaptorWalk[cnLoop] || RaptorRun[cnLoop]) && !RaptorAttack[cnLoop])
+                if ((RaptorWalk[raptorIndex] || RaptorRun[raptorIndex]) && !RaptorAttack[raptorIndex])
                 {
-                    Raptor[cnLoop].position += Raptor[cnLoop].TransformDirection(Vector3.forward * RaptorSpeed[cnLoop]);
+                    Raptor[raptorIndex].position += Raptor[raptorIndex].TransformDirection(Vector3.forward * RaptorSpeed[raptorIndex]);
 
-                    if (Physics.Raycast(Raptor[cnLoop].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
+                    if (Physics.Raycast(Raptor[raptorIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
                     {
                         distanceToGround = hit.distance - 0.55f;
-                        Raptor[cnLoop].Translate(-Vector3.up * distanceToGround, Space.World);
+                        Raptor[raptorIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                     }
 
                     DinosaurFaceJeep = true;
 
-                    if (Physics.Raycast(RaptorDirTrans[cnLoop].position, RaptorDirTrans[cnLoop].forward, out hit, 3, DinosaurLayerMask))
+                    if (Physics.Raycast(RaptorDirTrans[raptorIndex].position, RaptorDirTrans[raptorIndex].forward, out hit, 3, DinosaurLayerMask))
                     {
-                        Vector3 rotation = Raptor[cnLoop].eulerAngles;
+                        Vector3 rotation = Raptor[raptorIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Raptor[cnLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Raptor[raptorIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (RaptorWalk[cnLoop])
-                            RaptorSpeed[cnLoop] = RaptorWalkSpeed / 2;
+                        if (RaptorWalk[raptorIndex])
+                            RaptorSpeed[raptorIndex] = RaptorWalkSpeed / 2;
                         DinosaurFaceJeep = false;
                     }
-                    else if (RaptorWalk[cnLoop])
+                    else if (RaptorWalk[raptorIndex])
                     {
-                        RaptorSpeed[cnLoop] = RaptorWalkSpeed;
+                        RaptorSpeed[raptorIndex] = RaptorWalkSpeed;
                     }
 
-                    if (Physics.Raycast(RaptorDirLftTrans[cnLoop].position, RaptorDirLftTrans[cnLoop].forward, out hit, 1.5f, DinosaurLayerMask))
+                    if (Physics.Raycast(RaptorDirLftTrans[raptorIndex].position, RaptorDirLftTrans[raptorIndex].forward, out hit, 1.5f, DinosaurLayerMask))
                     {
-                        Vector3 rotation = Raptor[cnLoop].eulerAngles;
+                        Vector3 rotation = Raptor[raptorIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Raptor[cnLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Raptor[raptorIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (RaptorWalk[cnLoop])
-                            RaptorSpeed[cnLoop] = RaptorWalkSpeed / 2;
+                        if (RaptorWalk[raptorIndex])
+                            RaptorSpeed[raptorIndex] = RaptorWalkSpeed / 2;
                         DinosaurFaceJeep = false;
                     }
-                    else if (RaptorWalk[cnLoop])
+                    else if (RaptorWalk[raptorIndex])
                     {
-                        RaptorSpeed[cnLoop] = RaptorWalkSpeed;
+                        RaptorSpeed[raptorIndex] = RaptorWalkSpeed;
                     }
 
-                    if (Physics.Raycast(RaptorDirRhtTrans[cnLoop].position, RaptorDirRhtTrans[cnLoop].forward, out hit, 1.5f, DinosaurLayerMask))
+                    if (Physics.Raycast(RaptorDirRhtTrans[raptorIndex].position, RaptorDirRhtTrans[raptorIndex].forward, out hit, 1.5f, DinosaurLayerMask))
                     {
-                        Vector3 rotation = Raptor[cnLoop].eulerAngles;
+                        Vector3 rotation = Raptor[raptorIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Raptor[cnLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Raptor[raptorIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (RaptorWalk[cnLoop])
-                            RaptorSpeed[cnLoop] = RaptorWalkSpeed / 2;
+                        if (RaptorWalk[raptorIndex])
+                            RaptorSpeed[raptorIndex] = RaptorWalkSpeed / 2;
                         DinosaurFaceJeep = false;
                     }
-                    else if (RaptorWalk[cnLoop])
+                    else if (RaptorWalk[raptorIndex])
                     {
-                        RaptorSpeed[cnLoop] = RaptorWalkSpeed;
+                        RaptorSpeed[raptorIndex] = RaptorWalkSpeed;
                     }
 
-                    if (Vector3.Distance(Raptor[cnLoop].position, CameraTransform.position) < 20 &&
-                        !RaptorRun[cnLoop] && !BloodSlash)
+                    if (Vector3.Distance(Raptor[raptorIndex].position, CameraTransform.position) < 20 &&
+                        !RaptorRun[raptorIndex] && !BloodSlash)
                     {
-                        RaptorAnimation[cnLoop].CrossFade("RaptorRun");
+                        RaptorAnimation[raptorIndex].CrossFade("RaptorRun");
                         RaptorDieSound.Play();
-                        RaptorRun[cnLoop] = true;
+                        RaptorRun[raptorIndex] = true;
                         RayLengthTimes = 4;
-                        RaptorIdle[cnLoop] = false;
-                        RaptorWalkLook[cnLoop] = false;
-                        RaptorWalk[cnLoop] = false;
-                        RaptorRunLeap[cnLoop] = false;
-                        RaptorFaceJeep[cnLoop].position = RaptorLookAt[cnLoop].position;
+                        RaptorIdle[raptorIndex] = false;
+                        RaptorWalkLook[raptorIndex] = false;
+                        RaptorWalk[raptorIndex] = false;
+                        RaptorRunLeap[raptorIndex] = false;
+                        RaptorFaceJeep[raptorIndex].position = RaptorLookAt[raptorIndex].position;
                     }
                     
                 }
                 
-                if (RaptorRun[cnLoop])
+                if (RaptorRun[raptorIndex])
                 {
-                    if (RaptorSpeed[cnLoop] < 0.09f)
-                        RaptorSpeed[cnLoop] += 0.0025f;
+                    if (RaptorSpeed[raptorIndex] < 0.09f)
+                        RaptorSpeed[raptorIndex] += 0.0025f;
 
-                    if (RaptorRunLeap[cnLoop])
+                    if (RaptorRunLeap[raptorIndex])
                     {
-                        if (RaptorAnimation[cnLoop]["RaptorRunLeap"].time > 0.7f)
-                            RaptorSpeed[cnLoop] -= 0.001f;
+                        if (RaptorAnimation[raptorIndex]["RaptorRunLeap"].time > 0.7f)
+                            RaptorSpeed[raptorIndex] -= 0.001f;
 
-                        if (!RaptorAnimation[cnLoop].isPlaying)
+                        if (!RaptorAnimation[raptorIndex].isPlaying)
                         {
-                            RaptorAnimation[cnLoop].CrossFade("RaptorRun");
-                            RaptorRunLeap[cnLoop] = false;
+                            RaptorAnimation[raptorIndex].CrossFade("RaptorRun");
+                            RaptorRunLeap[raptorIndex] = false;
                         }
                     }
-                    else if (RaptorAttack[cnLoop])
+                    else if (RaptorAttack[raptorIndex])
                     {
-                        RaptorSpeed[cnLoop] -= 0.00075f;
+                        RaptorSpeed[raptorIndex] -= 0.00075f;
 
-                        if (RaptorAnimation[cnLoop]["RaptorAttack"].time > 0.5f)
-                            RaptorSpeed[cnLoop] -= 0.0025f;
+                        if (RaptorAnimation[raptorIndex]["RaptorAttack"].time > 0.5f)
+                            RaptorSpeed[raptorIndex] -= 0.0025f;
 
-                        if (RaptorAnimation[cnLoop]["RaptorAttack"].time > 2.5f)
-                            RaptorSpeed[cnLoop] = 0;
+                        if (RaptorAnimation[raptorIndex]["RaptorAttack"].time > 2.5f)
+                            RaptorSpeed[raptorIndex] = 0;
 
-                        if (RaptorSpeed[cnLoop] <= 0)
-                            RaptorSpeed[cnLoop] = 0;
+                        if (RaptorSpeed[raptorIndex] <= 0)
+                            RaptorSpeed[raptorIndex] = 0;
 
-                        Raptor[cnLoop].position += Raptor[cnLoop].TransformDirection(Vector3.forward * RaptorSpeed[cnLoop]);
+                        Raptor[raptorIndex].position += Raptor[raptorIndex].TransformDirection(Vector3.forward * RaptorSpeed[raptorIndex]);
 
-                        if (Physics.Raycast(Raptor[cnLoop].position, -Vector3.up, out hit, 20))
+                        if (Physics.Raycast(Raptor[raptorIndex].position, -Vector3.up, out hit, 20))
                         {
                             distanceToGround = hit.distance - 0.6f;
-                            Raptor[cnLoop].Translate(-Vector3.up * distanceToGround, Space.World);
+                            Raptor[raptorIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                         }
 
-                        if (!RaptorAnimation[cnLoop].isPlaying)
+                        if (!RaptorAnimation[raptorIndex].isPlaying)
                         {
-                            RaptorAnimation[cnLoop].CrossFade("RaptorRun");
-                            RaptorAttack[cnLoop] = false;
+                            RaptorAnimation[raptorIndex].CrossFade("RaptorRun");
+                            RaptorAttack[raptorIndex] = false;
                         }
                         
-                        if (Vector3.Distance(Raptor[cnLoop].position, CameraTransform.position) < 0.25f)
+                        if (Vector3.Distance(Raptor[raptorIndex].position, CameraTransform.position) < 0.25f)
                         {
                             if (MultiplayerGame)
                                 GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", "ShootDriver",
                                     "1", true);
 
-                            RaptorAnimation[cnLoop].CrossFade("RaptorIdle");
-                            RaptorWalk[cnLoop] = false;
-                            RaptorRun[cnLoop] = false;
-                            RaptorIdle[cnLoop] = true;
-                            RaptorWalkLook[cnLoop] = false;
-                            RaptorRunLeap[cnLoop] = false;
-                            RaptorAttack[cnLoop] = false;
-                            RaptorSpeed[cnLoop] = 0;
+                            RaptorAnimation[raptorIndex].CrossFade("RaptorIdle");
+                            RaptorWalk[raptorIndex] = false;
+                            RaptorRun[raptorIndex] = false;
+                            RaptorIdle[raptorIndex] = true;
+                            RaptorWalkLook[raptorIndex] = false;
+                            RaptorRunLeap[raptorIndex] = false;
+                            RaptorAttack[raptorIndex] = false;
+                            RaptorSpeed[raptorIndex] = 0;
                             BloodAlpha = 0;
 
                             Color transparent = BloodSlashImage.color;
                             transparent.a = 0;
                             BloodSlashImage.color = transparent;
                             BloodSlash = true;
-                            BloodSlashImage.pixelInset = new Rect((float)240, (float)160, (float)64, (float)64);
+                            BloodSlashImage.pixelInset = new Rect(240, 160, 64, 64);
                             BloodWait = 0;
                             DriverDieSound.Play();
                             EndBulletCam();
                         }
                     }
-                    else if (Vector3.Distance(Raptor[cnLoop].position, CameraTransform.position) < 2.5f && !BloodSlash)
+                    else if (Vector3.Distance(Raptor[raptorIndex].position, CameraTransform.position) < 2.5f && !BloodSlash)
                     {
-                        RaptorAnimation[cnLoop].CrossFade("RaptorAttack");
-                        RaptorAttack[cnLoop] = true;
+                        RaptorAnimation[raptorIndex].CrossFade("RaptorAttack");
+                        RaptorAttack[raptorIndex] = true;
                         RaptorCallSound.Play();
                     }
                     else
@@ -1253,19 +1253,19 @@ public partial class DinosaurMainLoop : MonoBehaviour
                         {
                             if (MultiplayerGame)
                             {
-                                MessageContent = "RaptorRunLeap" + cnLoop;
+                                MessageContent = "RaptorRunLeap" + raptorIndex;
                                 GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
                                     MessageContent, "1", true);
                             }
 
-                            RaptorAnimation[cnLoop].CrossFade("RaptorRunLeap");
-                            RaptorRunLeap[cnLoop] = true;
+                            RaptorAnimation[raptorIndex].CrossFade("RaptorRunLeap");
+                            RaptorRunLeap[raptorIndex] = true;
                             RaptorCallSound.Play();
 
                             for (iLoop = 0; iLoop < 3; iLoop++)
                             {
-                                if (RaptorRun[iLoop] == false && RaptorDead[cnLoop] == false &&
-                                    RaptorDying[cnLoop] == true)
+                                if (RaptorRun[iLoop] == false && RaptorDead[raptorIndex] == false &&
+                                    RaptorDying[raptorIndex] == true)
                                 {
                                     RaptorAnimation[iLoop].CrossFade("RaptorRun");
                                     RaptorRun[iLoop] = true;
@@ -1280,100 +1280,100 @@ public partial class DinosaurMainLoop : MonoBehaviour
                         }
                     }
 
-                    if (!RaptorAttack[cnLoop] && !RaptorAttack[cnLoop] && DinosaurFaceJeep)
+                    if (!RaptorAttack[raptorIndex] && !RaptorAttack[raptorIndex] && DinosaurFaceJeep)
                     {
-                        RaptorFaceJeep[cnLoop].position = Vector3.Lerp(RaptorFaceJeep[cnLoop].position,
+                        RaptorFaceJeep[raptorIndex].position = Vector3.Lerp(RaptorFaceJeep[raptorIndex].position,
                             CameraTransform.position, 0.025f);
-                        Raptor[cnLoop].LookAt(RaptorFaceJeep[cnLoop]);
-                        Vector3 rotation = Raptor[cnLoop].eulerAngles;
+                        Raptor[raptorIndex].LookAt(RaptorFaceJeep[raptorIndex]);
+                        Vector3 rotation = Raptor[raptorIndex].eulerAngles;
                         rotation.x = 0;
-                        Raptor[cnLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Raptor[raptorIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
                 }
                 else
                 {
                     rndNo = Random.Range(0, 175);
-                    if (RaptorWalk[cnLoop] && rndNo == 100)
+                    if (RaptorWalk[raptorIndex] && rndNo == 100)
                     {
-                        if (!RaptorWalkLook[cnLoop])
+                        if (!RaptorWalkLook[raptorIndex])
                         {
-                            RaptorAnimation[cnLoop].CrossFade("RaptorLookWalk");
-                            RaptorWalkLook[cnLoop] = true;
+                            RaptorAnimation[raptorIndex].CrossFade("RaptorLookWalk");
+                            RaptorWalkLook[raptorIndex] = true;
                         }
                         else
                         {
-                            RaptorAnimation[cnLoop].CrossFade("RaptorWalk");
-                            RaptorWalkLook[cnLoop] = false;
+                            RaptorAnimation[raptorIndex].CrossFade("RaptorWalk");
+                            RaptorWalkLook[raptorIndex] = false;
                         }
                     }
                 }
 
                 rndNo = Random.Range(0, 800);
-                if (rndNo == 75 && !RaptorRun[cnLoop])
+                if (rndNo == 75 && !RaptorRun[raptorIndex])
                 {
-                    if (RaptorIdle[cnLoop])
+                    if (RaptorIdle[raptorIndex])
                     {
                         if (MultiplayerGame)
                         {
-                            MessageContent = "RaptorWalk" + cnLoop;
+                            MessageContent = "RaptorWalk" + raptorIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
                                 MessageContent, "1", true);
                         }
 
-                        RaptorAnimation[cnLoop].CrossFade("RaptorWalk");
-                        RaptorIdle[cnLoop] = false;
-                        RaptorRun[cnLoop] = false;
-                        RaptorWalk[cnLoop] = true;
-                        RaptorSpeed[cnLoop] = RaptorWalkSpeed;
+                        RaptorAnimation[raptorIndex].CrossFade("RaptorWalk");
+                        RaptorIdle[raptorIndex] = false;
+                        RaptorRun[raptorIndex] = false;
+                        RaptorWalk[raptorIndex] = true;
+                        RaptorSpeed[raptorIndex] = RaptorWalkSpeed;
                         RayLengthTimes = 1;
                     }
-                    else if (RaptorWalk[cnLoop])
+                    else if (RaptorWalk[raptorIndex])
                     {
                         if (MultiplayerGame)
                         {
-                            MessageContent = "RaptorWalk" + cnLoop;
+                            MessageContent = "RaptorWalk" + raptorIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
                                 MessageContent, "1", true);
                         }
 
-                        RaptorAnimation[cnLoop].CrossFade("RaptorIdle");
-                        RaptorWalk[cnLoop] = false;
-                        RaptorWalkLook[cnLoop] = false;
-                        RaptorIdle[cnLoop] = true;
-                        RaptorSpeed[cnLoop] = 0;
-                        RaptorChooseLeft[cnLoop] = Random.Range(0, 3);
+                        RaptorAnimation[raptorIndex].CrossFade("RaptorIdle");
+                        RaptorWalk[raptorIndex] = false;
+                        RaptorWalkLook[raptorIndex] = false;
+                        RaptorIdle[raptorIndex] = true;
+                        RaptorSpeed[raptorIndex] = 0;
+                        RaptorChooseLeft[raptorIndex] = Random.Range(0, 3);
 
                         if (MultiplayerGame)
                         {
-                            MessageContent = "RaptorLeft" + cnLoop;
+                            MessageContent = "RaptorLeft" + raptorIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
-                                MessageContent, RaptorChooseLeft[cnLoop].ToString(), true);
+                                MessageContent, RaptorChooseLeft[raptorIndex].ToString(), true);
                         }
                     }
                 }
 
-                if (RaptorIdle[cnLoop])
+                if (RaptorIdle[raptorIndex])
                 {
-                    if (RaptorChooseLeft[cnLoop] == 1)
+                    if (RaptorChooseLeft[raptorIndex] == 1)
                     {
-                        Vector3 rotation = Raptor[cnLoop].eulerAngles;
+                        Vector3 rotation = Raptor[raptorIndex].eulerAngles;
                         rotation.y -= 0.05f;
-                        Raptor[cnLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Raptor[raptorIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
 
-                    if (RaptorChooseLeft[cnLoop] == 2)
+                    if (RaptorChooseLeft[raptorIndex] == 2)
                     {
-                        Vector3 rotation = Raptor[cnLoop].eulerAngles;
+                        Vector3 rotation = Raptor[raptorIndex].eulerAngles;
                         rotation.y += 0.05f;
-                        Raptor[cnLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Raptor[raptorIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
                 }
             }
 
-            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(RaptorRunText[cnLoop].text);
+            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(RaptorRunText[raptorIndex].text);
             if (MPRecieveNo == 1)
             {
-                RaptorRunText[cnLoop].text = "0";
+                RaptorRunText[raptorIndex].text = "0";
                 RaptorCallSound.Play();
 
                 for (iLoop = 0; iLoop < 3; iLoop++)
@@ -1393,23 +1393,23 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
 
-            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(RaptorDyingText[cnLoop].text);
+            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(RaptorDyingText[raptorIndex].text);
             if (MPRecieveNo > 0)
             {
                 if (MPRecieveNo == 1)
                 {
-                    RaptorDyingText[cnLoop].text = "0";
+                    RaptorDyingText[raptorIndex].text = "0";
                     StatsWeightText.text = AnimalRaptorKillWeight;
                     CoinsEarned = 80;
 
-                    if (RaptorRun[cnLoop])
-                        RaptorAnimation[cnLoop].CrossFade("RaptorRollDie");
+                    if (RaptorRun[raptorIndex])
+                        RaptorAnimation[raptorIndex].CrossFade("RaptorRollDie");
                     else
-                        RaptorAnimation[cnLoop].CrossFade("RaptorDie");
+                        RaptorAnimation[raptorIndex].CrossFade("RaptorDie");
 
-                    RaptorDying[cnLoop] = true;
+                    RaptorDying[raptorIndex] = true;
                     RaptorDieSound.Play();
-                    RaptorColObj[cnLoop].active = false;
+                    RaptorColObj[raptorIndex].active = false;
                     RaptorCallSound.Play();
 
                     for (iLoop = 0; iLoop < 3; iLoop++)
@@ -1430,26 +1430,26 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
 
-            if (!RaptorDead[cnLoop] && RaptorDying[cnLoop])
+            if (!RaptorDead[raptorIndex] && RaptorDying[raptorIndex])
             {
-                if (Physics.Raycast(Raptor[cnLoop].position, -Vector3.up, out hit, 20,
+                if (Physics.Raycast(Raptor[raptorIndex].position, -Vector3.up, out hit, 20,
                         DinosaurLayerMask))
                 {
                     distanceToGround = hit.distance - 0.55f;
-                    Raptor[cnLoop].Translate(-Vector3.up * distanceToGround, Space.World);
+                    Raptor[raptorIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                 }
 
-                if (!RaptorAnimation[cnLoop].isPlaying)
+                if (!RaptorAnimation[raptorIndex].isPlaying)
                 {
-                    RaptorDead[cnLoop] = true;
-                    RaptorDying[cnLoop] = false;
-                    RaptorShadowObj[cnLoop].active = false;
-                    RaptorRenderer[cnLoop].material = FadeRaptorMaterial[cnLoop];
-                    RaptorFadeDead[cnLoop] = 1;
+                    RaptorDead[raptorIndex] = true;
+                    RaptorDying[raptorIndex] = false;
+                    RaptorShadowObj[raptorIndex].active = false;
+                    RaptorRenderer[raptorIndex].material = FadeRaptorMaterial[raptorIndex];
+                    RaptorFadeDead[raptorIndex] = 1;
 
-                    Color fade = FadeRaptorMaterial[cnLoop].color;
-                    fade.a = RaptorFadeDead[cnLoop];
-                    FadeRaptorMaterial[cnLoop].color = fade;
+                    Color fade = FadeRaptorMaterial[raptorIndex].color;
+                    fade.a = RaptorFadeDead[raptorIndex];
+                    FadeRaptorMaterial[raptorIndex].color = fade;
 
                     if (!MPIdidKill)
                         return;
@@ -1468,39 +1468,39 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
 
-            if (RaptorDead[cnLoop] && RaptorRenderer[cnLoop].enabled && !StatsRaptorOb.active)
+            if (RaptorDead[raptorIndex] && RaptorRenderer[raptorIndex].enabled && !StatsRaptorOb.active)
             {
-                if (RaptorFadeDead[cnLoop] > 0)
-                    RaptorFadeDead[cnLoop] -= 0.01f;
+                if (RaptorFadeDead[raptorIndex] > 0)
+                    RaptorFadeDead[raptorIndex] -= 0.01f;
 
-                Color fade = FadeRaptorMaterial[cnLoop].color;
-                fade.a = RaptorFadeDead[cnLoop];
-                FadeRaptorMaterial[cnLoop].color = fade;
+                Color fade = FadeRaptorMaterial[raptorIndex].color;
+                fade.a = RaptorFadeDead[raptorIndex];
+                FadeRaptorMaterial[raptorIndex].color = fade;
 
-                if (FadeRaptorMaterial[cnLoop].color.a <= 0)
-                    RaptorRenderer[cnLoop].enabled = false;
+                if (FadeRaptorMaterial[raptorIndex].color.a <= 0)
+                    RaptorRenderer[raptorIndex].enabled = false;
             }
 
-            if (!RaptorDead[cnLoop] && !RaptorDying[cnLoop] && RaptorFadeDead[cnLoop] < 1)
+            if (!RaptorDead[raptorIndex] && !RaptorDying[raptorIndex] && RaptorFadeDead[raptorIndex] < 1)
             {
-                Raptor[cnLoop].position += Raptor[cnLoop].TransformDirection(Vector3.forward * RaptorSpeed[cnLoop]);
+                Raptor[raptorIndex].position += Raptor[raptorIndex].TransformDirection(Vector3.forward * RaptorSpeed[raptorIndex]);
 
-                if (Physics.Raycast(Raptor[cnLoop].position, -Vector3.up, out hit, 20,
+                if (Physics.Raycast(Raptor[raptorIndex].position, -Vector3.up, out hit, 20,
                         DinosaurLayerMask))
                 {
                     distanceToGround = hit.distance - 0.55f;
-                    Raptor[cnLoop].Translate(-Vector3.up * distanceToGround, Space.World);
+                    Raptor[raptorIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                 }
 
-                if (RaptorFadeDead[cnLoop] < 1)
-                    RaptorFadeDead[cnLoop] += 0.05f;
+                if (RaptorFadeDead[raptorIndex] < 1)
+                    RaptorFadeDead[raptorIndex] += 0.05f;
 
-                Color fade = FadeRaptorMaterial[cnLoop].color;
-                fade.a = RaptorFadeDead[cnLoop];
-                FadeRaptorMaterial[cnLoop].color = fade;
+                Color fade = FadeRaptorMaterial[raptorIndex].color;
+                fade.a = RaptorFadeDead[raptorIndex];
+                FadeRaptorMaterial[raptorIndex].color = fade;
 
-                if (FadeRaptorMaterial[cnLoop].color.a >= 1)
-                    RaptorRenderer[cnLoop].material = RaptorMaterial;
+                if (FadeRaptorMaterial[raptorIndex].color.a >= 1)
+                    RaptorRenderer[raptorIndex].material = RaptorMaterial;
             }
         }
 
@@ -1524,201 +1524,201 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 Raptor[0].position = SpawnTransform[(int)rndNo].position;
             }
 
-            for (int rLoop = 0; rLoop < 3; rLoop++)
+            for (int raptorIndex = 0; raptorIndex < 3; raptorIndex++)
             {
-                RaptorHitCount[rLoop] = 0;
-                RaptorRenderer[rLoop].enabled = true;
-                RaptorShadowObj[rLoop].active = true;
-                RaptorColObj[rLoop].active = true;
-                RaptorWalk[rLoop] = false;
-                RaptorRun[rLoop] = false;
-                RaptorIdle[rLoop] = false;
-                RaptorWalkLook[rLoop] = false;
-                RaptorRunLeap[rLoop] = false;
-                RaptorAttack[rLoop] = false;
-                RaptorDying[rLoop] = false;
-                RaptorDead[rLoop] = false;
-                RaptorFrameSpeed[rLoop] = 1;
-                RaptorSpeed[rLoop] = RaptorWalkSpeed;
-                RaptorChooseLeft[rLoop] = 0;
-                RaptorAnimation[rLoop].Play("RaptorWalk");
-                RaptorWalk[rLoop] = true;
+                RaptorHitCount[raptorIndex] = 0;
+                RaptorRenderer[raptorIndex].enabled = true;
+                RaptorShadowObj[raptorIndex].active = true;
+                RaptorColObj[raptorIndex].active = true;
+                RaptorWalk[raptorIndex] = false;
+                RaptorRun[raptorIndex] = false;
+                RaptorIdle[raptorIndex] = false;
+                RaptorWalkLook[raptorIndex] = false;
+                RaptorRunLeap[raptorIndex] = false;
+                RaptorAttack[raptorIndex] = false;
+                RaptorDying[raptorIndex] = false;
+                RaptorDead[raptorIndex] = false;
+                RaptorFrameSpeed[raptorIndex] = 1;
+                RaptorSpeed[raptorIndex] = RaptorWalkSpeed;
+                RaptorChooseLeft[raptorIndex] = 0;
+                RaptorAnimation[raptorIndex].Play("RaptorWalk");
+                RaptorWalk[raptorIndex] = true;
                 RayLengthTimes = 1;
 
-                Raptor[rLoop].position = SpawnTransform[(int)rndNo].position;
+                Raptor[raptorIndex].position = SpawnTransform[(int)rndNo].position;
 
                 if (MultiplayerGame)
                 {
-                    MessageContent = "RaptorSpawnNo" + rLoop;
+                    MessageContent = "RaptorSpawnNo" + raptorIndex;
                     GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
                         MessageContent, rndNo.ToString(), true);
                 }
 
-                Vector3 position = Raptor[rLoop].position;
+                Vector3 position = Raptor[raptorIndex].position;
                 position.x += Random.Range(-1f, 1f);
                 position.z += Random.Range(-1f, 1f);
-                Raptor[rLoop].position = position;
+                Raptor[raptorIndex].position = position;
 
-                Vector3 rotation = Raptor[rLoop].eulerAngles;
+                Vector3 rotation = Raptor[raptorIndex].eulerAngles;
                 rotation.y += Random.Range(0f, 360f);
 
                 if (MultiplayerGame)
                 {
-                    MessageContent = "RaptorRotation" + rLoop;
+                    MessageContent = "RaptorRotation" + raptorIndex;
                     GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
                         MessageContent, rotation.y.ToString(), true);
                 }
 
-                Raptor[rLoop].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                Raptor[raptorIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
             }
         }
         
-        for (var co = 0; co < 2; co++)
+        for (var dilophosaurusIndex = 0; dilophosaurusIndex < 2; dilophosaurusIndex++)
         {
-            if (!DilophosaurusDead[co] && !DilophosaurusDying[co] && DilophosaurusFadeDead[co] >= 1)
+            if (!DilophosaurusDead[dilophosaurusIndex] && !DilophosaurusDying[dilophosaurusIndex] && DilophosaurusFadeDead[dilophosaurusIndex] >= 1)
             {
-                if ((DilophosaurusWalk[co] || DilophosaurusRun[co]) && !DilophosaurusAttack[co])
+                if ((DilophosaurusWalk[dilophosaurusIndex] || DilophosaurusRun[dilophosaurusIndex]) && !DilophosaurusAttack[dilophosaurusIndex])
                 {
-                    Dilophosaurus[co].position += Dilophosaurus[co].TransformDirection(Vector3.forward * DilophosaurusSpeed[co]);
-                    if (Physics.Raycast(Dilophosaurus[co].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
+                    Dilophosaurus[dilophosaurusIndex].position += Dilophosaurus[dilophosaurusIndex].TransformDirection(Vector3.forward * DilophosaurusSpeed[dilophosaurusIndex]);
+                    if (Physics.Raycast(Dilophosaurus[dilophosaurusIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
                     {
                         distanceToGround = hit.distance - 0.63f;
-                        Dilophosaurus[co].Translate(-Vector3.up * distanceToGround, Space.World);
+                        Dilophosaurus[dilophosaurusIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                     }
 
                     DinosaurFaceJeep = true;
 
-                    if (Physics.Raycast(DilophosaurusDirTrans[co].position, DilophosaurusDirTrans[co].forward, out hit, 3, DinosaurLayerMask))
+                    if (Physics.Raycast(DilophosaurusDirTrans[dilophosaurusIndex].position, DilophosaurusDirTrans[dilophosaurusIndex].forward, out hit, 3, DinosaurLayerMask))
                     {
-                        Vector3 rotation = Dilophosaurus[co].eulerAngles;
+                        Vector3 rotation = Dilophosaurus[dilophosaurusIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Dilophosaurus[co].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Dilophosaurus[dilophosaurusIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (DilophosaurusWalk[co])
+                        if (DilophosaurusWalk[dilophosaurusIndex])
                         {
-                            DilophosaurusSpeed[co] = DilophosaurusWalkSpeed / 2;
+                            DilophosaurusSpeed[dilophosaurusIndex] = DilophosaurusWalkSpeed / 2;
                         }
                         
                         DinosaurFaceJeep = false;
                     }
-                    else if (DilophosaurusWalk[co])
+                    else if (DilophosaurusWalk[dilophosaurusIndex])
                     {
-                        DilophosaurusSpeed[co] = DilophosaurusWalkSpeed;
+                        DilophosaurusSpeed[dilophosaurusIndex] = DilophosaurusWalkSpeed;
                     }
 
-                    if (Physics.Raycast(DilophosaurusDirLftTrans[co].position, DilophosaurusDirLftTrans[co].forward, out hit, 1.5f, DinosaurLayerMask))
+                    if (Physics.Raycast(DilophosaurusDirLftTrans[dilophosaurusIndex].position, DilophosaurusDirLftTrans[dilophosaurusIndex].forward, out hit, 1.5f, DinosaurLayerMask))
                     {
-                        Vector3 rotation = Dilophosaurus[co].eulerAngles;
+                        Vector3 rotation = Dilophosaurus[dilophosaurusIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Dilophosaurus[co].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Dilophosaurus[dilophosaurusIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (DilophosaurusWalk[co])
+                        if (DilophosaurusWalk[dilophosaurusIndex])
                         {
-                            DilophosaurusSpeed[co] = DilophosaurusWalkSpeed / 2;
+                            DilophosaurusSpeed[dilophosaurusIndex] = DilophosaurusWalkSpeed / 2;
                         }
                         
                         DinosaurFaceJeep = false;
                     }
-                    else if (DilophosaurusWalk[co])
+                    else if (DilophosaurusWalk[dilophosaurusIndex])
                     {
-                        DilophosaurusSpeed[co] = DilophosaurusWalkSpeed;
+                        DilophosaurusSpeed[dilophosaurusIndex] = DilophosaurusWalkSpeed;
                     }
 
-                    if (Physics.Raycast(DilophosaurusDirRhtTrans[co].position, DilophosaurusDirRhtTrans[co].forward, out hit, 1.5f, DinosaurLayerMask))
+                    if (Physics.Raycast(DilophosaurusDirRhtTrans[dilophosaurusIndex].position, DilophosaurusDirRhtTrans[dilophosaurusIndex].forward, out hit, 1.5f, DinosaurLayerMask))
                     {
-                        Vector3 rotation = Dilophosaurus[co].eulerAngles;
+                        Vector3 rotation = Dilophosaurus[dilophosaurusIndex].eulerAngles;
                         rotation.y += 0.5f;
-                        Dilophosaurus[co].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Dilophosaurus[dilophosaurusIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
 
-                        if (DilophosaurusWalk[co])
+                        if (DilophosaurusWalk[dilophosaurusIndex])
                         {
-                            DilophosaurusSpeed[co] = DilophosaurusWalkSpeed / 2;
+                            DilophosaurusSpeed[dilophosaurusIndex] = DilophosaurusWalkSpeed / 2;
                         }
                         
                         DinosaurFaceJeep = false;
                     }
-                    else if (DilophosaurusWalk[co])
+                    else if (DilophosaurusWalk[dilophosaurusIndex])
                     {
-                        DilophosaurusSpeed[co] = DilophosaurusWalkSpeed;
+                        DilophosaurusSpeed[dilophosaurusIndex] = DilophosaurusWalkSpeed;
                     }
 
-                    if (Vector3.Distance(Dilophosaurus[co].position, CameraTransform.position) < 20 &&
-                        !DilophosaurusRun[co] && !BloodSlash)
+                    if (Vector3.Distance(Dilophosaurus[dilophosaurusIndex].position, CameraTransform.position) < 20 &&
+                        !DilophosaurusRun[dilophosaurusIndex] && !BloodSlash)
                     {
-                        DilophosaurusAnimation[co].CrossFade("DilophosaurusRun");
+                        DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRun");
                         DilophosaurusDieSound.Play();
                         
-                        DilophosaurusRun[co] = true;
+                        DilophosaurusRun[dilophosaurusIndex] = true;
                         RayLengthTimes = 4;
-                        DilophosaurusIdle[co] = false;
-                        DilophosaurusWalkLook[co] = false;
-                        DilophosaurusWalk[co] = false;
-                        DilophosaurusRunLeap[co] = false;
-                        DilophosaurusFaceJeep[co].position = DilophosaurusLookAt[co].position;
+                        DilophosaurusIdle[dilophosaurusIndex] = false;
+                        DilophosaurusWalkLook[dilophosaurusIndex] = false;
+                        DilophosaurusWalk[dilophosaurusIndex] = false;
+                        DilophosaurusRunLeap[dilophosaurusIndex] = false;
+                        DilophosaurusFaceJeep[dilophosaurusIndex].position = DilophosaurusLookAt[dilophosaurusIndex].position;
                     }
                 }
                 
-                if (DilophosaurusRun[co])
+                if (DilophosaurusRun[dilophosaurusIndex])
                 {
-                    if (DilophosaurusSpeed[co] < 0.09f)
+                    if (DilophosaurusSpeed[dilophosaurusIndex] < 0.09f)
                     {
-                        DilophosaurusSpeed[co] += 0.0025f;
+                        DilophosaurusSpeed[dilophosaurusIndex] += 0.0025f;
                     }
 
-                    if (DilophosaurusRunLeap[co])
+                    if (DilophosaurusRunLeap[dilophosaurusIndex])
                     {
-                        if (DilophosaurusAnimation[co]["DilophosaurusRunLeap"].time > 0.7f)
+                        if (DilophosaurusAnimation[dilophosaurusIndex]["DilophosaurusRunLeap"].time > 0.7f)
                         {
-                            DilophosaurusSpeed[co] -= 0.001f;
+                            DilophosaurusSpeed[dilophosaurusIndex] -= 0.001f;
                         }
 
-                        if (!DilophosaurusAnimation[co].isPlaying)
+                        if (!DilophosaurusAnimation[dilophosaurusIndex].isPlaying)
                         {
-                            DilophosaurusAnimation[co].CrossFade("DilophosaurusRun");
-                            DilophosaurusRunLeap[co] = false;
+                            DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRun");
+                            DilophosaurusRunLeap[dilophosaurusIndex] = false;
                         }
                     }
-                    else if (DilophosaurusAttack[co])
+                    else if (DilophosaurusAttack[dilophosaurusIndex])
                     {
-                        DilophosaurusPosionObj[co].active = true;
-                        DilophosaurusSpeed[co] -= 0.00075f;
+                        DilophosaurusPosionObj[dilophosaurusIndex].active = true;
+                        DilophosaurusSpeed[dilophosaurusIndex] -= 0.00075f;
 
-                        if (DilophosaurusAnimation[co]["DilophosaurusAttack"].time > 0.5f)
+                        if (DilophosaurusAnimation[dilophosaurusIndex]["DilophosaurusAttack"].time > 0.5f)
                         {
-                            DilophosaurusSpeed[co] -= 0.0025f;
+                            DilophosaurusSpeed[dilophosaurusIndex] -= 0.0025f;
                         }
 
-                        if (DilophosaurusAnimation[co]["DilophosaurusAttack"].time > 1.75f)
+                        if (DilophosaurusAnimation[dilophosaurusIndex]["DilophosaurusAttack"].time > 1.75f)
                         {
-                            DilophosaurusPosionObj[co].active = false;
+                            DilophosaurusPosionObj[dilophosaurusIndex].active = false;
                         }
 
-                        if (DilophosaurusAnimation[co]["DilophosaurusAttack"].time > 2.5f)
+                        if (DilophosaurusAnimation[dilophosaurusIndex]["DilophosaurusAttack"].time > 2.5f)
                         {
-                            DilophosaurusSpeed[co] = 0;
+                            DilophosaurusSpeed[dilophosaurusIndex] = 0;
                         }
 
-                        if (DilophosaurusSpeed[co] <= 0)
+                        if (DilophosaurusSpeed[dilophosaurusIndex] <= 0)
                         {
-                            DilophosaurusSpeed[co] = 0;
+                            DilophosaurusSpeed[dilophosaurusIndex] = 0;
                         }
 
-                        Dilophosaurus[co].position += Dilophosaurus[co].TransformDirection(
-                            Vector3.forward * DilophosaurusSpeed[co]);
-                        if (Physics.Raycast(Dilophosaurus[co].position, -Vector3.up, out hit, 20))
+                        Dilophosaurus[dilophosaurusIndex].position += Dilophosaurus[dilophosaurusIndex].TransformDirection(
+                            Vector3.forward * DilophosaurusSpeed[dilophosaurusIndex]);
+                        if (Physics.Raycast(Dilophosaurus[dilophosaurusIndex].position, -Vector3.up, out hit, 20))
                         {
                             distanceToGround = hit.distance - 0.63f;
-                            Dilophosaurus[co].Translate(-Vector3.up * distanceToGround, Space.World);
+                            Dilophosaurus[dilophosaurusIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                         }
 
-                        if (!DilophosaurusAnimation[co].isPlaying)
+                        if (!DilophosaurusAnimation[dilophosaurusIndex].isPlaying)
                         {
-                            DilophosaurusAnimation[co].CrossFade("DilophosaurusRun");
-                            DilophosaurusAttack[co] = false;
-                            DilophosaurusPosionObj[co].active = false;
+                            DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRun");
+                            DilophosaurusAttack[dilophosaurusIndex] = false;
+                            DilophosaurusPosionObj[dilophosaurusIndex].active = false;
                         }
 
-                        if (Vector3.Distance(Dilophosaurus[co].position, CameraTransform.position) < 1)
+                        if (Vector3.Distance(Dilophosaurus[dilophosaurusIndex].position, CameraTransform.position) < 1)
                         {
                             if (MultiplayerGame)
                             {
@@ -1726,31 +1726,31 @@ public partial class DinosaurMainLoop : MonoBehaviour
                                     "ShootDriver", "1", true);
                             }
 
-                            DilophosaurusAnimation[co].CrossFade("DilophosaurusIdle");
-                            DilophosaurusPosionObj[co].active = false;
-                            DilophosaurusWalk[co] = false;
-                            DilophosaurusRun[co] = false;
-                            DilophosaurusIdle[co] = true;
-                            DilophosaurusWalkLook[co] = false;
-                            DilophosaurusRunLeap[co] = false;
-                            DilophosaurusAttack[co] = false;
-                            DilophosaurusSpeed[co] = 0;
+                            DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusIdle");
+                            DilophosaurusPosionObj[dilophosaurusIndex].active = false;
+                            DilophosaurusWalk[dilophosaurusIndex] = false;
+                            DilophosaurusRun[dilophosaurusIndex] = false;
+                            DilophosaurusIdle[dilophosaurusIndex] = true;
+                            DilophosaurusWalkLook[dilophosaurusIndex] = false;
+                            DilophosaurusRunLeap[dilophosaurusIndex] = false;
+                            DilophosaurusAttack[dilophosaurusIndex] = false;
+                            DilophosaurusSpeed[dilophosaurusIndex] = 0;
                             BloodAlpha = 0;
 
-                            Color featTransparent = BloodPosionImage.color;
-                            featTransparent.a = 0;
-                            BloodPosionImage.color = featTransparent;
+                            Color transparent = BloodPosionImage.color;
+                            transparent.a = 0;
+                            BloodPosionImage.color = transparent;
                             BloodPosion = true;
-                            BloodPosionImage.pixelInset = new Rect((float)240, (float)160, (float)64, (float)64);
+                            BloodPosionImage.pixelInset = new Rect(240, 160, 64, 64);
                             BloodWait = 0;
                             DriverDieSound.Play();
                             EndBulletCam();
                         }
                     }
-                    else if (Vector3.Distance(Dilophosaurus[co].position, CameraTransform.position) < 2.5f && !BloodSlash)
+                    else if (Vector3.Distance(Dilophosaurus[dilophosaurusIndex].position, CameraTransform.position) < 2.5f && !BloodSlash)
                     {
-                        DilophosaurusAnimation[co].CrossFade("DilophosaurusAttack");
-                        DilophosaurusAttack[co] = true;
+                        DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusAttack");
+                        DilophosaurusAttack[dilophosaurusIndex] = true;
                         DilophosaurusDieSound.Play();
                     }
                     else
@@ -1760,191 +1760,191 @@ public partial class DinosaurMainLoop : MonoBehaviour
                         {
                             if (MultiplayerGame)
                             {
-                                MessageContent = "DilophosaurusRunLeap" + co;
+                                MessageContent = "DilophosaurusRunLeap" + dilophosaurusIndex;
                                 GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
                                     MessageContent, "1", true);
                             }
 
-                            DilophosaurusAnimation[co].CrossFade("DilophosaurusRunLeap");
-                            DilophosaurusRunLeap[co] = true;
+                            DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRunLeap");
+                            DilophosaurusRunLeap[dilophosaurusIndex] = true;
                         }
                     }
 
-                    if (!DilophosaurusAttack[co] && !DilophosaurusAttack[co] && DinosaurFaceJeep)
+                    if (!DilophosaurusAttack[dilophosaurusIndex] && !DilophosaurusAttack[dilophosaurusIndex] && DinosaurFaceJeep)
                     {
-                        DilophosaurusFaceJeep[co].position = Vector3.Lerp(DilophosaurusFaceJeep[co].position,
+                        DilophosaurusFaceJeep[dilophosaurusIndex].position = Vector3.Lerp(DilophosaurusFaceJeep[dilophosaurusIndex].position,
                             CameraTransform.position, 0.025f);
-                        Dilophosaurus[co].LookAt(DilophosaurusFaceJeep[co]);
-                        Vector3 rotation = Dilophosaurus[co].eulerAngles;
+                        Dilophosaurus[dilophosaurusIndex].LookAt(DilophosaurusFaceJeep[dilophosaurusIndex]);
+                        Vector3 rotation = Dilophosaurus[dilophosaurusIndex].eulerAngles;
                         rotation.x = 0;
-                        Dilophosaurus[co].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Dilophosaurus[dilophosaurusIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
                 }
                 else
                 {
                     rndNo = Random.Range(0, 175);
-                    if (DilophosaurusWalk[co] && rndNo == 100)
+                    if (DilophosaurusWalk[dilophosaurusIndex] && rndNo == 100)
                     {
-                        if (!DilophosaurusWalkLook[co])
+                        if (!DilophosaurusWalkLook[dilophosaurusIndex])
                         {
-                            DilophosaurusAnimation[co].CrossFade("DilophosaurusLookWalk");
-                            DilophosaurusWalkLook[co] = true;
+                            DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusLookWalk");
+                            DilophosaurusWalkLook[dilophosaurusIndex] = true;
                         }
                         else
                         {
-                            DilophosaurusAnimation[co].CrossFade("DilophosaurusWalk");
-                            DilophosaurusWalkLook[co] = false;
+                            DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusWalk");
+                            DilophosaurusWalkLook[dilophosaurusIndex] = false;
                         }
                     }
                 }
 
                 rndNo = Random.Range(0, 800);
-                if (rndNo == 75 && !DilophosaurusRun[co])
+                if (rndNo == 75 && !DilophosaurusRun[dilophosaurusIndex])
                 {
-                    if (DilophosaurusIdle[co])
+                    if (DilophosaurusIdle[dilophosaurusIndex])
                     {
                         if (MultiplayerGame)
                         {
-                            MessageContent = "DilophosaurusWalk" + co;
+                            MessageContent = "DilophosaurusWalk" + dilophosaurusIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
                                 MessageContent, "1", true);
                         }
 
-                        DilophosaurusAnimation[co].CrossFade("DilophosaurusWalk");
-                        DilophosaurusIdle[co] = false;
-                        DilophosaurusRun[co] = false;
-                        DilophosaurusWalk[co] = true;
-                        DilophosaurusSpeed[co] = DilophosaurusWalkSpeed;
+                        DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusWalk");
+                        DilophosaurusIdle[dilophosaurusIndex] = false;
+                        DilophosaurusRun[dilophosaurusIndex] = false;
+                        DilophosaurusWalk[dilophosaurusIndex] = true;
+                        DilophosaurusSpeed[dilophosaurusIndex] = DilophosaurusWalkSpeed;
                         RayLengthTimes = 1;
                     }
-                    else if (DilophosaurusWalk[co])
+                    else if (DilophosaurusWalk[dilophosaurusIndex])
                     {
                         if (MultiplayerGame)
                         {
-                            MessageContent = "DilophosaurusWalk" + co;
+                            MessageContent = "DilophosaurusWalk" + dilophosaurusIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
                                 MessageContent, "1", true);
                         }
 
-                        DilophosaurusAnimation[co].CrossFade("DilophosaurusIdle");
-                        DilophosaurusWalk[co] = false;
-                        DilophosaurusWalkLook[co] = false;
-                        DilophosaurusIdle[co] = true;
-                        DilophosaurusSpeed[co] = 0;
-                        DilophosaurusChooseLeft[co] = Random.Range(0, 3);
+                        DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusIdle");
+                        DilophosaurusWalk[dilophosaurusIndex] = false;
+                        DilophosaurusWalkLook[dilophosaurusIndex] = false;
+                        DilophosaurusIdle[dilophosaurusIndex] = true;
+                        DilophosaurusSpeed[dilophosaurusIndex] = 0;
+                        DilophosaurusChooseLeft[dilophosaurusIndex] = Random.Range(0, 3);
 
                         if (MultiplayerGame)
                         {
-                            MessageContent = "DilophosaurusLeft" + co;
+                            MessageContent = "DilophosaurusLeft" + dilophosaurusIndex;
                             GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject",
-                                MessageContent, DilophosaurusChooseLeft[co].ToString(), true);
+                                MessageContent, DilophosaurusChooseLeft[dilophosaurusIndex].ToString(), true);
                         }
                     }
                 }
 
-                if (DilophosaurusIdle[co])
+                if (DilophosaurusIdle[dilophosaurusIndex])
                 {
-                    if (DilophosaurusChooseLeft[co] == 1)
+                    if (DilophosaurusChooseLeft[dilophosaurusIndex] == 1)
                     {
-                        Vector3 rotation = Dilophosaurus[co].eulerAngles;
+                        Vector3 rotation = Dilophosaurus[dilophosaurusIndex].eulerAngles;
                         rotation.y -= 0.05f;
-                        Dilophosaurus[co].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Dilophosaurus[dilophosaurusIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
 
-                    if (DilophosaurusChooseLeft[co] == 2)
+                    if (DilophosaurusChooseLeft[dilophosaurusIndex] == 2)
                     {
-                        Vector3 rotation = Dilophosaurus[co].eulerAngles;
+                        Vector3 rotation = Dilophosaurus[dilophosaurusIndex].eulerAngles;
                         rotation.y += 0.05f;
-                        Dilophosaurus[co].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                        Dilophosaurus[dilophosaurusIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                     }
                 }
             }
             
-            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(DilophosaurusRunText[co].text);
+            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(DilophosaurusRunText[dilophosaurusIndex].text);
             if (MPRecieveNo == 1)
             {
-                DilophosaurusRunText[co].text = "0";
+                DilophosaurusRunText[dilophosaurusIndex].text = "0";
                 DilophosaurusDieSound.Play();
                 
-                if (DilophosaurusRun[co] == false && DilophosaurusDying[co] == false && DilophosaurusDead[co] == false)
+                if (DilophosaurusRun[dilophosaurusIndex] == false && DilophosaurusDying[dilophosaurusIndex] == false && DilophosaurusDead[dilophosaurusIndex] == false)
                 {
-                    DilophosaurusAnimation[co].CrossFade("DilophosaurusRunAttack");
+                    DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRunAttack");
                     DilophosaurusDieSound.Play();
-                    DilophosaurusRun[co] = true;
+                    DilophosaurusRun[dilophosaurusIndex] = true;
                     RayLengthTimes = 4;
-                    DilophosaurusIdle[co] = false;
-                    DilophosaurusWalkLook[co] = false;
-                    DilophosaurusWalk[co] = false;
-                    DilophosaurusRunLeap[co] = false;
-                    DilophosaurusFaceJeep[co].position = DilophosaurusLookAt[co].position;
+                    DilophosaurusIdle[dilophosaurusIndex] = false;
+                    DilophosaurusWalkLook[dilophosaurusIndex] = false;
+                    DilophosaurusWalk[dilophosaurusIndex] = false;
+                    DilophosaurusRunLeap[dilophosaurusIndex] = false;
+                    DilophosaurusFaceJeep[dilophosaurusIndex].position = DilophosaurusLookAt[dilophosaurusIndex].position;
                 }
             }
             
-            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(DilophosaurusDyingText[co].text);
+            MPRecieveNo = UnityScript.Lang.UnityBuiltins.parseInt(DilophosaurusDyingText[dilophosaurusIndex].text);
             if (MPRecieveNo > 0)
             {
                 if (MPRecieveNo == 1)
                 {
-                    DilophosaurusDyingText[co].text = "0";
+                    DilophosaurusDyingText[dilophosaurusIndex].text = "0";
                     
-                    if (DilophosaurusHitCount[co] >= 2)
+                    if (DilophosaurusHitCount[dilophosaurusIndex] >= 2)
                     {
                         StatsWeightText.text = AnimalDilophosaurusKillWeight;
                         CoinsEarned = 80;
                         
-                        if (DilophosaurusRun[co])
+                        if (DilophosaurusRun[dilophosaurusIndex])
                         {
-                            DilophosaurusAnimation[co].CrossFade("DilophosaurusRollDie");
+                            DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRollDie");
                         }
                         else
                         {
-                            DilophosaurusAnimation[co].CrossFade("DilophosaurusDie");
+                            DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusDie");
                         }
                         
-                        DilophosaurusDying[co] = true;
+                        DilophosaurusDying[dilophosaurusIndex] = true;
                         DilophosaurusDieSound.Play();
-                        DilophosaurusColObj[co].active = false;
+                        DilophosaurusColObj[dilophosaurusIndex].active = false;
                     }
                 }
 
                 if (MPRecieveNo > 1)
                 {
-                    DilophosaurusDyingText[co].text = "0";
-                    DilophosaurusHitCount[co] += 1;
+                    DilophosaurusDyingText[dilophosaurusIndex].text = "0";
+                    DilophosaurusHitCount[dilophosaurusIndex] += 1;
                     DilophosaurusDieSound.Play();
                     
-                    if (DilophosaurusRun[co] == false)
+                    if (DilophosaurusRun[dilophosaurusIndex] == false)
                     {
-                        DilophosaurusAnimation[co].CrossFade("DilophosaurusRun");
-                        DilophosaurusRun[co] = true;
-                        DilophosaurusWalk[co] = false;
-                        DilophosaurusIdle[co] = false;
+                        DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRun");
+                        DilophosaurusRun[dilophosaurusIndex] = true;
+                        DilophosaurusWalk[dilophosaurusIndex] = false;
+                        DilophosaurusIdle[dilophosaurusIndex] = false;
                     }
                     else
                     {
-                        DilophosaurusAnimation[co].CrossFade("DilophosaurusRunAttack");
+                        DilophosaurusAnimation[dilophosaurusIndex].CrossFade("DilophosaurusRunAttack");
                     }
                 }
             }
             
-            if (!DilophosaurusDead[co] && DilophosaurusDying[co])
+            if (!DilophosaurusDead[dilophosaurusIndex] && DilophosaurusDying[dilophosaurusIndex])
             {
-                if (Physics.Raycast(Dilophosaurus[co].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
+                if (Physics.Raycast(Dilophosaurus[dilophosaurusIndex].position, -Vector3.up, out hit, 20, DinosaurLayerMask))
                 {
                     distanceToGround = hit.distance - 0.63f;
-                    Dilophosaurus[co].Translate(-Vector3.up * distanceToGround, Space.World);
+                    Dilophosaurus[dilophosaurusIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                 }
 
-                if (!DilophosaurusAnimation[co].isPlaying)
+                if (!DilophosaurusAnimation[dilophosaurusIndex].isPlaying)
                 {
-                    DilophosaurusDead[co] = true;
-                    DilophosaurusDying[co] = false;
-                    DilophosaurusShadowObj[co].active = false;
-                    DilophosaurusRenderer[co].material = FadeDilophosaurusMaterial[co];
-                    DilophosaurusFadeDead[co] = 1;
-                    Color color = FadeDilophosaurusMaterial[co].color;
-                    color.a = DilophosaurusFadeDead[co];
-                    FadeDilophosaurusMaterial[co].color = color;
+                    DilophosaurusDead[dilophosaurusIndex] = true;
+                    DilophosaurusDying[dilophosaurusIndex] = false;
+                    DilophosaurusShadowObj[dilophosaurusIndex].active = false;
+                    DilophosaurusRenderer[dilophosaurusIndex].material = FadeDilophosaurusMaterial[dilophosaurusIndex];
+                    DilophosaurusFadeDead[dilophosaurusIndex] = 1;
+                    Color color = FadeDilophosaurusMaterial[dilophosaurusIndex].color;
+                    color.a = DilophosaurusFadeDead[dilophosaurusIndex];
+                    FadeDilophosaurusMaterial[dilophosaurusIndex].color = color;
 
                     if (!MPIdidKill)
                     {
@@ -1964,37 +1964,37 @@ public partial class DinosaurMainLoop : MonoBehaviour
                 }
             }
 
-            if (DilophosaurusDead[co] && DilophosaurusRenderer[co].enabled && !StatsDilophosaurusOb.active)
+            if (DilophosaurusDead[dilophosaurusIndex] && DilophosaurusRenderer[dilophosaurusIndex].enabled && !StatsDilophosaurusOb.active)
             {
-                if (DilophosaurusFadeDead[co] > 0)
+                if (DilophosaurusFadeDead[dilophosaurusIndex] > 0)
                 {
-                    DilophosaurusFadeDead[co] -= 0.01f;
+                    DilophosaurusFadeDead[dilophosaurusIndex] -= 0.01f;
                 }
 
-                Color color = FadeDilophosaurusMaterial[co].color;
-                color.a = DilophosaurusFadeDead[co];
-                FadeDilophosaurusMaterial[co].color = color;
+                Color color = FadeDilophosaurusMaterial[dilophosaurusIndex].color;
+                color.a = DilophosaurusFadeDead[dilophosaurusIndex];
+                FadeDilophosaurusMaterial[dilophosaurusIndex].color = color;
 
-                if (FadeDilophosaurusMaterial[co].color.a <= 0)
+                if (FadeDilophosaurusMaterial[dilophosaurusIndex].color.a <= 0)
                 {
-                    DilophosaurusHitCount[co] = 0;
-                    DilophosaurusRenderer[co].enabled = true;
-                    DilophosaurusShadowObj[co].active = true;
-                    DilophosaurusColObj[co].active = true;
-                    DilophosaurusWalk[co] = false;
-                    DilophosaurusRun[co] = false;
-                    DilophosaurusIdle[co] = false;
-                    DilophosaurusWalkLook[co] = false;
-                    DilophosaurusRunLeap[co] = false;
-                    DilophosaurusAttack[co] = false;
-                    DilophosaurusDying[co] = false;
-                    DilophosaurusDead[co] = false;
-                    DilophosaurusRenderer[co].material = DilophosaurusMaterial;
-                    DilophosaurusFrameSpeed[co] = 1;
-                    DilophosaurusSpeed[co] = DilophosaurusWalkSpeed;
-                    DilophosaurusChooseLeft[co] = 0;
-                    DilophosaurusAnimation[co].Play("DilophosaurusWalk");
-                    DilophosaurusWalk[co] = true;
+                    DilophosaurusHitCount[dilophosaurusIndex] = 0;
+                    DilophosaurusRenderer[dilophosaurusIndex].enabled = true;
+                    DilophosaurusShadowObj[dilophosaurusIndex].active = true;
+                    DilophosaurusColObj[dilophosaurusIndex].active = true;
+                    DilophosaurusWalk[dilophosaurusIndex] = false;
+                    DilophosaurusRun[dilophosaurusIndex] = false;
+                    DilophosaurusIdle[dilophosaurusIndex] = false;
+                    DilophosaurusWalkLook[dilophosaurusIndex] = false;
+                    DilophosaurusRunLeap[dilophosaurusIndex] = false;
+                    DilophosaurusAttack[dilophosaurusIndex] = false;
+                    DilophosaurusDying[dilophosaurusIndex] = false;
+                    DilophosaurusDead[dilophosaurusIndex] = false;
+                    DilophosaurusRenderer[dilophosaurusIndex].material = DilophosaurusMaterial;
+                    DilophosaurusFrameSpeed[dilophosaurusIndex] = 1;
+                    DilophosaurusSpeed[dilophosaurusIndex] = DilophosaurusWalkSpeed;
+                    DilophosaurusChooseLeft[dilophosaurusIndex] = 0;
+                    DilophosaurusAnimation[dilophosaurusIndex].Play("DilophosaurusWalk");
+                    DilophosaurusWalk[dilophosaurusIndex] = true;
                     RayLengthTimes = 1;
 
                     if (InSuvannah)
@@ -2006,9 +2006,9 @@ public partial class DinosaurMainLoop : MonoBehaviour
                         rndNo = Random.Range(0, 16);
                     }
 
-                    Dilophosaurus[co].position = SpawnTransform[(int)rndNo].position;
+                    Dilophosaurus[dilophosaurusIndex].position = SpawnTransform[(int)rndNo].position;
 
-                    while (Vector3.Distance(Dilophosaurus[co].position, CameraTransform.position) < 50)
+                    while (Vector3.Distance(Dilophosaurus[dilophosaurusIndex].position, CameraTransform.position) < 50)
                     {
                         if (InSuvannah)
                         {
@@ -2019,54 +2019,54 @@ public partial class DinosaurMainLoop : MonoBehaviour
                             rndNo = Random.Range(0, 16);
                         }
 
-                        Dilophosaurus[co].position = SpawnTransform[(int)rndNo].position;
+                        Dilophosaurus[dilophosaurusIndex].position = SpawnTransform[(int)rndNo].position;
                     }
 
-                    Dilophosaurus[co].position = SpawnTransform[(int)rndNo].position;
+                    Dilophosaurus[dilophosaurusIndex].position = SpawnTransform[(int)rndNo].position;
 
                     if (MultiplayerGame)
                     {
-                        MessageContent = "DilophosaurusSpawnNo" + co;
+                        MessageContent = "DilophosaurusSpawnNo" + dilophosaurusIndex;
                         GameCenterMultiplayerBinding.sendMessageToAllPeers(
                             "DinosaurGCRecieveObject", MessageContent, rndNo.ToString(), true);
                     }
 
-                    Vector3 rotation = Dilophosaurus[co].eulerAngles;
+                    Vector3 rotation = Dilophosaurus[dilophosaurusIndex].eulerAngles;
                     rotation.y += Random.Range(0, 360f);
 
                     if (MultiplayerGame)
                     {
-                        MessageContent = "DilophosaurusRotation" + co;
+                        MessageContent = "DilophosaurusRotation" + dilophosaurusIndex;
                         GameCenterMultiplayerBinding.sendMessageToAllPeers(
                             "DinosaurGCRecieveObject", MessageContent, rotation.y.ToString(), true);
                     }
 
-                    Dilophosaurus[co].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
+                    Dilophosaurus[dilophosaurusIndex].rotation = Quaternion.Euler(rotation.x, rotation.y, 0);
                 }
             }
 
-            if (!DilophosaurusDead[co] && !DilophosaurusDying[co] && DilophosaurusFadeDead[co] < 1)
+            if (!DilophosaurusDead[dilophosaurusIndex] && !DilophosaurusDying[dilophosaurusIndex] && DilophosaurusFadeDead[dilophosaurusIndex] < 1)
             {
-                Dilophosaurus[co].position += Dilophosaurus[co].TransformDirection(Vector3.forward * DilophosaurusSpeed[co]);
-                if (Physics.Raycast(Dilophosaurus[co].position, -Vector3.up, out hit, 20,
+                Dilophosaurus[dilophosaurusIndex].position += Dilophosaurus[dilophosaurusIndex].TransformDirection(Vector3.forward * DilophosaurusSpeed[dilophosaurusIndex]);
+                if (Physics.Raycast(Dilophosaurus[dilophosaurusIndex].position, -Vector3.up, out hit, 20,
                     DinosaurLayerMask))
                 {
                     distanceToGround = hit.distance - 0.63f;
-                    Dilophosaurus[co].Translate(-Vector3.up * distanceToGround, Space.World);
+                    Dilophosaurus[dilophosaurusIndex].Translate(-Vector3.up * distanceToGround, Space.World);
                 }
 
-                if (DilophosaurusFadeDead[co] < 1)
+                if (DilophosaurusFadeDead[dilophosaurusIndex] < 1)
                 {
-                    DilophosaurusFadeDead[co] += 0.05f;
+                    DilophosaurusFadeDead[dilophosaurusIndex] += 0.05f;
                 }
 
-                Color color = FadeDilophosaurusMaterial[co].color;
-                color.a = DilophosaurusFadeDead[co];
-                FadeDilophosaurusMaterial[co].color = color;
+                Color color = FadeDilophosaurusMaterial[dilophosaurusIndex].color;
+                color.a = DilophosaurusFadeDead[dilophosaurusIndex];
+                FadeDilophosaurusMaterial[dilophosaurusIndex].color = color;
 
-                if (FadeDilophosaurusMaterial[co].color.a >= 1)
+                if (FadeDilophosaurusMaterial[dilophosaurusIndex].color.a >= 1)
                 {
-                    DilophosaurusRenderer[co].material = DilophosaurusMaterial;
+                    DilophosaurusRenderer[dilophosaurusIndex].material = DilophosaurusMaterial;
                 }
             }
         }
