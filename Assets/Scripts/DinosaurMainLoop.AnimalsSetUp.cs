@@ -23,8 +23,6 @@ public partial class DinosaurMainLoop : MonoBehaviour
 		ParasaurolohusWalkSpeed = 0.18f;
 		ParasaurolohusRunSpeed = 1.20f;
 		
-		iLoop = 0;
-		
 		for(iLoop=0; iLoop<16; iLoop++)
         {
 			SpawnUsed[iLoop] = false;
@@ -315,7 +313,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			rndIntNo = Random.Range(0, 16);	
 		}
 		
-		int MultiRIntNo = rndIntNo;
+		int raptorSpawnNo = rndIntNo;
 
 		for (int i = 0; i < 3; i++)
 		{
@@ -350,7 +348,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			{
 				if (MPTypePassenger == true)
 				{
-					MultiRIntNo = int.Parse(RaptorSpawnNoText[i].text);
+					raptorSpawnNo = int.Parse(RaptorSpawnNoText[i].text);
 				}
 				else
 				{
@@ -358,7 +356,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 					GameCenterMultiplayerBinding.sendMessageToAllPeers("DinosaurGCRecieveObject", MessageContent, rndIntNo.ToString(), true);
 				}
 				
-				Raptor[i].position = SpawnTransform[MultiRIntNo].position;
+				Raptor[i].position = SpawnTransform[raptorSpawnNo].position;
 			}
 			else
 			{
