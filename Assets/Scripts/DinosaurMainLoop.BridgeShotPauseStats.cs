@@ -277,7 +277,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
             }
         }
 
-        /* Gets things ready for StatsScreen() */
+        /* Gets things ready for StatsScreenUpdate() */
     public virtual void StatsSetUp () {    
             InStatsSoundWait = 0;
             StatsScreenCount = 0;
