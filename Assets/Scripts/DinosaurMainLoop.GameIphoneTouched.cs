@@ -495,7 +495,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 						if ( this.mainLoop.MusicOn ) this.mainLoop.MusicOffButtonImage.enabled = false;
 						else this.mainLoop.MusicOffButtonImage.enabled = true;
 					}
-					else if ( this.mainLoop.ControlsInvertYArea.HitTest (this.mainLoop.IphoneTouchPos) ) {
+					else if ( this.mainLoop.ControlsInvertYArea.HitTest (this.mainLoop.IphoneTouchPos) && this.mainLoop.ControlsInvertYArea.enabled ) {
 						if ( this.mainLoop.ControlsInvertYOff.enabled ) {
 							this.mainLoop.ControlsInvertYOff.enabled = false;
 							this.mainLoop.ControlsInvertYOn.enabled = true;

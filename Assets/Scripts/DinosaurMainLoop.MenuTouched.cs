@@ -306,7 +306,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
 					if (MusicOn) MusicOffButtonImage.enabled = false;
 					else 		MusicOffButtonImage.enabled = true;
 				}
-				else if (ControlsInvertYArea.HitTest(IphoneTouchPos)) {	//Controls
+				else if (ControlsInvertYArea.HitTest(IphoneTouchPos) && ControlsInvertYArea.enabled) {	//Controls
 					if (ControlsInvertYOff.enabled) {
 						ControlsInvertYOff.enabled = false;
 						ControlsInvertYOn.enabled = true;
