@@ -306,11 +306,19 @@ public partial class DinosaurMainLoop : MonoBehaviour
 			if (MPTypePassenger == false)
 			{
 				rndIntNo = Random.Range(0, 16);
+				while(SpawnUsed[rndIntNo] == true)
+				{
+					rndIntNo = Random.Range(0, 16);
+				}
 			}
 		}
 		else
 		{
 			rndIntNo = Random.Range(0, 16);	
+			while(SpawnUsed[rndIntNo] == true)
+			{
+				rndIntNo = Random.Range(0, 16);
+			}
 		}
 		
 		int raptorSpawnNo = rndIntNo;
