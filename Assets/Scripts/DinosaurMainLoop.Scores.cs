@@ -291,6 +291,15 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 		else {
 		request = new WWW(highscoreUrl);	
 		yield return request; 
+		if (request.error != null) {
+			TrailsPleaseWait.enabled = false;
+			TrailsRefreshingScores.enabled = false;
+			NoInternetObj.active = true;
+			TrailUnableRetrieve.enabled = true;
+			ReturnCurveImage.enabled = true;
+			NoInternetFound = true;
+			yield break;
+		}
 		xmlString = request.text;
 		
 		RowLevel = 1; 
