@@ -1264,8 +1264,8 @@ public partial class DinosaurMainLoop : MonoBehaviour
 
                             for (iLoop = 0; iLoop < 3; iLoop++)
                             {
-                                if (RaptorRun[iLoop] == false && RaptorDead[raptorIndex] == false &&
-                                    RaptorDying[raptorIndex] == true)
+                                if (RaptorRun[iLoop] == false && RaptorDead[iLoop] == false &&
+                                    RaptorDying[iLoop] == false)
                                 {
                                     RaptorAnimation[iLoop].CrossFade("RaptorRun");
                                     RaptorRun[iLoop] = true;

@@ -1826,7 +1826,7 @@ public partial class DinosaurMainLoop : MonoBehaviour {
 								
 							for(this.iLoop=0;this.iLoop<3;this.iLoop++)
 							{
-								if((RaptorRun[this.iLoop]==false) && (RaptorDead[iLoop]==false)&&(RaptorDying[iLoop]==true))
+								if((RaptorRun[this.iLoop]==false) && (RaptorDead[this.iLoop]==false)&&(RaptorDying[this.iLoop]==false))
 								{
 								RaptorAnimation[this.iLoop].CrossFade("RaptorRun");
 								RaptorRun[this.iLoop]=true;
