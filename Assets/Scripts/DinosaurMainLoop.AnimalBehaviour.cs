@@ -371,7 +371,7 @@ public partial class DinosaurMainLoop : MonoBehaviour
                             TriceratopsAnimation[triceratopsIndex].CrossFade("TriceratopsWalk");
                             TriceratopsWalk[triceratopsIndex] = true;
                             TriceratopsRun[triceratopsIndex] = false;
-                            TriceratopsIdle[triceratopsIndex] = true;
+                            TriceratopsIdle[triceratopsIndex] = false;
                             TriceratopsWalkLook[triceratopsIndex] = false;
                             TriceratopsRunRoar[triceratopsIndex] = false;
                             TriceratopsRoar[triceratopsIndex] = false;
